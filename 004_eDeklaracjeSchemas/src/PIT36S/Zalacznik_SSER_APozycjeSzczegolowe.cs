@@ -1,0 +1,1980 @@
+namespace eDeklaracje.Schemas.PIT36S {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/SSERA/")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class Zalacznik_SSER_APozycjeSzczegolowe {
+        
+        private string p_2Field;
+        
+        private string p_4Field;
+        
+        private System.DateTime p_5Field;
+        
+        private decimal p_6Field;
+        
+        private decimal p_7Field;
+        
+        private string p_8Field;
+
+        private string p_9Field;
+
+        private System.DateTime p_10Field;
+
+        private decimal p_11Field;
+
+        private decimal p_12Field;
+
+        private string p_13Field;
+
+        private string p_14Field;
+
+        private System.DateTime p_15Field;
+        
+        private decimal p_16Field;
+        
+        private decimal p_17Field;
+        
+        private string p_18Field;
+
+        private string p_19Field;
+
+        private System.DateTime p_20Field;
+        
+        private decimal p_21Field;
+        
+        private decimal p_22Field;
+        
+        private string p_23Field;
+        
+        private string p_24Field;
+        
+        private System.DateTime p_25Field;
+        
+        private decimal p_26Field;
+        
+        private decimal p_27Field;
+        
+        private string p_28Field;
+
+        private string p_29Field;
+
+        private System.DateTime p_30Field;
+        
+        private decimal p_31Field;
+        
+        private decimal p_32Field;
+        
+        private string p_33Field;
+
+        private sbyte p_34Field;
+
+        private string p_35Field;
+
+        private decimal p_36Field;
+        
+        private decimal p_37Field;
+        
+        private sbyte p_38Field;
+        
+        private sbyte p_39Field;
+        
+        private string p_40Field;
+        
+        private decimal p_41Field;
+        
+        private decimal p_42Field;
+        
+        private sbyte p_43Field;
+        
+        private sbyte p_44Field;
+        
+        private string p_45Field;
+
+        private decimal p_46Field;
+
+        private decimal p_47Field;
+
+        private sbyte p_48Field;
+
+        private sbyte p_49Field;
+
+        private string p_50Field;
+
+        private decimal p_51Field;
+
+        private decimal p_52Field;
+
+        private sbyte p_53Field;
+
+        private sbyte p_54Field;
+
+        private string p_55Field;
+
+        private decimal p_56Field;
+
+        private decimal p_57Field;
+
+        private sbyte p_58Field;
+
+        private sbyte p_59Field;
+
+        private string p_60Field;
+
+        private decimal p_61Field;
+
+        private decimal p_62Field;
+
+        private sbyte p_63Field;
+
+        private sbyte p_64Field;
+
+        private string p_65Field;
+
+        private decimal p_66Field;
+        
+        private decimal p_67Field;
+        
+        private sbyte p_68Field;
+        
+        private sbyte p_69Field;
+        
+        private string p_70Field;
+        
+        private decimal p_71Field;
+        
+        private decimal p_72Field;
+        
+        private sbyte p_73Field;
+        
+        private sbyte p_74Field;
+        
+        private string p_75Field;
+        
+        private decimal p_76Field;
+        
+        private decimal p_77Field;
+        
+        private sbyte p_78Field;
+        
+        private sbyte p_79Field;
+        
+        private string p_80Field;
+        
+        private decimal p_81Field;
+        
+        private decimal p_82Field;
+        
+        private sbyte p_83Field;
+        
+        private sbyte p_84Field;
+        
+        private string p_85Field;
+        
+        private decimal p_86Field;
+        
+        private decimal p_87Field;
+        
+        private sbyte p_88Field;
+        
+        private sbyte p_89Field;
+        
+        private string p_90Field;
+        
+        private decimal p_91Field;
+        
+        private decimal p_92Field;
+        
+        private sbyte p_93Field;
+        
+        private sbyte p_94Field;
+        
+        private string p_95Field;
+        
+        private decimal p_96Field;
+        
+        private decimal p_97Field;
+        
+        private sbyte p_98Field;
+        
+        private sbyte p_99Field;
+        
+        private string p_100Field;
+        
+        private decimal p_101Field;
+        
+        private decimal p_102Field;
+        
+        private sbyte p_103Field;
+
+        private sbyte p_104Field;
+
+        private string p_105Field;
+
+        private decimal p_106Field;
+
+        private decimal p_107Field;
+
+        private sbyte p_108Field;
+
+        private sbyte p_109Field;
+
+        private string p_110Field;
+
+        private decimal p_111Field;
+
+        private decimal p_112Field;
+
+        private sbyte p_113Field;
+
+        private sbyte p_114Field;
+
+        private string p_115Field;
+
+        private decimal p_116Field;
+
+        private decimal p_117Field;
+
+        private sbyte p_118Field;
+
+        private sbyte p_119Field;
+
+        private string p_120Field;
+
+        private decimal p_121Field;
+
+        private decimal p_122Field;
+
+        private sbyte p_123Field;
+
+        private sbyte p_124Field;
+
+        private string p_125Field;
+
+        private decimal p_126Field;
+        
+        private decimal p_127Field;
+        
+        private sbyte p_128Field;
+        
+        private sbyte p_129Field;
+        
+        private string p_130Field;
+        
+        private decimal p_131Field;
+        
+        private decimal p_132Field;
+        
+        private sbyte p_133Field;
+        
+        private sbyte p_134Field;
+        
+        private string p_135Field;
+        
+        private decimal p_136Field;
+        
+        private decimal p_137Field;
+        
+        private sbyte p_138Field;
+        
+        private sbyte p_139Field;
+        
+        private string p_140Field;
+        
+        private decimal p_141Field;
+        
+        private decimal p_142Field;
+        
+        private sbyte p_143Field;
+        
+        private sbyte p_144Field;
+        
+        private string p_145Field;
+        
+        private decimal p_146Field;
+        
+        private decimal p_147Field;
+        
+        private sbyte p_148Field;
+        
+        private sbyte p_149Field;
+        
+        private string p_150Field;
+        
+        private decimal p_151Field;
+        
+        private decimal p_152Field;
+        
+        private sbyte p_153Field;
+        
+        private sbyte p_154Field;
+        
+        private string p_155Field;
+        
+        private decimal p_156Field;
+        
+        private decimal p_157Field;
+        
+        private sbyte p_158Field;
+        
+        private sbyte p_159Field;
+        
+        private string p_160Field;
+        
+        private decimal p_161Field;
+        
+        private decimal p_162Field;
+        
+        private sbyte p_163Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
+        public string P_2 {
+            get {
+                return this.p_2Field;
+            }
+            set {
+                this.p_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public string P_4 {
+            get {
+                return this.p_4Field;
+            }
+            set {
+                this.p_4Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_5 {
+            get {
+                return this.p_5Field;
+            }
+            set {
+                this.p_5Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_6 {
+            get {
+                return this.p_6Field;
+            }
+            set {
+                this.p_6Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_7 {
+            get {
+                return this.p_7Field;
+            }
+            set {
+                this.p_7Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string P_8 {
+            get {
+                return this.p_8Field;
+            }
+            set {
+                this.p_8Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_9 {
+            get {
+                return this.p_9Field;
+            }
+            set {
+                this.p_9Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_10 {
+            get {
+                return this.p_10Field;
+            }
+            set {
+                this.p_10Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_11 {
+            get {
+                return this.p_11Field;
+            }
+            set {
+                this.p_11Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_12 {
+            get {
+                return this.p_12Field;
+            }
+            set {
+                this.p_12Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string P_13 {
+            get {
+                return this.p_13Field;
+            }
+            set {
+                this.p_13Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_14 {
+            get {
+                return this.p_14Field;
+            }
+            set {
+                this.p_14Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_15 {
+            get {
+                return this.p_15Field;
+            }
+            set {
+                this.p_15Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_16 {
+            get {
+                return this.p_16Field;
+            }
+            set {
+                this.p_16Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_17 {
+            get {
+                return this.p_17Field;
+            }
+            set {
+                this.p_17Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string P_18 {
+            get {
+                return this.p_18Field;
+            }
+            set {
+                this.p_18Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_19 {
+            get {
+                return this.p_19Field;
+            }
+            set {
+                this.p_19Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_20 {
+            get {
+                return this.p_20Field;
+            }
+            set {
+                this.p_20Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_21 {
+            get {
+                return this.p_21Field;
+            }
+            set {
+                this.p_21Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_22 {
+            get {
+                return this.p_22Field;
+            }
+            set {
+                this.p_22Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string P_23 {
+            get {
+                return this.p_23Field;
+            }
+            set {
+                this.p_23Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_24 {
+            get {
+                return this.p_24Field;
+            }
+            set {
+                this.p_24Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_25 {
+            get {
+                return this.p_25Field;
+            }
+            set {
+                this.p_25Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_26 {
+            get {
+                return this.p_26Field;
+            }
+            set {
+                this.p_26Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_27 {
+            get {
+                return this.p_27Field;
+            }
+            set {
+                this.p_27Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string P_28 {
+            get {
+                return this.p_28Field;
+            }
+            set {
+                this.p_28Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_29 {
+            get {
+                return this.p_29Field;
+            }
+            set {
+                this.p_29Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_30 {
+            get {
+                return this.p_30Field;
+            }
+            set {
+                this.p_30Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_31 {
+            get {
+                return this.p_31Field;
+            }
+            set {
+                this.p_31Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_32 {
+            get {
+                return this.p_32Field;
+            }
+            set {
+                this.p_32Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string P_33 {
+            get {
+                return this.p_33Field;
+            }
+            set {
+                this.p_33Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_34 {
+            get {
+                return this.p_34Field;
+            }
+            set {
+                this.p_34Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_35 {
+            get {
+                return this.p_35Field;
+            }
+            set {
+                this.p_35Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_36 {
+            get {
+                return this.p_36Field;
+            }
+            set {
+                this.p_36Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_37 {
+            get {
+                return this.p_37Field;
+            }
+            set {
+                this.p_37Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_38 {
+            get {
+                return this.p_38Field;
+            }
+            set {
+                this.p_38Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_39 {
+            get {
+                return this.p_39Field;
+            }
+            set {
+                this.p_39Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_40 {
+            get {
+                return this.p_40Field;
+            }
+            set {
+                this.p_40Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_41 {
+            get {
+                return this.p_41Field;
+            }
+            set {
+                this.p_41Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_42 {
+            get {
+                return this.p_42Field;
+            }
+            set {
+                this.p_42Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_43 {
+            get {
+                return this.p_43Field;
+            }
+            set {
+                this.p_43Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_44 {
+            get {
+                return this.p_44Field;
+            }
+            set {
+                this.p_44Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_45 {
+            get {
+                return this.p_45Field;
+            }
+            set {
+                this.p_45Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_46 {
+            get {
+                return this.p_46Field;
+            }
+            set {
+                this.p_46Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_47 {
+            get {
+                return this.p_47Field;
+            }
+            set {
+                this.p_47Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_48 {
+            get {
+                return this.p_48Field;
+            }
+            set {
+                this.p_48Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_49 {
+            get {
+                return this.p_49Field;
+            }
+            set {
+                this.p_49Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_50 {
+            get {
+                return this.p_50Field;
+            }
+            set {
+                this.p_50Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_51 {
+            get {
+                return this.p_51Field;
+            }
+            set {
+                this.p_51Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_52 {
+            get {
+                return this.p_52Field;
+            }
+            set {
+                this.p_52Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_53 {
+            get {
+                return this.p_53Field;
+            }
+            set {
+                this.p_53Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_54 {
+            get {
+                return this.p_54Field;
+            }
+            set {
+                this.p_54Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_55 {
+            get {
+                return this.p_55Field;
+            }
+            set {
+                this.p_55Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_56 {
+            get {
+                return this.p_56Field;
+            }
+            set {
+                this.p_56Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_57 {
+            get {
+                return this.p_57Field;
+            }
+            set {
+                this.p_57Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_58 {
+            get {
+                return this.p_58Field;
+            }
+            set {
+                this.p_58Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_59 {
+            get {
+                return this.p_59Field;
+            }
+            set {
+                this.p_59Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_60 {
+            get {
+                return this.p_60Field;
+            }
+            set {
+                this.p_60Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_61 {
+            get {
+                return this.p_61Field;
+            }
+            set {
+                this.p_61Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_62 {
+            get {
+                return this.p_62Field;
+            }
+            set {
+                this.p_62Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_63 {
+            get {
+                return this.p_63Field;
+            }
+            set {
+                this.p_63Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_64 {
+            get {
+                return this.p_64Field;
+            }
+            set {
+                this.p_64Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_65 {
+            get {
+                return this.p_65Field;
+            }
+            set {
+                this.p_65Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_66 {
+            get {
+                return this.p_66Field;
+            }
+            set {
+                this.p_66Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_67 {
+            get {
+                return this.p_67Field;
+            }
+            set {
+                this.p_67Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_68 {
+            get {
+                return this.p_68Field;
+            }
+            set {
+                this.p_68Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_69 {
+            get {
+                return this.p_69Field;
+            }
+            set {
+                this.p_69Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_70 {
+            get {
+                return this.p_70Field;
+            }
+            set {
+                this.p_70Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_71 {
+            get {
+                return this.p_71Field;
+            }
+            set {
+                this.p_71Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_72 {
+            get {
+                return this.p_72Field;
+            }
+            set {
+                this.p_72Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_73 {
+            get {
+                return this.p_73Field;
+            }
+            set {
+                this.p_73Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_74 {
+            get {
+                return this.p_74Field;
+            }
+            set {
+                this.p_74Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_75 {
+            get {
+                return this.p_75Field;
+            }
+            set {
+                this.p_75Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_76 {
+            get {
+                return this.p_76Field;
+            }
+            set {
+                this.p_76Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_77 {
+            get {
+                return this.p_77Field;
+            }
+            set {
+                this.p_77Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_78 {
+            get {
+                return this.p_78Field;
+            }
+            set {
+                this.p_78Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_79 {
+            get {
+                return this.p_79Field;
+            }
+            set {
+                this.p_79Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_80 {
+            get {
+                return this.p_80Field;
+            }
+            set {
+                this.p_80Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_81 {
+            get {
+                return this.p_81Field;
+            }
+            set {
+                this.p_81Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_82 {
+            get {
+                return this.p_82Field;
+            }
+            set {
+                this.p_82Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_83 {
+            get {
+                return this.p_83Field;
+            }
+            set {
+                this.p_83Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_84 {
+            get {
+                return this.p_84Field;
+            }
+            set {
+                this.p_84Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_85 {
+            get {
+                return this.p_85Field;
+            }
+            set {
+                this.p_85Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_86 {
+            get {
+                return this.p_86Field;
+            }
+            set {
+                this.p_86Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_87 {
+            get {
+                return this.p_87Field;
+            }
+            set {
+                this.p_87Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_88 {
+            get {
+                return this.p_88Field;
+            }
+            set {
+                this.p_88Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_89 {
+            get {
+                return this.p_89Field;
+            }
+            set {
+                this.p_89Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_90 {
+            get {
+                return this.p_90Field;
+            }
+            set {
+                this.p_90Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_91 {
+            get {
+                return this.p_91Field;
+            }
+            set {
+                this.p_91Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_92 {
+            get {
+                return this.p_92Field;
+            }
+            set {
+                this.p_92Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_93 {
+            get {
+                return this.p_93Field;
+            }
+            set {
+                this.p_93Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_94 {
+            get {
+                return this.p_94Field;
+            }
+            set {
+                this.p_94Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_95 {
+            get {
+                return this.p_95Field;
+            }
+            set {
+                this.p_95Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_96 {
+            get {
+                return this.p_96Field;
+            }
+            set {
+                this.p_96Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_97 {
+            get {
+                return this.p_97Field;
+            }
+            set {
+                this.p_97Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_98 {
+            get {
+                return this.p_98Field;
+            }
+            set {
+                this.p_98Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_99 {
+            get {
+                return this.p_99Field;
+            }
+            set {
+                this.p_99Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_100 {
+            get {
+                return this.p_100Field;
+            }
+            set {
+                this.p_100Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_101 {
+            get {
+                return this.p_101Field;
+            }
+            set {
+                this.p_101Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_102 {
+            get {
+                return this.p_102Field;
+            }
+            set {
+                this.p_102Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_103 {
+            get {
+                return this.p_103Field;
+            }
+            set {
+                this.p_103Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_104 {
+            get {
+                return this.p_104Field;
+            }
+            set {
+                this.p_104Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_105 {
+            get {
+                return this.p_105Field;
+            }
+            set {
+                this.p_105Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_106 {
+            get {
+                return this.p_106Field;
+            }
+            set {
+                this.p_106Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_107 {
+            get {
+                return this.p_107Field;
+            }
+            set {
+                this.p_107Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_108 {
+            get {
+                return this.p_108Field;
+            }
+            set {
+                this.p_108Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_109 {
+            get {
+                return this.p_109Field;
+            }
+            set {
+                this.p_109Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_110 {
+            get {
+                return this.p_110Field;
+            }
+            set {
+                this.p_110Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_111 {
+            get {
+                return this.p_111Field;
+            }
+            set {
+                this.p_111Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_112 {
+            get {
+                return this.p_112Field;
+            }
+            set {
+                this.p_112Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_113 {
+            get {
+                return this.p_113Field;
+            }
+            set {
+                this.p_113Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_114 {
+            get {
+                return this.p_114Field;
+            }
+            set {
+                this.p_114Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_115 {
+            get {
+                return this.p_115Field;
+            }
+            set {
+                this.p_115Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_116 {
+            get {
+                return this.p_116Field;
+            }
+            set {
+                this.p_116Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_117 {
+            get {
+                return this.p_117Field;
+            }
+            set {
+                this.p_117Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_118 {
+            get {
+                return this.p_118Field;
+            }
+            set {
+                this.p_118Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_119 {
+            get {
+                return this.p_119Field;
+            }
+            set {
+                this.p_119Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_120 {
+            get {
+                return this.p_120Field;
+            }
+            set {
+                this.p_120Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_121 {
+            get {
+                return this.p_121Field;
+            }
+            set {
+                this.p_121Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal P_122 {
+            get {
+                return this.p_122Field;
+            }
+            set {
+                this.p_122Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_123 {
+            get {
+                return this.p_123Field;
+            }
+            set {
+                this.p_123Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public sbyte P_124 {
+            get {
+                return this.p_124Field;
+            }
+            set {
+                this.p_124Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_125 {
+            get {
+                return this.p_125Field;
+            }
+            set {
+                this.p_125Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_126 {
+            get {
+                return this.p_126Field;
+            }
+            set {
+                this.p_126Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_127 {
+            get {
+                return this.p_127Field;
+            }
+            set {
+                this.p_127Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_128 {
+            get {
+                return this.p_128Field;
+            }
+            set {
+                this.p_128Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_129 {
+            get {
+                return this.p_129Field;
+            }
+            set {
+                this.p_129Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_130 {
+            get {
+                return this.p_130Field;
+            }
+            set {
+                this.p_130Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_131 {
+            get {
+                return this.p_131Field;
+            }
+            set {
+                this.p_131Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_132 {
+            get {
+                return this.p_132Field;
+            }
+            set {
+                this.p_132Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_133 {
+            get {
+                return this.p_133Field;
+            }
+            set {
+                this.p_133Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_134 {
+            get {
+                return this.p_134Field;
+            }
+            set {
+                this.p_134Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_135 {
+            get {
+                return this.p_135Field;
+            }
+            set {
+                this.p_135Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_136 {
+            get {
+                return this.p_136Field;
+            }
+            set {
+                this.p_136Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_137 {
+            get {
+                return this.p_137Field;
+            }
+            set {
+                this.p_137Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_138 {
+            get {
+                return this.p_138Field;
+            }
+            set {
+                this.p_138Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_139 {
+            get {
+                return this.p_139Field;
+            }
+            set {
+                this.p_139Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_140 {
+            get {
+                return this.p_140Field;
+            }
+            set {
+                this.p_140Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_141 {
+            get {
+                return this.p_141Field;
+            }
+            set {
+                this.p_141Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_142 {
+            get {
+                return this.p_142Field;
+            }
+            set {
+                this.p_142Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_143 {
+            get {
+                return this.p_143Field;
+            }
+            set {
+                this.p_143Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_144 {
+            get {
+                return this.p_144Field;
+            }
+            set {
+                this.p_144Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_145 {
+            get {
+                return this.p_145Field;
+            }
+            set {
+                this.p_145Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_146 {
+            get {
+                return this.p_146Field;
+            }
+            set {
+                this.p_146Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_147 {
+            get {
+                return this.p_147Field;
+            }
+            set {
+                this.p_147Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_148 {
+            get {
+                return this.p_148Field;
+            }
+            set {
+                this.p_148Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_149 {
+            get {
+                return this.p_149Field;
+            }
+            set {
+                this.p_149Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_150 {
+            get {
+                return this.p_150Field;
+            }
+            set {
+                this.p_150Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_151 {
+            get {
+                return this.p_151Field;
+            }
+            set {
+                this.p_151Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_152 {
+            get {
+                return this.p_152Field;
+            }
+            set {
+                this.p_152Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_153 {
+            get {
+                return this.p_153Field;
+            }
+            set {
+                this.p_153Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_154 {
+            get {
+                return this.p_154Field;
+            }
+            set {
+                this.p_154Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_155 {
+            get {
+                return this.p_155Field;
+            }
+            set {
+                this.p_155Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_156 {
+            get {
+                return this.p_156Field;
+            }
+            set {
+                this.p_156Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_157 {
+            get {
+                return this.p_157Field;
+            }
+            set {
+                this.p_157Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_158 {
+            get {
+                return this.p_158Field;
+            }
+            set {
+                this.p_158Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_159 {
+            get {
+                return this.p_159Field;
+            }
+            set {
+                this.p_159Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string P_160 {
+            get {
+                return this.p_160Field;
+            }
+            set {
+                this.p_160Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_161 {
+            get {
+                return this.p_161Field;
+            }
+            set {
+                this.p_161Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_162 {
+            get {
+                return this.p_162Field;
+            }
+            set {
+                this.p_162Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_163 {
+            get {
+                return this.p_163Field;
+            }
+            set {
+                this.p_163Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,565 @@
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
+using DevExpress.XtraTab;
+using DevExpress.XtraWizard;
+using Pity.Base.Interfaces;
+using Pity.Kreator.Components;
+using Pity.Kreator.Components.PIT36;
+using Pity.Kreator.Inputs;
+using Pit.Controls;
+using Pit.Types;
+using PitScan.Business;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Pity.Kreator.KreatorPit36
+{
+    public partial class KreatorPit36 : KreatorComponent
+    {
+        /// <summary>
+        /// Fixed at construction. It decides both which spouse sections are shown and whether
+        /// spouse panels are validated and their values collected on each page.
+        /// </summary>
+        bool malzonek;
+
+        private IContainer components;
+        private WizardPage podatnikDaneIdentPage;
+        private WizardPage pytaniaPit37CPage;
+        private DaneIdentyfikacyjnePanel daneIdentyfikacyjnePodatPanel;
+        private DaneIdentyfikacyjnePanel daneIdentyfikacyjneMalzonek;
+        private WizardPage pit36PracaPage;
+        private WizardPage pit36EmeryturyPage;
+        private WizardPage pit36DzialalnosciOsobisciePage;
+        private WizardPage pit36PrawaAutorPage;
+        private WizardPage pit36InneZrodlaPage;
+        private WizardPage odliczeniaDochodPage;
+        private WizardPage odliczeniaPodatekPage;
+        private WizardPage pitOPytaniaPage;
+        private WizardPage pitOOdliczeniaOdDochoduPage;
+        private WizardPage odliczeniaPodatekPitOPage;
+        private WizardPage obdarowaniPage;
+        private ObdarowaniPanel obdarowaniPanel1;
+        private WizardPage pitDOdlDochodPage;
+        private WizardPage pitDOdlPodatekPage;
+        private WizardPage pit2kPage;
+        private WizardPage oppPage;
+        private DaneOppPanel daneOppPanel1;
+        private WizardPage pozarolicznaDzialGospPodPage;
+        private WizardPage infoDodatkowePage;
+        private WizardPage najemPage;
+        private WizardPage finishPage;
+        private PodsumowaniePanel podsumowaniePanel1;
+        private WizardPage pitZgPage;
+        private PitZgPanel pitZgPanel1;
+        private WizardPage pitMPage;
+        private XtraTabControl pitmTabs;
+        private XtraTabPage pitMPodatnikTab;
+        private XtraTabPage pitMMalzonekTab;
+        private PitMPanel pitMPanel1;
+        private PitMPanel pitMPanel2;
+        private WizardPage pozarolicznaDzialGospMalPage;
+        private PitBPanel pitBPanel1;
+        private PitBPanel pitBPanel2;
+        private WizardPage pit36OdsetkiNaliczonePage;
+        private WizardPage pit36OdliczeniaPage;
+        private WizardPage doliczeniaPage;
+        private WizardPage pit36ZbycieRzeczyPage;
+        private LayoutControl layoutControl1;
+        private LayoutControlGroup layoutControlGroup1;
+        private LayoutControlItem layoutControlItem1;
+        private LayoutControlItem daneIdentyfikacyjneMalzonekLayoutItem;
+        private LayoutControl layoutControl2;
+        private ZrodlaDochoduPanel zrodlaDochoduMalzonekPanel;
+        private ZrodlaDochoduPanel zrodlaDochoduPodatnikPanel;
+        private LayoutControlGroup layoutControlGroup2;
+        private LayoutControlItem layoutControlItem2;
+        private LayoutControlItem zrodlaDochoduMalzonekLayoutItem;
+        private InfoDodatkowePanel infoDodatkowePanel1;
+        private LayoutControl layoutControl3;
+        private WynagrodzeniePanel wynagrodzenieMalzonekPanel;
+        private WynagrodzeniePanel wynagrodzeniePodatnikPanel;
+        private LayoutControlGroup layoutControlGroup3;
+        private LayoutControlItem layoutControlItem3;
+        private LayoutControlItem wynagrodzenieMalzonekLayoutItem;
+        private LayoutControl layoutControl4;
+        private EmeryturyPanel emeryturyMalzonekPanel;
+        private EmeryturyPanel emeryturyPodatnikPanel;
+        private LayoutControlGroup layoutControlGroup4;
+        private LayoutControlItem layoutControlItem4;
+        private LayoutControlItem emeryturyMalzonekLayoutItem;
+        private LayoutControl layoutControl5;
+        private LineSeparator lineSeparator1;
+        private ZaliczkiPit36Panel zaliczkiPit36PodatnikPanel;
+        private LayoutControlGroup layoutControlGroup5;
+        private LayoutControlItem layoutControlItem5;
+        private LayoutControlItem layoutControlItem6;
+        private LayoutControlItem layoutControlItem7;
+        private LayoutControl layoutControl6;
+        private LineSeparator lineSeparator2;
+        private ZaliczkiPit36Panel zaliczkiPit36MalzonekPanel;
+        private LayoutControlGroup layoutControlGroup6;
+        private LayoutControlItem layoutControlItem8;
+        private LayoutControlItem layoutControlItem9;
+        private LayoutControlItem layoutControlItem10;
+        private LayoutControl layoutControl7;
+        private DzialOsobisciePanel dzialOsobiscieMalzonekPanel;
+        private DzialOsobisciePanel dzialOsobisciePodatnikPanel;
+        private LayoutControlGroup layoutControlGroup7;
+        private LayoutControlItem layoutControlItem11;
+        private LayoutControlItem dzialalnoscOsobiscieMalzonekLayoutItem;
+        private LayoutControl layoutControl8;
+        private NajemDzierzawaPanel najemDzierzawaMalzonekPanel;
+        private NajemDzierzawaPanel najemDzierzawaPodatnikPanel;
+        private LayoutControlGroup layoutControlGroup8;
+        private LayoutControlItem layoutControlItem12;
+        private LayoutControlItem najemDzierzawaMalzonekLayoutItem;
+        private LayoutControl layoutControl9;
+        private PrawaAutorskiePanel prawaAutorskieMalzonekPanel;
+        private PrawaAutorskiePanel prawaAutorskiePodatnikPanel;
+        private LayoutControlGroup layoutControlGroup9;
+        private LayoutControlItem layoutControlItem13;
+        private LayoutControlItem prawaAutorskieMalzonekLayoutItem;
+        private LayoutControl layoutControl10;
+        private LayoutControlGroup layoutControlGroup10;
+        private ZbycieRzeczyPanel zbycieRzeczyMalzonekPanel;
+        private ZbycieRzeczyPanel zbycieRzeczyPodatnikPanel;
+        private LayoutControlItem layoutControlItem14;
+        private LayoutControlItem zbycieRzeczyMalzonekLayoutItem;
+        private LayoutControl layoutControl11;
+        private InneZrodlaPanel inneZrodlaMalzonekPanel;
+        private InneZrodlaPanel inneZrodlaPodatnikPanel;
+        private LayoutControlGroup layoutControlGroup11;
+        private LayoutControlItem layoutControlItem15;
+        private LayoutControlItem inneZrodlaMalzonekLayoutItem;
+        private LayoutControl layoutControl12;
+        private OdliczeniaOdDochoduPanel odliczeniaOdDochoduMalzonekPanel;
+        private OdliczeniaOdDochoduPanel odliczeniaOdDochoduPodatnikPanel;
+        private LayoutControlGroup layoutControlGroup12;
+        private LayoutControlItem layoutControlItem16;
+        private LayoutControlItem odliczeniaOdDochoduMalzonekLayoutItem;
+        private LayoutControl layoutControl13;
+        private OdliczeniaOdPodatkuPanel odliczeniaOdPodatkuMalzonekPanel;
+        private OdliczeniaOdPodatkuPanel odliczeniaOdPodatkuPodatnikPanel;
+        private LayoutControlGroup layoutControlGroup13;
+        private LayoutControlItem layoutControlItem17;
+        private LayoutControlItem odliczeniaOdPodatkuMalzonekLayoutItem;
+        private LayoutControl layoutControl14;
+        private OdsetkiNaliczonePanel odsetkiNaliczoneMalzonekPanel;
+        private OdsetkiNaliczonePanel odsetkiNaliczonePodatnikPanel;
+        private LayoutControlGroup layoutControlGroup14;
+        private LayoutControlItem layoutControlItem18;
+        private LayoutControlItem odsetkiNaliczoneMalzonekLayoutItem;
+        private PitOPytaniaPanel pitOPytaniaPanel1;
+        private LayoutControl layoutControl15;
+        private PitODochod pitOMalzonekDochod;
+        private PitODochod pitOPodatnikDochod;
+        private LayoutControlGroup layoutControlGroup15;
+        private LayoutControlItem layoutControlItem19;
+        private LayoutControlItem pitOMalzonekLayoutItem;
+        private LayoutControl layoutControl16;
+        private PitOPodatekPanel pitOPodatekMalzonekPanel;
+        private PitOPodatekPanel pitOPodatekPodatnikPanel;
+        private LayoutControlGroup layoutControlGroup16;
+        private LayoutControlItem layoutControlItem20;
+        private LayoutControlItem pitOPodatekMalzonekLayoutItem;
+        private PitDOdliczeniaDochodPanel pitDOdliczeniaDochodPanel1;
+        private PitDOdliczeniaPodatekPanel pitDOdliczeniaPodatekPanel1;
+        private Pit2KPanel pit2KPanel1;
+        private Pit36OdliczeniaPanel pit36OdliczeniaPanel1;
+        private Pit36DoliczeniaPanel pit36DoliczeniaPanel1;
+        private WizardPage dzialNierejPage;
+        private LayoutControl layoutControl17;
+        private DzialNierejestrowanaPanel dzialNierejestrowanaMalzonekPanel;
+        private DzialNierejestrowanaPanel dzialNierejestrowanaPodatnikPanel;
+        private LayoutControlGroup layoutControlGroup17;
+        private LayoutControlItem layoutControlItem21;
+        private LayoutControlItem layoutControlItem22;
+
+        /// <summary>
+        /// InitializeComponent must run first, because VisibleMalzonek uses the layout items and
+        /// panels it creates. The flag is stored before the call that reads the same value.
+        /// </summary>
+        public KreatorPit36(bool malzonek, IFormZestaw form_Zestaw)
+            : base(form_Zestaw)
+         {
+            InitializeComponent();
+            this.malzonek = malzonek;
+            VisibleMalzonek(malzonek);
+         }
+
+        /// <summary>
+        /// Switches every spouse section on or off at once. Spouse layout items use Never when
+        /// hidden, so they take no space. The spouse-only entries in the additional info panel are
+        /// disabled rather than hidden.
+        /// </summary>
+        private void VisibleMalzonek(bool visible)
+        {
+            LayoutVisibility malzonekVisibility = LayoutVisibility.Never;
+            if (visible)
+                malzonekVisibility = LayoutVisibility.Always;
+
+            daneIdentyfikacyjneMalzonekLayoutItem.Visibility = malzonekVisibility;
+            zrodlaDochoduMalzonekLayoutItem.Visibility = malzonekVisibility;
+            wynagrodzenieMalzonekLayoutItem.Visibility = malzonekVisibility;     
+            emeryturyMalzonekLayoutItem.Visibility = malzonekVisibility; 
+            dzialalnoscOsobiscieMalzonekLayoutItem.Visibility = malzonekVisibility; 
+            najemDzierzawaMalzonekLayoutItem.Visibility = malzonekVisibility; 
+            prawaAutorskieMalzonekLayoutItem.Visibility = malzonekVisibility; 
+            zbycieRzeczyMalzonekLayoutItem.Visibility = malzonekVisibility;
+            inneZrodlaMalzonekLayoutItem.Visibility = malzonekVisibility; 
+            odliczeniaOdDochoduMalzonekLayoutItem.Visibility = malzonekVisibility; 
+            odliczeniaOdPodatkuMalzonekLayoutItem.Visibility = malzonekVisibility; 
+
+            odsetkiNaliczoneMalzonekLayoutItem.Visibility = malzonekVisibility;
+            pitOPytaniaPanel1.VisibleMalzonek(malzonekVisibility);
+            pitOMalzonekLayoutItem.Visibility = malzonekVisibility;
+            pitOPodatekMalzonekLayoutItem.Visibility = malzonekVisibility;
+            pit36OdliczeniaPanel1.MalzonekVisible(malzonekVisibility);
+            pit36DoliczeniaPanel1.MalzonekVisible(malzonekVisibility);
+
+            infoDodatkowePanel1.pit36poz37aEdit.Enabled = visible;
+            infoDodatkowePanel1.pit36poz38aEdit.Enabled = visible;
+            infoDodatkowePanel1.pit36poz39aEdit.Enabled = visible;
+            infoDodatkowePanel1.pit36poz40aEdit.Enabled = visible;
+
+            // Spouse field setup in the PIT/O panels runs only when the spouse is shown. Nothing
+            // is undone when the spouse is hidden.
+            if (visible)
+            {
+                pitOMalzonekDochod.SetMalzonekFields();
+                pitOPodatekMalzonekPanel.SetMalzonekFields();
+            }
+        }
+
+
+        /// <summary>
+        /// The lines below use Kreator and KreatorClass, so they stay after the base
+        /// initialisation. Attachment-driven pages are set before the income source panels receive
+        /// KreatorClass.
+        /// </summary>
+        public override void InitKreator(ContextApp context)
+        {
+            base.InitKreator(context);
+            daneIdentyfikacyjnePodatPanel.SetKreator(Kreator);
+            // Each identity panel is told which person it edits, right after it receives the
+            // wizard it commits to.
+            daneIdentyfikacyjnePodatPanel.Malzonek = false;
+            daneIdentyfikacyjneMalzonek.SetKreator(Kreator);
+            daneIdentyfikacyjneMalzonek.Malzonek = true;
+
+            VisibleDaneZalaczniki();
+
+            zrodlaDochoduPodatnikPanel.SetValue(KreatorClass, false);
+            zrodlaDochoduMalzonekPanel.SetValue(KreatorClass, true);
+        }
+
+        /// <summary>
+        /// Binds each edit to a field number on the return. The page handlers store values under
+        /// NumerPola, so a number reused for two edits sends both values to the same key. Spouse
+        /// fields use their own range. Example: taxpayer wage income is "43" and the spouse's is
+        /// "98", always 55 apart in the income blocks.
+        /// </summary>
+        protected override void SetFieldsNrPola()
+        {
+            // The numbers do not follow the order of the controls here. Income 43 and costs 44 are
+            // followed by dochód 45, strata 46 and zaliczka 47, and only then by the
+            // author's-rights pair 48/49.
+            wynagrodzeniePodatnikPanel.przychodWynagrEdit.NumerPola = "43";
+            wynagrodzeniePodatnikPanel.kosztyUzyskaniaPrzychEdit.NumerPola = "44";
+            wynagrodzeniePodatnikPanel.przychodPrawaAutEdit.NumerPola = "48";
+            wynagrodzeniePodatnikPanel.kosztyPrawaAutEdit.NumerPola = "49";
+            wynagrodzeniePodatnikPanel.pracaDochodEdit.NumerPola = "45";
+            wynagrodzeniePodatnikPanel.pracaStrataEdit.NumerPola= "46";
+            wynagrodzeniePodatnikPanel.zaliczkaWynagrEdit.NumerPola = "47";
+
+            wynagrodzenieMalzonekPanel.przychodWynagrEdit.NumerPola = "98";
+            wynagrodzenieMalzonekPanel.kosztyUzyskaniaPrzychEdit.NumerPola = "99";
+            wynagrodzenieMalzonekPanel.przychodPrawaAutEdit.NumerPola = "103";
+            wynagrodzenieMalzonekPanel.kosztyPrawaAutEdit.NumerPola = "104";
+            wynagrodzenieMalzonekPanel.pracaDochodEdit.NumerPola = "100";
+            wynagrodzenieMalzonekPanel.pracaStrataEdit.NumerPola = "101";
+            wynagrodzenieMalzonekPanel.zaliczkaWynagrEdit.NumerPola = "102";
+
+            emeryturyPodatnikPanel.przychodEmeryturyEdit.NumerPola = "50";
+            emeryturyPodatnikPanel.emeryturaDochodEdit.NumerPola = "51";
+            emeryturyPodatnikPanel.zaliczkaEmeryturyEdit.NumerPola = "52";
+
+            emeryturyMalzonekPanel.przychodEmeryturyEdit.NumerPola = "105";
+            emeryturyMalzonekPanel.emeryturaDochodEdit.NumerPola = "106";
+            emeryturyMalzonekPanel.zaliczkaEmeryturyEdit.NumerPola = "107";
+
+            dzialOsobisciePodatnikPanel.przychodEdit.NumerPola = "64";
+            dzialOsobisciePodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "65";
+            dzialOsobisciePodatnikPanel.dochodEdit.NumerPola = "66";
+            dzialOsobisciePodatnikPanel.strataEdit.NumerPola = "67";
+            dzialOsobisciePodatnikPanel.zaliczkaEdit.NumerPola = "68";
+
+            dzialOsobiscieMalzonekPanel.przychodEdit.NumerPola = "119";
+            dzialOsobiscieMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "120";
+            dzialOsobiscieMalzonekPanel.dochodEdit.NumerPola = "121";
+            dzialOsobiscieMalzonekPanel.strataEdit.NumerPola = "122";
+            dzialOsobiscieMalzonekPanel.zaliczkaEdit.NumerPola = "123";
+
+            najemDzierzawaPodatnikPanel.przychodEdit.NumerPola = "69";
+            najemDzierzawaPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "70";
+            najemDzierzawaPodatnikPanel.dochodEdit.NumerPola = "71";
+            najemDzierzawaPodatnikPanel.strataEdit.NumerPola = "72";
+            najemDzierzawaPodatnikPanel.zaliczkaEdit.NumerPola = "73";
+
+            najemDzierzawaMalzonekPanel.przychodEdit.NumerPola = "124";
+            najemDzierzawaMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "125";
+            najemDzierzawaMalzonekPanel.dochodEdit.NumerPola = "126";
+            najemDzierzawaMalzonekPanel.strataEdit.NumerPola = "127";
+            najemDzierzawaMalzonekPanel.zaliczkaEdit.NumerPola = "128";
+
+            prawaAutorskiePodatnikPanel.przychodEdit.NumerPola = "74";
+            prawaAutorskiePodatnikPanel.przychod50Edit.NumerPola = "79";
+            prawaAutorskiePodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "75";
+            prawaAutorskiePodatnikPanel.kosztyUzyskania50Edit.NumerPola = "80";
+            prawaAutorskiePodatnikPanel.dochodEdit.NumerPola = "76";
+            prawaAutorskiePodatnikPanel.strataEdit.NumerPola = "77";
+            prawaAutorskiePodatnikPanel.zaliczkaEdit.NumerPola = "78";
+
+            prawaAutorskieMalzonekPanel.przychodEdit.NumerPola = "129";
+            prawaAutorskieMalzonekPanel.przychod50Edit.NumerPola = "134";
+            prawaAutorskieMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "130";
+            prawaAutorskieMalzonekPanel.kosztyUzyskania50Edit.NumerPola = "135";
+            prawaAutorskieMalzonekPanel.dochodEdit.NumerPola = "131";
+            prawaAutorskieMalzonekPanel.strataEdit.NumerPola = "132";
+            prawaAutorskieMalzonekPanel.zaliczkaEdit.NumerPola = "133";
+
+            zbycieRzeczyPodatnikPanel.przychodEdit.NumerPola = "81";
+            zbycieRzeczyPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "82";
+            zbycieRzeczyPodatnikPanel.dochodEdit.NumerPola = "83";
+            zbycieRzeczyPodatnikPanel.strataEdit.NumerPola = "84";
+
+            zbycieRzeczyMalzonekPanel.przychodEdit.NumerPola = "136";
+            zbycieRzeczyMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "137";
+            zbycieRzeczyMalzonekPanel.dochodEdit.NumerPola = "138";
+            zbycieRzeczyMalzonekPanel.strataEdit.NumerPola = "139";
+
+            dzialNierejestrowanaPodatnikPanel.przychodEdit.NumerPola = "85";
+            dzialNierejestrowanaPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "86";
+            dzialNierejestrowanaPodatnikPanel.dochodEdit.NumerPola = "87";
+            dzialNierejestrowanaPodatnikPanel.strataEdit.NumerPola = "88";
+
+            dzialNierejestrowanaMalzonekPanel.przychodEdit.NumerPola = "140";
+            dzialNierejestrowanaMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "141";
+            dzialNierejestrowanaMalzonekPanel.dochodEdit.NumerPola = "142";
+            dzialNierejestrowanaMalzonekPanel.strataEdit.NumerPola = "143";
+
+            inneZrodlaPodatnikPanel.przychodEdit.NumerPola = "89";
+            inneZrodlaPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "90";
+            inneZrodlaPodatnikPanel.dochodEdit.NumerPola = "91";
+            inneZrodlaPodatnikPanel.strataEdit.NumerPola = "92";
+            inneZrodlaPodatnikPanel.zaliczkaEdit.NumerPola = "93";
+
+            inneZrodlaMalzonekPanel.przychodEdit.NumerPola = "144";
+            inneZrodlaMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "145";
+            inneZrodlaMalzonekPanel.dochodEdit.NumerPola = "146";
+            inneZrodlaMalzonekPanel.strataEdit.NumerPola = "147";
+            inneZrodlaMalzonekPanel.zaliczkaEdit.NumerPola = "148";
+
+            // In the deduction blocks the taxpayer and spouse numbers interleave rather than
+            // sitting in separate ranges: 165/166, 167/168, 207/208 and 209/210.
+            odliczeniaOdDochoduPodatnikPanel.spoleczneEdit.NumerPola = "165";
+            odliczeniaOdDochoduPodatnikPanel.spoleczneZagraniczneEdit.NumerPola = "167";
+
+            odliczeniaOdDochoduMalzonekPanel.spoleczneEdit.NumerPola = "166";
+            odliczeniaOdDochoduMalzonekPanel.spoleczneZagraniczneEdit.NumerPola = "168";
+
+            odliczeniaOdPodatkuPodatnikPanel.zdrowotneEdit.NumerPola = "207";
+            odliczeniaOdPodatkuPodatnikPanel.zdrowotneZagraniczneEdit.NumerPola = "209";
+
+            odliczeniaOdPodatkuMalzonekPanel.zdrowotneEdit.NumerPola = "208";
+            odliczeniaOdPodatkuMalzonekPanel.zdrowotneZagraniczneEdit.NumerPola = "210";
+        }
+
+        /// <summary>
+        /// Each attachment-driven page is visible only when the return set holds that attachment
+        /// type. Both PIT/D pages share one flag, and the PIT/ZG countries are passed on only when
+        /// that page is shown.
+        /// </summary>
+        private void VisibleDaneZalaczniki()
+        {
+            bool zal = KreatorClass.Attachment.ContainsKey(DocType.Info);
+            pitOPytaniaPage.Visible = zal;
+
+            zal = KreatorClass.Attachment.ContainsKey(DocType.WniosekOOdliczeniaOdDochodu);
+            pitDOdlDochodPage.Visible = zal;
+            pitDOdlPodatekPage.Visible = zal;
+
+            zal = KreatorClass.Attachment.ContainsKey(DocType.ZalacznikPIT2K);
+            pit2kPage.Visible = zal;
+
+            zal = KreatorClass.Attachment.ContainsKey(DocType.ZalacznikPITZG);
+            pitZgPage.Visible = zal;
+            if (zal)
+            {
+                pitZgPanel1.SetDocs(KreatorClass.KrajePitZg, KreatorClass.KrajeZgMalzonek);
+            }
+
+            zal = KreatorClass.Attachment.ContainsKey(DocType.ZalacznikPITM);
+            pitMPage.Visible = zal;
+            if (zal)
+            {
+                // The indexer is safe to read here because ContainsKey has just confirmed the key.
+                int iloscPod = KreatorClass.Attachment[DocType.ZalacznikPITM].IloscPodatnik;
+                int iloscMal = KreatorClass.Attachment[DocType.ZalacznikPITM].IloscMalzonek;
+
+                // Tabs are only ever hidden here, never shown again. This relies on this method
+                // running once against a fresh form.
+                if (iloscPod == 0)
+                {
+                    pitMPodatnikTab.PageVisible = false;
+                }
+
+                if (iloscMal == 0)
+                {
+                    pitMMalzonekTab.PageVisible = false;
+                }
+
+                // Only when the spouse alone has PIT/M attachments does the first panel take
+                // number 1. Example: iloscPod = 0, iloscMal = 2 gives pitMPanel1 = 1, pitMPanel2 =
+                // 0. Any other mix, including both zero, gives 0 and 1. With both zero, both tabs
+                // are hidden but the numbers are still set.
+                if((iloscPod == 0) && (iloscMal > 0))
+                {
+                    pitMPanel1.NumberAttach = 1;
+                    pitMPanel2.NumberAttach = 0;
+                }
+                else
+                {
+                    pitMPanel1.NumberAttach = 0;
+                    pitMPanel2.NumberAttach = 1;
+                }
+            }
+
+            // No page visibility changes for PIT/B; only the income source flags and attachment
+            // numbers are set. The flags are only raised to true, never cleared, so a count of
+            // zero keeps whatever the panel already held.
+            zal = KreatorClass.Attachment.ContainsKey(DocType.ZalacznikPITB);
+            if (zal)
+            {
+                int iloscPod = KreatorClass.Attachment[DocType.ZalacznikPITB].IloscPodatnik;
+                int iloscMal = KreatorClass.Attachment[DocType.ZalacznikPITB].IloscMalzonek;
+
+                // A business activity attachment for a person marks business activity as an income
+                // source in that person's panel.
+                if (iloscMal > 0)
+                    zrodlaDochoduMalzonekPanel.DzialalnoscGospodarcza = true;
+                if (iloscPod > 0)
+                    zrodlaDochoduPodatnikPanel.DzialalnoscGospodarcza = true;
+
+                // Same numbering rule as PIT/M. Example: iloscPod = 0, iloscMal = 1 gives
+                // pitBPanel1 = 1, pitBPanel2 = 0. iloscPod = 1, iloscMal = 1 gives 0 and 1.
+                if ((iloscPod == 0) && (iloscMal > 0))
+                {
+                    pitBPanel1.NumberZal = 1;
+                    pitBPanel2.NumberZal = 0;
+                }
+                else
+                {
+                    pitBPanel1.NumberZal = 0;
+                    pitBPanel2.NumberZal = 1;
+                }
+            }          
+        }
+
+        /// <summary>
+        /// Checks the taxpayer first, then the spouse, and commits nothing until every check has
+        /// passed. A failed spouse check therefore leaves neither person's panel committed. The
+        /// spouse is committed before the taxpayer, and both happen before CommitZestaw.
+        /// </summary>
+        private void PodatnikDaneIdentPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        {
+            e.Valid = daneIdentyfikacyjnePodatPanel.DaneValidate();
+            if (!e.Valid)
+            {
+                e.ErrorText = "Wprowadź poprawne dane podatnika";
+                return;
+            }
+
+            if (malzonek)
+            {
+                e.Valid = daneIdentyfikacyjneMalzonek.DaneValidate();
+                if (!e.Valid)
+                {
+                    e.ErrorText = "Wprowadź poprawne dane małżonka";
+                    return;
+                }
+                daneIdentyfikacyjneMalzonek.CommitDaneIdent();
+            }
+            daneIdentyfikacyjnePodatPanel.CommitDaneIdent();
+
+            // The NIP/PESEL check runs on the main document only after CommitZestaw. If it fails,
+            // the page stays invalid even though the identity data has already been committed, and
+            // the error text comes from the viewer for that document type.
+            Kreator.CommitZestaw();
+            e.Valid =KreatorGlobals.Docs.MainDocument.CheckNipsPesels();
+            if (!e.Valid)
+            {
+                e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg( KreatorGlobals.Docs.MainDocument.DocType);
+            }
+        }
+
+        /// <summary>
+        /// Passes when either person picks at least one income source. A spouse's choice alone is
+        /// enough, and the spouse panel is consulted only for a joint return.
+        /// </summary>
+        private void PytaniaPit37CPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        {
+            bool wybor = zrodlaDochoduPodatnikPanel.IsValidPit36();
+            if (malzonek)
+            {
+                wybor |= zrodlaDochoduMalzonekPanel.IsValidPit36();
+            }
+            e.Valid = wybor; 
+            if (!wybor)
+            {
+                e.ErrorText = ("Wybierz przynajmniej jedną opcję");
+            }         
+        }
+
+        /// <summary>
+        /// Never sets e.Valid to false, so the page always lets the user move on. It only copies
+        /// every input to the tax data under its NumerPola and then commits. Spouse inputs are
+        /// copied only for a joint return, so hidden spouse panels contribute nothing.
+        /// </summary>
+        private void Pit37PracaPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        {
+           foreach (CurrentyControl control in wynagrodzeniePodatnikPanel.GetInputItems())
+           {
+                Kreator.AddDanePodatkowe(control.NumerPola, control.Wartosc);              
+           }
+            if (malzonek)
+            {
+                foreach (CurrentyControl control in wynagrodzenieMalzonekPanel.GetInputItems())
+                {
+                    Kreator.AddDanePodatkowe(control.NumerPola, control.Wartosc);
+                }
+            }           
+           Kreator.CommitZestawDaneLiczbowe();
+        }
+
+        /// <summary>
+        /// Same rule as the employment page: always valid, taxpayer inputs always copied, spouse
+        /// inputs only for a joint return, then one commit.
+        /// </summary>
+        private void Pit37EmeryturyPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        {
+            foreach (CurrentyControl control in emeryturyPodatnikPanel.GetInputItems())
+            {
+                Kreator.AddDanePodatkowe(control.NumerPola, control.Wartosc);             
+            }
+            if (malzonek)
+            {
+                foreach (CurrentyControl control in emeryturyMalzonekPanel.GetInputItems())
+                {
+                    Kreator.AddDanePodatkowe(control.NumerPola, control.Wartosc);
+                }
+            }            
+            Kreator.CommitZestawDaneLiczbowe();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+namespace Pity.PelnoNix.Items
+{
+    public class ReturnItem
+    {
+        public object Data { get; set; }
+        public List<Error> Errors { get; set; }
+    }
+}
