@@ -37,7 +37,7 @@ namespace Common.Core
             }
         }
 
-        public static string Updates_URL_PRO => "http://www.taxscan-updates.example/update/2019/pro/";
+        public static string Updates_URL_PRO => System.Configuration.ConfigurationManager.AppSettings["Updates_URL_PRO"] ?? "http://www.taxscan-updates.example/update/2019/pro/";
         public static string Updates_URL_OPP => "http://www.taxscan-updates.example/update/2019/opp/";
 
         /// <summary>

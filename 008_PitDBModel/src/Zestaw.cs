@@ -77,7 +77,7 @@ namespace PitDB.Model
         /// Zestaw leaves these rows untouched, so each must be persisted or removed on its own.
         /// </summary>
         [Bag(0, Lazy = CollectionLazy.False, Cascade = "none")]
-        [Key(1, Column = "ZestawOnlineId", ForeignKey = "FK_Zestaw_ZestawOnline")]
+        [Key(1, Column = "ZestawId", ForeignKey = "FK_Zestaw_ZestawOnline")]
         [OneToMany(2, ClassType = typeof(ZestawOnline))]
         public virtual IList<ZestawOnline> ZestawyOnline { get; set; }
 
