@@ -1,5 +1,4 @@
 using Pity.Base.Documents;
-using Pity.Base.Integration;
 
 namespace eDeklaracje.Schemas.PIT28
 {

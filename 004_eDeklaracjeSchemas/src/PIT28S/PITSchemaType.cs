@@ -1,4 +1,4 @@
-namespace eDeklaracje.Schemas.PIT28S
+namespace eDeklaracje.Schemas.PIT28
 {
     using System.Xml.Serialization;
 

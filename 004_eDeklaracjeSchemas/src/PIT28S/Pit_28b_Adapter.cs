@@ -5,7 +5,6 @@ namespace eDeklaracje.Schemas.PIT28S
     using Pity;
     using Pity.Base;
     using System.Security.Cryptography.X509Certificates;
-    using Ex = Pity.Base.Documents.Validators;
 
     public class Pit_28b_Adapter : AdapterCore
     {

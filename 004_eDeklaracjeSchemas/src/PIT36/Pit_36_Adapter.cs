@@ -1,4 +1,3 @@
-using Pity.Base.DocumentDmd;
 using Pity.Base.Documents;
 using System;
 using System.Collections.Generic;

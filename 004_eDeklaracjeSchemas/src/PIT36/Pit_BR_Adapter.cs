@@ -4,14 +4,7 @@ using System.Linq;
 using Pity;
 using Pity.Base;
 using Pity.Base.Documents;
-using Pity.Base.ProwadzenieKsiag;
-using Pity.TypeLines;
-using Pity.Parser;
-using Pity.ToolFunctions;
-using Pity.Config;
 using eDeklaracje.Schemas.PIT36;
-using Pity.Dictionaries;
-using Pity.Base.PozycjeSlownikowe;
 
 namespace eDeklaracje.Schemas.PIT36
 {

@@ -4,11 +4,6 @@ using System.Linq;
 using Pity;
 using Pity.Base;
 using Pity.Base.Documents;
-using Pity.Base.ProwadzenieKsiag;
-using Pity.TypeLines;
-using Pity.Parser;
-using Pity.ToolFunctions;
-using Pity.Config;
 using eDeklaracje.Schemas.PIT36;
 
 namespace eDeklaracje.Schemas.PIT36

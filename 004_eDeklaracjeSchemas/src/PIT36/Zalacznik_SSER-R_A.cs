@@ -1,5 +1,6 @@
 namespace eDeklaracje.Schemas.PIT36 {
     using System.Xml.Serialization;
+    using Zalacznik_SSER_APozycjeSzczegolowe = eDeklaracje.Schemas.PIT36S.Zalacznik_SSER_APozycjeSzczegolowe;
 	
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]

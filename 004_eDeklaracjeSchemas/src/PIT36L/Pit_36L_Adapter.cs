@@ -4,6 +4,14 @@ using Pity.Base;
 using Pity.Base.Documents;
 using System;
 using System.Collections.Generic;
+using PIT_IP_Adapter = eDeklaracje.Schemas.PIT36.PIT_IP_Adapter;
+using Pit_O_Adapter = eDeklaracje.Schemas.PIT36.Pit_O_Adapter;
+using Pit_ZG_Adapter = eDeklaracje.Schemas.PIT36.Pit_ZG_Adapter;
+using Pit_Z_Adapter = eDeklaracje.Schemas.PIT36.Pit_Z_Adapter;
+using Zalacznik_PIT_IP = eDeklaracje.Schemas.PIT36.Zalacznik_PIT_IP;
+using Zalacznik_PIT_O = eDeklaracje.Schemas.PIT36.Zalacznik_PIT_O;
+using Zalacznik_PIT_Z = eDeklaracje.Schemas.PIT36.Zalacznik_PIT_Z;
+using Zalacznik_PIT_ZG = eDeklaracje.Schemas.PIT36.Zalacznik_PIT_ZG;
 
 namespace eDeklaracje.Schemas.PIT36L
 {

@@ -1,4 +1,3 @@
-using eDeklaracje.Schemas.Common;
 
 using Pit.Types;
 

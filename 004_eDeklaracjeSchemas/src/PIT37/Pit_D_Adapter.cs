@@ -1,4 +1,3 @@
-using eDeklaracje.Schemas.Common;
 
 using Pity.Base.Documents;
 
