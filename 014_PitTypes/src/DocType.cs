@@ -168,8 +168,8 @@ namespace Pit.Types
         Pit29 = 60,
         Pit4R = 61,
         Pit8AR = 62,
-        WniosekOOdliczeniaOdDochodu = 63,
-        Info = 64,
+        WniosekOOdliczeniaOdDochodu = PIT_D,
+        Info = PIT_O,
         Other = 65
     }
 }

@@ -64,5 +64,8 @@ namespace eDeklaracje.BramkaTestowa {
         
         /// <remarks/>
         MPO,
+        
+        /// <remarks/>
+        PISF,
     }
 }

@@ -336,9 +336,14 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A drop-down list whose items are Properties.Items.</summary>
+    /// <summary>
+    /// A drop-down list whose items are Properties.Items. EditValue is kept when it is set before the items, and is
+    /// shown as soon as a matching item is added.
+    /// </summary>
     public class ComboBoxEdit : ComboBox
     {
+        private object m_value;
+
         public ComboBoxEdit()
         {
             Properties.Items.Changed += (s, e) => SyncItems();
@@ -353,19 +358,11 @@ namespace DevExpress.XtraEditors
         /// <summary>The selected item, or the typed text when no item is selected.</summary>
         public object EditValue
         {
-            get => SelectedIndex >= 0 ? SelectedItem : (Text.Length == 0 ? null : Text);
+            get => SelectedIndex >= 0 ? SelectedItem : (DropDownStyle == ComboBoxStyle.DropDownList ? m_value : (Text.Length == 0 ? null : Text));
             set
             {
-                int index = value == null ? -1 : Items.IndexOf(value);
-                if (index < 0 && value != null)
-                {
-                    index = FindStringExact(value.ToString());
-                }
-                SelectedIndex = index;
-                if (index < 0 && DropDownStyle != ComboBoxStyle.DropDownList)
-                {
-                    Text = value?.ToString() ?? string.Empty;
-                }
+                m_value = value;
+                ShowValue();
             }
         }
 
@@ -373,28 +370,50 @@ namespace DevExpress.XtraEditors
 
         public override Font Font { get => AppearanceReader.Font(Properties.Appearance, base.Font); set => base.Font = value; }
 
+        /// <summary>The selected item's text, or the held value's text when it has no item.</summary>
+        public override string Text
+        {
+            get => SelectedIndex < 0 && DropDownStyle == ComboBoxStyle.DropDownList ? m_value?.ToString() ?? string.Empty : base.Text;
+            set => base.Text = value;
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
+            if (SelectedIndex >= 0)
+            {
+                m_value = SelectedItem;
+            }
             base.OnSelectedIndexChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        private void ShowValue()
+        {
+            int index = m_value == null ? -1 : Items.IndexOf(m_value);
+            if (index < 0 && m_value != null)
+            {
+                index = FindStringExact(m_value.ToString());
+            }
+            SelectedIndex = index;
+            if (index < 0 && DropDownStyle != ComboBoxStyle.DropDownList)
+            {
+                base.Text = m_value?.ToString() ?? string.Empty;
+            }
+        }
+
         private void SyncItems()
         {
-            object selected = SelectedIndex >= 0 ? SelectedItem : null;
             BeginUpdate();
             Items.Clear();
             Items.AddRange(Properties.Items.ToArray());
             EndUpdate();
-            if (selected != null)
-            {
-                SelectedIndex = Items.IndexOf(selected);
-            }
+            ShowValue();
         }
 
         private void ApplyProperties()
         {
             DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            ShowValue();
         }
     }
 }
@@ -428,7 +447,6 @@ namespace DevExpress.XtraEditors
     public class GridLookUpEdit : Control
     {
         private readonly ComboBox m_combo = new ComboBox { Dock = DockStyle.Fill };
-        private readonly FlowLayoutPanel m_buttons = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
         private bool m_binding;
 
         public GridLookUpEdit()
@@ -441,7 +459,6 @@ namespace DevExpress.XtraEditors
             m_combo.KeyDown += (s, e) => OnKeyDown(e);
             m_combo.KeyUp += (s, e) => OnKeyUp(e);
             Controls.Add(m_combo);
-            Controls.Add(m_buttons);
             Properties.PropertiesChanged += (s, e) => ApplyProperties();
             Properties.Buttons.Changed += (s, e) => RebuildButtons();
             Properties.ButtonClick += (s, e) => ButtonClick?.Invoke(this, e);
@@ -503,7 +520,7 @@ namespace DevExpress.XtraEditors
 
         private void RebuildButtons()
         {
-            foreach (Control old in m_buttons.Controls.Cast<Control>().ToList())
+            foreach (Control old in Controls.Cast<Control>().Where(c => c is Button).ToList())
             {
                 old.Dispose();
             }
@@ -518,13 +535,14 @@ namespace DevExpress.XtraEditors
                     Text = button.ImageOptions.Image == null ? button.DisplayText : string.Empty,
                     Image = button.ImageOptions.Image,
                     Enabled = button.Enabled,
-                    Size = new Size(button.Width > 0 ? button.Width : 26, m_combo.Height),
-                    Margin = Padding.Empty,
-                    Padding = Padding.Empty,
+                    Width = button.Width > 0 ? button.Width : 24,
+                    // A smaller font keeps the caption visible at the editor's height.
+                    Font = new Font(Font.FontFamily, 6.75f),
+                    Dock = button.IsLeft ? DockStyle.Left : DockStyle.Right,
                     TabStop = false,
                 };
                 control.Click += (s, e) => Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(button));
-                m_buttons.Controls.Add(control);
+                Controls.Add(control);
             }
         }
 

@@ -1,5 +1,5 @@
-// Stands in for the DevExpress.LookAndFeel and DevExpress.Skins parts of the DevExpress WinForms library:
-// skin and style settings, which only affect appearance.
+// Stands in for the DevExpress.LookAndFeel, DevExpress.Skins and DevExpress.XtraNavBar parts of the DevExpress
+// WinForms library: skin and style settings, which only affect appearance.
 using System.ComponentModel;
 
 namespace DevExpress.LookAndFeel

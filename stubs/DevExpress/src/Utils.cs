@@ -1,5 +1,5 @@
-// Stands in for the DevExpress.Utils part of the DevExpress WinForms library: appearance objects, shared enums,
-// image collections, tool tips and keyboard shortcuts.
+// Stands in for the DevExpress.Utils, DevExpress.Images and DevExpress.Data parts of the DevExpress WinForms library:
+// appearance objects, shared enums, image collections, tool tips and keyboard shortcuts.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

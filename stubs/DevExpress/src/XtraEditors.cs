@@ -53,11 +53,14 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A form with the library's appearance and skin settings.</summary>
-    public class XtraForm : Form
+    public class XtraForm : Form, ISupportInitialize
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormBorderEffect FormBorderEffect { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public override Font Font { get => AppearanceReader.Font(Appearance, base.Font); set => base.Font = value; }
         public override Color ForeColor { get => AppearanceReader.ForeColor(Appearance, base.ForeColor); set => base.ForeColor = value; }

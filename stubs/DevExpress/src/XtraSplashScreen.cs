@@ -1,5 +1,6 @@
-// Stands in for the DevExpress.XtraSplashScreen and DevExpress.XtraWaitForm parts of the DevExpress WinForms library:
-// the start-up splash form and the "please wait" form shown during long work.
+// Stands in for the DevExpress.XtraSplashScreen and DevExpress.XtraWaitForm parts of the DevExpress WinForms library
+// (the start-up splash form and the "please wait" form shown during long work) and for the PDF export options of
+// DevExpress.XtraPrinting.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
