@@ -102,7 +102,7 @@ namespace Common.Core.UI.Settings
             }
             else
             {
-                ApiClass apiClass = new ApiClass();
+                ApiClass apiClass = new ApiClass(urlEdit.Text);
                 if (!apiClass.Zaloguj(loginEdit.Text, passwordEdit.Text, apiKeyEdit.Text))
                 {
                     CommonDialogs.MessageBoxError(apiClass.Error);

@@ -1,4 +1,3 @@
-using Common.Core.Extensions;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -189,8 +189,8 @@ namespace PitScan2019
 
                     case "bazaPodatnikow":
                         {
-                            var dlg = new PodatnicyViewDialog() { Context = this.context };
-                            dlg.ShowDialog(this);
+                            var dlgPod = new PodatnicyViewDialog() { Context = this.context };
+                            dlgPod.ShowDialog(this);
                         }
                         break;
 
@@ -650,6 +650,7 @@ namespace PitScan2019
 
         private void UpdateDb()
         {
+            int current;
             using (var sessionDB = MainDB.GetCurrentSession())
             {
                 using (var transaction = sessionDB.BeginTransaction())
@@ -658,13 +659,14 @@ namespace PitScan2019
                     if (q == null)
                         return;
 
-                    int current = Convert.ToInt32(q.Wartosc);
-                    if (DB_VERSION > current)
-                    {
-                        CommonDialogs.MessageBoxInfo("Znaleziono nową wersję bazy danych.\nPrzeprowadzona zostanie aktualizacja bazy danych");
-                        ReadUpdateFiles(current);
-                    }
+                    current = Convert.ToInt32(q.Wartosc);
                 }
+            }
+            // The scripts run on their own connection, after this session has released its lock.
+            if (DB_VERSION > current)
+            {
+                CommonDialogs.MessageBoxInfo("Znaleziono nową wersję bazy danych.\nPrzeprowadzona zostanie aktualizacja bazy danych");
+                ReadUpdateFiles(current);
             }
         }
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Reflection;
 using System.IO;
-using PitScan.Types;
 using Pity.Base.CustomMessageBox;
 using Common.Core;
 #endregion using

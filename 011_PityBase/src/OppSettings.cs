@@ -1,4 +1,4 @@
-using Field;
+using static Pity.Field;
 using System;
 using System.Collections.Generic;
 using System.IO;

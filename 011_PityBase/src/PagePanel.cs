@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using SA.Interfaces.Doc;
 using O2S.Components.PDFView4NET;
 using O2S.Components.PDFRender4NET;
-using SA.Interfaces.Documents;
 using Pity.Base.Fields;
 
 

@@ -146,7 +146,7 @@ namespace Pity.Base
 				ping = new Ping();
 				// Success means a single ICMP reply from one host. A network that blocks ICMP
 				// reports as unavailable.
-				return ping.Send("google.pl").Status == IPStatus.Success;
+				return ping.Send(new Uri(Common.Core.Constants.Updates_URL_PRO).Host).Status == IPStatus.Success;
 			}
 			catch
 			{

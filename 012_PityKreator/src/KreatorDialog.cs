@@ -242,8 +242,8 @@ namespace Pity.Kreator
                 if (pytania1.Pit36Maloletnie)
                 {
                     //Dodajemy załącznik PIT/0
-                    if (!Malzonek) kreator.AddAttachment(DocType.Pit0, true, 1);
-                    else kreator.AddAttachment(DocType.Pit0, false, 1);
+                    if (!Malzonek) kreator.AddAttachment(DocType.PitO, true, 1);
+                    else kreator.AddAttachment(DocType.PitO, false, 1);
                 }
             }
             else if(optionSelected == 2)
@@ -260,7 +260,7 @@ namespace Pity.Kreator
                 if (pytania1.Pit36Maloletnie)
                 {
                     kreator.TypDokumentu = DocType.Pit38;
-                    if (!Malzonek) kreator.AddAttachment(DocType.Pit0, true, 1);
+                    if (!Malzonek) kreator.AddAttachment(DocType.PitO, true, 1);
                     else
                     {
                         // With a spouse, at least one person must be named for the minors' income,
@@ -269,8 +269,8 @@ namespace Pity.Kreator
                         if (!e.Valid) e.ErrorText = "Wybierz kto rozliczna dochody małoletnich dzieci.";
                         else
                         {
-                            if (pytania1.Pit36ZalMPodCheck) kreator.AddAttachment(DocType.Pit0, true, 1);
-                            if (pytania1.Pit36ZalMMalCheck) kreator.AddAttachment(DocType.Pit0, false, 1);
+                            if (pytania1.Pit36ZalMPodCheck) kreator.AddAttachment(DocType.PitO, true, 1);
+                            if (pytania1.Pit36ZalMMalCheck) kreator.AddAttachment(DocType.PitO, false, 1);
                         }
                         
                     }

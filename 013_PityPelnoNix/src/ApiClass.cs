@@ -31,7 +31,7 @@ namespace Pity.PelnoNix
         /// <summary>
         /// uzywane do testowania polaczenia z uzyciem konkretnego URL
         /// </summary>
-        private ApiClass(string url)
+        public ApiClass(string url)
         {
             Init(url);
         }

@@ -920,10 +920,10 @@ namespace PitScan2019.Forms
 			if (fch.ShowDialog() == DialogResult.OK)
 			{
 				Pit11ReadXml pit11 = new Pit11ReadXml();
-				// The main document is cast directly; if it is not a PIT_11ALL_Document, the cast
-				// throws before the null check.
-				PIT_11ALL_Document dd = (PIT_11ALL_Document)this.Documents.MainDocument;
 				var dict = pit11.ReadXml(fch.FileName);
+				// The amounts go to the set's PIT-11 summary, which the first import adds to the set.
+				PIT_11ALL_Document dd = (this.Documents.GetFirstDocument(DocType.PIT_11ALL)
+					?? this.AddFormularzOnce(DocType.PIT_11ALL, true, this.Documents.MainDocument, this.context)) as PIT_11ALL_Document;
 				if(dd != null)
 					dd.InsertDataFromXml(dict);
 			}

@@ -2,7 +2,6 @@ using System;
 using DevExpress.XtraEditors;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 
 namespace Pity.Base.Controls
 {

@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 
 namespace Pity.Base.Controls
 {

@@ -3,7 +3,6 @@ using Pit.Types;
 using Pit.Controls;
 using Pity.Base.CalcItems;
 using Pity.Base.Dialogs;
-using SimpleFeed.Reader;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -1052,6 +1051,15 @@ namespace Pity.Base.Documents
 				f.Tag = person + ".PostCode";
 		}
 
+		/// <summary>
+		/// The same nine-field address table, with xOffset as the row pitch and wNazwa as the width
+		/// of the voivodeship box.
+		/// </summary>
+		protected void AddAdresTable(Page p, string person, ref int kName, float x, float y, float xOffset, float wNazwa, string prefix)
+		{
+			AddAdresTable(p, person, ref kName, (int)x, (int)y, (int)xOffset, (int)wNazwa, prefix);
+		}
+
 		private bool CanChangePersonData(PageField f)
 		{
 			return f != null && f.Attribute != Field.FieldAttribute.ReadOnly;
@@ -1235,7 +1243,7 @@ namespace Pity.Base.Documents
 		/// ticked, all are cleared and only pf is ticked, so the last ticked box can't be unticked.
 		/// Values are cast to bool, so every named field must be a check box.
 		/// </summary>
-		protected void CheckBoxesOnlyOne(PageField pf, string[] names)
+		protected void CheckBoxesOnlyOne(PageField pf, params string[] names)
 		{        
 			if (pf == null)
 				return;
@@ -1263,7 +1271,7 @@ namespace Pity.Base.Documents
         /// Like CheckBoxesOnlyOne, but leaving none ticked is allowed; only several ticked boxes
         /// are reduced to pf.
         /// </summary>
-        protected void CheckBoxesOneOrNothing(PageField pf, string[] names)
+        protected void CheckBoxesOneOrNothing(PageField pf, params string[] names)
         {
             if (pf == null)
                 return;
@@ -1339,7 +1347,7 @@ namespace Pity.Base.Documents
 		/// Absent fields are skipped; when no listed field is present, the result is false, since
 		/// bAll starts false.
 		/// </summary>
-		public bool IsAllEntered(string[] names)
+		public bool IsAllEntered(params string[] names)
 		{
 			bool bAll = false;
 			foreach (string n in names)
@@ -1435,6 +1443,9 @@ namespace Pity.Base.Documents
             Document d = null;
             switch (type)
             {
+                case Pit.Types.DocType.PIT_11ALL:
+                    d = new PIT_11ALL_Document(docItems, bPodatnik, context);
+                    break;
                 case Pit.Types.DocType.PIT_2K:
                     d = new PIT_2K_Document(docItems, bPodatnik, context);
                     break;
@@ -1608,6 +1619,14 @@ namespace Pity.Base.Documents
 				return false;
 			}
 			return true;
+		}
+
+		/// <summary>
+		/// Validates the whole document; validateAll also revalidates the main form.
+		/// </summary>
+		public void Validate(bool validateAll)
+		{
+			Validate(null, validateAll);
 		}
 
 		/// <summary>
@@ -1848,7 +1867,7 @@ namespace Pity.Base.Documents
 
 		public string GetSrcPdfPath()
 		{
-			return string.Format("{0}//{1}", m_pathToSoftware, m_pdfName);
+			return System.IO.Path.Combine(Common.Core.Constants.APP_PATH, m_pdfName.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 		}
 
 		public virtual void SetEnableMalzonek()

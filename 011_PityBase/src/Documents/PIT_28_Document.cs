@@ -1,5 +1,3 @@
-using pit;
-using Pity.Base.Services;
 using System;
 using System.Drawing;
 using System.Reflection;

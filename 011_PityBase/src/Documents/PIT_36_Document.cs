@@ -2,7 +2,6 @@ using Pit.Types;
 using Pit.Controls;
 using PitScan.Business;
 using PitScan.Settings;
-using Pity.Base.Documents.Interfaces;
 using Pity.Base.Dialogs;
 using Pity.Base.Helpers;
 using System;

@@ -227,7 +227,7 @@ namespace Pity.Base.Documents
         /// </summary>
         private void AddC1Section(string prefix, PageField f, Page p, ref int kName, float y)
         {
-            f = p.AddTextField($"{prefix}.{kName++}", new RectangleF(104, y, 480, 26), lenght: 140);
+            f = p.AddTextField($"{prefix}.{kName++}", new RectangleF(104, y, 480, 26), length: 140);
             f = p.AddPercentField($"{prefix}.{kName++}", new RectangleF(769, y, 290, 26));
             y += 48;
             f = p.AddNipField($"{prefix}.{kName++}", new RectangleF(289, y, 300, 26));

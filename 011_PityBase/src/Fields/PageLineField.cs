@@ -50,7 +50,7 @@ namespace Pity.Base.Fields
             r = this.ScaleRectF(scale);
             float fontSize = GetXFontSize(scale);
             XPdfFontOptions o = new XPdfFontOptions(PdfFontEncoding.Unicode);
-            XFont font = new XFont("Arial", fontSize, XFontStyle.Regular, o);
+            XFont font = new XFont("Arial", fontSize, XFontStyleEx.Regular, o);
             XBrush brush = XBrushes.Black;
             // The PDF line runs along the top edge with no offset.
             g.DrawLine(XPens.Black, (double)r.X, (double)r.Y, (double)(r.X + r.Width), (double)r.Y);

@@ -88,7 +88,15 @@ namespace Pity
             /// </summary>
             Normal = 0,
             ReadOnly = 1,
-            NotRequired = 2
+            NotRequired = 2,
+            /// <summary>Editable and always validated; the same value as Normal.</summary>
+            Obligatory = Normal,
+            /// <summary>Editable; the same value as Normal.</summary>
+            NONE = Normal,
+            /// <summary>Computed by the form; not editable and not validated.</summary>
+            Optional = 4,
+            /// <summary>Hidden box; not editable and not validated.</summary>
+            Invisible = 8
         };
 
         public FieldAttribute Attribute
@@ -107,7 +115,8 @@ namespace Pity
         public enum Flag
         { 
             AutoCalc = 0,
-            Normal =1 
+            Normal =1,
+            None = Normal
         };
 
         public Flag Flaga
@@ -485,7 +494,7 @@ namespace Pity
             float fontSize = GetXFontSize(scale);
 
             XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode);
-            XFont font = new XFont("Arial", fontSize, XFontStyle.Regular, options);
+            XFont font = new XFont("Arial", fontSize, XFontStyleEx.Regular, options);
             XBrush brush = XBrushes.Black;
 
             string text = ValueFormat();
@@ -844,7 +853,7 @@ namespace Pity
             rScale = ScaleRectF(scale);
             float fontSize = GetXFontSize(scale);
             XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode);
-            XFont font = new XFont("Arial", fontSize, XFontStyle.Regular, options);
+            XFont font = new XFont("Arial", fontSize, XFontStyleEx.Regular, options);
             XBrush brush = XBrushes.Black;
             // Each character is drawn at a fixed pitch so it falls into the printed boxes. The
             // pitch is cut to whole units: an offset of 20.7 gives (int)18.7 = 18 per character.
@@ -955,7 +964,7 @@ namespace Pity
             float fontSize = GetXFontSize(scale);
 
             XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode);
-            XFont font = new XFont("Arial", fontSize, XFontStyle.Regular, options);
+            XFont font = new XFont("Arial", fontSize, XFontStyleEx.Regular, options);
             XBrush brush = XBrushes.Black;
 
             string text = ValueFormat();

@@ -231,7 +231,7 @@ namespace Pity {
 
             var options = new XPdfFontOptions(PdfFontEncoding.Unicode);
             //Now we create font object directly within a normal graphical method
-            var f = new XFont("Arial", f_size, XFontStyle.Regular, options);
+            var f = new XFont("Arial", f_size, XFontStyleEx.Regular, options);
             XBrush b = XBrushes.Black;
             var stringFormat = XStringFormats.TopLeft;
             stringFormat.Alignment = XStringAlignment.Near;
@@ -737,7 +737,7 @@ namespace Pity {
 
             var options = new XPdfFontOptions(PdfFontEncoding.Unicode);
             //Now we create font object directly within a normal graphical method
-            var f = new XFont("Arial", f_size, XFontStyle.Regular, options);
+            var f = new XFont("Arial", f_size, XFontStyleEx.Regular, options);
             XBrush b = XBrushes.Black;
 
             float c_offs = GetCharOffset(scale);
@@ -810,7 +810,7 @@ namespace Pity {
 
             var options = new XPdfFontOptions(PdfFontEncoding.Unicode);
             //Now we create font object directly within a normal graphical method
-            var f = new XFont("Arial", f_size, XFontStyle.Regular, options);
+            var f = new XFont("Arial", f_size, XFontStyleEx.Regular, options);
             XBrush b = XBrushes.Black;
 
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.IO;
 using Pity.Base.Documents;
-using Pity.Base.Documents.Element;
 using ImageMagick;
 using O2S.Components.PDFRender4NET;
 using O2S.Components.PDFView4NET;
@@ -78,8 +77,9 @@ namespace Pity.Base.Printing
 		public static string ExportDocToPdf(Documents.Document doc, string path, Boolean tmp)
 		{
 			string docName = doc.GetFriendlyName();
-            // ExportOneDocument2 returns null on any failure.
-            PdfDocument pdf = ExportOneDocument2(doc);
+            // The fields are drawn over the form's own PDF pages. (ExportOneDocument2 rasterises
+            // through ImageMagick, whose native library cannot be loaded next to libgdiplus.)
+            PdfDocument pdf = ExportOneDocument(doc);
 
 			string destName = string.Empty;
 			// Temporary exports get a random suffix, so repeated exports of one title do not
@@ -126,7 +126,7 @@ namespace Pity.Base.Printing
 
                 XRect rect = new XRect(0, 0, pdfPg.Width.Value, pdfPg.Height.Value);
                 XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode);
-                XFont font = new XFont("Arial", 10, XFontStyle.Regular, options);
+                XFont font = new XFont("Arial", 10, XFontStyleEx.Regular, options);
                 XBrush brush = XBrushes.Black;
                 XStringFormat format = XStringFormats.BottomCenter;
                 format.Alignment = XStringAlignment.Center;
@@ -175,7 +175,7 @@ namespace Pity.Base.Printing
                     }
                     XRect rect = new XRect(0, 0, pdfPg.Width.Value, pdfPg.Height.Value);
                     XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode);
-                    XFont font = new XFont("Arial", 10, XFontStyle.Regular, options);
+                    XFont font = new XFont("Arial", 10, XFontStyleEx.Regular, options);
                     XBrush brush = XBrushes.Black;
                     XStringFormat format = XStringFormats.BottomCenter;
                     format.Alignment = XStringAlignment.Center;

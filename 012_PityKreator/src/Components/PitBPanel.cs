@@ -1,7 +1,3 @@
-using Pit.Kreator;
-using Pity.Kreator.Contracts;
-using PitBLL.Kreators;
-using PitBLL.Zap.Model;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -77,19 +73,19 @@ namespace Pity.Kreator.Components
         }
 
         /// <summary>
-        /// Returns true when a child control rejects its entries, and false when all pass. Checking
+        /// Returns false when a child control rejects its entries, and true when all pass. Checking
         /// stops at the first failure, in the order partnership 1, partnership 2, sole business.
         /// </summary>
         public bool ValidateData()
         {
             if (!spolkaItem1.ValidateData())
-                return true;
-            if (!spolkaItem2.Validate())
-                return true;
+                return false;
+            if (!spolkaItem2.ValidateData())
+                return false;
             if (!dzialalnoscGospItem1.ValidateData())
-                return true;
+                return false;
 
-            return false;
+            return true;
         }
 
         /// <summary>

@@ -360,7 +360,7 @@ namespace Pity.Kreator.KreatorPit28
             Kreator.AddAttachmentValue(DocType.PIT_2K, "14", pit2KPanel1.pit2Kpoz14Edit.Text);
             Kreator.AddAttachmentValue(DocType.PIT_2K, "15", pit2KPanel1.pit2Kpoz15Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
-            e.Valid = !Kreator.IsErrors();
+            e.Valid = Kreator.IsErrors();
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }

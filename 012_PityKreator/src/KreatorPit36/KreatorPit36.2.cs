@@ -4,25 +4,8 @@ using DevExpress.XtraWizard;
 using Pity.Base;
 using Pit.Controls;
 using System.Windows.Forms;
-using Pit.Controls.InputBreakingControl.Grids;
 using Pit.Types;
 using Pity.Base.Classes;
-using Pit_Kreator;
-using Pity_Kreator.Forms;
-using Pit.Types.Data;
-using Pity.Kreator.PitTabs.Pit36.Summary;
-using Pity.Kreator.PitTabs.Pit36.PosrednicaNiepodTabs;
-using Pity.Kreator.PitTabs.Pit36.InneDzialalnosciTabs;
-using Pity.Kreator.PitTabs.Pit36.InneZrodlaTabs;
-using Pity.Kreator.PitTabs.Pit36.PracaTabs;
-using Pity.Kreator.PitTabs.Pit36.PrawaAutorskieTabs;
-using Pity.Kreator.PitTabs.Pit36.EmeryturyTabs;
-using Pity.Kreator.PitTabs.Pit36.OdliczenieOdPodatkuTabs;
-using Pity.Kreator.PitTabs.Pit36.Najem;
-using Pity.Kreator.PitTabs;
-using Pity.Kreator.PitTabs.PitPoz38.Summary;
-using Pity.Kreator.PitTabs.Pit36.PozarolumCzeskiePanstwo;
-using Pit.Controls.Txt;
 
 namespace Pity.Kreator.KreatorPit36
 {

@@ -1,12 +1,10 @@
 using DevExpress.XtraWizard;
 using Pit;
 using Pity.Base;
-using Pity.Base.PityEntities;
 using Pity.Kreator.Components;
 using Pity.Kreator.Components.PIT36;
 using Pity.Kreator.Events;
 using Pity.Kreator.Inputs;
-using PityInterface;
 using System;
 using System.Windows.Forms;
 

@@ -23,6 +23,8 @@ namespace Pity.Kreator.KreatorPit36
         bool malzonek;
 
         private IContainer components;
+        // The designer part declares the fields below.
+#if KREATOR36_POLA_W_KODZIE
         private WizardPage podatnikDaneIdentPage;
         private WizardPage pytaniaPit37CPage;
         private DaneIdentyfikacyjnePanel daneIdentyfikacyjnePodatPanel;
@@ -174,6 +176,7 @@ namespace Pity.Kreator.KreatorPit36
         private LayoutControlGroup layoutControlGroup17;
         private LayoutControlItem layoutControlItem21;
         private LayoutControlItem layoutControlItem22;
+#endif
 
         /// <summary>
         /// InitializeComponent must run first, because VisibleMalzonek uses the layout items and

@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraWizard;
 using PitScan.Business;
-using Pit.PitFile.PIT;
 using Pit.Types;
 
 namespace Pity.Kreator.KreatorPit36L {
-    using ArkusPanel;
     using Base;
     using Base.Interfaces;
     using Components;
@@ -17,7 +15,7 @@ namespace Pity.Kreator.KreatorPit36L {
     /// <summary>
     /// Kreator wprowadzania danych PIT-36L
     /// </summary>
-    public partial class KreatorPit36L : Base.KreatorComponent {
+    public partial class KreatorPit36L : KreatorComponent {
         public KreatorPit36L( IFormZestaw form_Zestaw ) : base( form_Zestaw ) {
 
             InitializeComponent();

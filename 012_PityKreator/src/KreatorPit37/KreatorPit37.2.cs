@@ -1,9 +1,5 @@
 using DevExpress.XtraWizard;
 using Pit;
-using Pit.Controls.Camouflage;
-using Pit.Controls.Calculators;
-using Pit.Controls.Edits;
-using Pit.EFaktura;
 using Pit.Types;
 using Pity.Base;
 using Pity.Kreator.Components;
@@ -236,7 +232,7 @@ namespace Pity.Kreator.KreatorPit37
             // Committed before the error query so the entered amounts take part in it.
             Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = !Kreator.IsErrors();
+            e.Valid = Kreator.IsErrors();
 
             if (!e.Valid)
             {

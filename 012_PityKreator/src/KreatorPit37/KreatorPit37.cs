@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraWizard;
 using Pit.Types;
 using PitScan.Business;
-using Pit.Controls.Validation;
 using DevExpress.XtraLayout.Utils;
 using Pity.Kreator.Components;
 

@@ -2,9 +2,7 @@ using System;
 using PitScan.Business;
 using System.Windows.Forms;
 using DevExpress.XtraWizard;
-using Pity.Kreator.Helpers;
 using Pit.Types;
-using Pity.Kreator.KreatorBase;
 using Pity.Base.Interfaces;
 
 namespace Pity.Kreator.KreatorPit39

@@ -1,13 +1,9 @@
-using Common.Core.Lib;
 using DevExpress.XtraBars.Navigation;
-using Pit.Controls.Dialogs;
-using Pit.Controls.Search;
 using Pit.Types;
 using PitDB.Model;
 using NHibernate;
 using System.Linq;
 using System.Windows.Forms;
-using Pit.Controls.Lib.Extensions;
 using Pity.Base.Controls;
 using Pity.PelnoNix.Controls;
 

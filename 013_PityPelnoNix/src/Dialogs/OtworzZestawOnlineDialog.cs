@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors.Repository;
 using Pity.Base.Dialogs;
-using Pit.Controls.Import;
-using Pit.Controls.Lib.Forms;
 using Pit.Types;
 using PitDB.Model;
 using System.Windows.Forms;

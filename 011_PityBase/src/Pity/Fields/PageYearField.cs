@@ -1,5 +1,5 @@
 using System.Drawing;
-using Field;
+using static Pity.Field;
 using Pity.Base;
 using Pity.Base.Documents;
 

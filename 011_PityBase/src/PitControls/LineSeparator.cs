@@ -1,0 +1,9 @@
+namespace Pit.Controls
+{
+    /// <summary>
+    /// Horizontal line under a section heading.
+    /// </summary>
+    public class LineSeparator : DevExpress.XtraEditors.SeparatorControl
+    {
+    }
+}

@@ -1,0 +1,46 @@
+using DevExpress.XtraEditors;
+using Pity.Kreator.Inputs;
+
+namespace Pity.Kreator.Components.PIT28
+{
+    /// <summary>
+    /// PIT-28 parts E-J: health insurance, tax deductions, advances paid, and how the tax is paid
+    /// (three exclusive options).
+    /// </summary>
+    public class CzescEJPanel : PanelBase
+    {
+        public CurrentyControl poz86Edit;
+        public CurrentyControl poz96Edit;
+        public CurrentyControl poz97Edit;
+        public CurrentyControl poz99Edit;
+        public CurrentyControl poz100Edit;
+        public TextPitEdit poz106Edit;
+        public CurrentyControl poz107Edit;
+        public CheckEdit opcja1Check;
+        public CheckEdit opcja2Check;
+        public CheckEdit opcja3Check;
+
+        public CzescEJPanel()
+        {
+            poz86Edit = Wiersz("Składki na ubezpieczenie zdrowotne (poz. 86)", new CurrentyControl { NumerPola = "86" });
+            poz96Edit = Wiersz("Odliczenia od ryczałtu (poz. 96)", new CurrentyControl { NumerPola = "96" });
+            poz97Edit = Wiersz("Ulga na dzieci (poz. 97)", new CurrentyControl { NumerPola = "97" });
+            poz99Edit = Wiersz("Suma zapłaconych ryczałtów (poz. 99)", new CurrentyControl { NumerPola = "99" });
+            poz100Edit = Wiersz("Ryczałt zapłacony za granicą (poz. 100)", new CurrentyControl { NumerPola = "100" });
+            poz106Edit = Wiersz("Kwota zwolniona z ryczałtu - podstawa prawna", new TextPitEdit());
+            poz107Edit = Wiersz("Kwota zaniechanego ryczałtu (poz. 107)", new CurrentyControl { NumerPola = "107" });
+            Naglowek("Sposób zapłaty ryczałtu");
+            opcja1Check = Opcja("wpłata na rachunek urzędu skarbowego", 1);
+            opcja2Check = Opcja("zapłata przez płatnika", 1);
+            opcja3Check = Opcja("inny sposób", 1);
+        }
+
+        private CheckEdit Opcja(string text, int grupa)
+        {
+            CheckEdit check = new CheckEdit { Text = text, AutoSize = true };
+            check.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
+            check.Properties.RadioGroupIndex = grupa;
+            return CalyWiersz(check);
+        }
+    }
+}
