@@ -404,7 +404,24 @@ namespace PitScan2019
                         break;
 
                     case "kreator":
-                        CommonDialogs.MessageBoxInfo("Opcja kreatora będzie dostępna w nastepnej wersji programu.");
+                        {
+                            if (zestawForm?.SaveEdit(true) == false)
+                                return;
+                            var kreatorDlg = new Pity.Kreator.KreatorDialog() { Context = this.context };
+                            var kreatorRes = kreatorDlg.ShowDialog(this);
+                            if (kreatorRes != DialogResult.OK && kreatorRes != DialogResult.Yes)
+                                break;
+                            StartNewZestaw(new Documents(this.context), kreatorDlg.Sposob, kreatorDlg.Opcja, false, kreatorDlg.Kreator.TypDokumentu,
+                                kreatorDlg.Kreator.Zalaczniki(true), kreatorDlg.Kreator.Zalaczniki(false));
+                            var kreator = kreatorRes == DialogResult.OK ? zestawForm.StartKreator(kreatorDlg.Malzonek, kreatorDlg.Kreator) : null;
+                            if (kreator != null)
+                                kreator.KreatorEvent += DlgRozl_KreatorDlgEvent;
+                        }
+                        break;
+
+                    case "zakoncz":
+                    case "anuluj":
+                        zestawForm?.CloseKreator();
                         break;
 
                     case "statusZestawu":
@@ -505,7 +522,7 @@ namespace PitScan2019
 
         private void StartNewZestawFromSP(ZestawOnline zestaw_online)
         {
-            CreateZestawSPDialog dlg = new CreateZestawSPDialog(zestaw_online, false);
+            CreateZestawSPDialog dlg = new CreateZestawSPDialog(zestaw_online, false) { Context = this.context };
             if (dlg.ShowDialog(this) == DialogResult.OK)
             {
                 dlg.createZestawControl1.DoksList.ZestawOnline = zestaw_online;

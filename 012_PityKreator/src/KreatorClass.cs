@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Pit.Types;
 
 namespace Pity.Kreator
@@ -54,6 +55,15 @@ namespace Pity.Kreator
             if (podatnik) rodzaj.IloscPodatnik = 0;
             else rodzaj.IloscMalzonek = 0;
             if (rodzaj.IloscPodatnik <= 0 && rodzaj.IloscMalzonek <= 0) Attachment.Remove(typ);
+        }
+
+        /// <summary>
+        /// Attachment counts of the taxpayer (podatnik true) or the spouse, as a new set takes them.
+        /// </summary>
+        public Dictionary<DocType, int> Zalaczniki(bool podatnik)
+        {
+            return Attachment.Where(a => (podatnik ? a.Value.IloscPodatnik : a.Value.IloscMalzonek) > 0)
+                .ToDictionary(a => a.Key, a => podatnik ? a.Value.IloscPodatnik : a.Value.IloscMalzonek);
         }
 
         public void AddRemoveOpcjaDodatkowa(string klucz, bool dodaj)

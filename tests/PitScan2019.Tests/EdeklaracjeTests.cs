@@ -54,6 +54,7 @@ namespace PitScan2019.Tests
             doc.GetTagField("Podatnik.Surname").SetValue("Jan");
             if (birthDate)
                 doc.GetTagField("Podatnik.BirdthDate").SetValue(new DateTime(1944, 5, 14));
+            doc.USKod = "1471";
             doc["40"] = 60000m;
 
             Zestaw zestaw = new Zestaw()

@@ -168,22 +168,32 @@ namespace PitScan2019.Tests
             Document doc = NewPit37(docs, SposobRozliczenia.Podatnik);
             doc["40"] = 60000m;
             CountingController controller = new CountingController();
+            string messages = string.Empty;
             Timer timer = new Timer() { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                MyPrintDialog dlg = Application.OpenForms.OfType<MyPrintDialog>().FirstOrDefault();
-                if (dlg == null)
-                    return;
-                timer.Stop();
-                dlg.Document.PrintController = controller;
-                dlg.DialogResult = DialogResult.OK;
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f is MyPrintDialog dlg)
+                    {
+                        // The print dialog is answered with "Drukuj", into a controller that counts pages.
+                        dlg.Document.PrintController = controller;
+                        dlg.DialogResult = DialogResult.OK;
+                    }
+                    else if (f.Modal)
+                    {
+                        messages += f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + "\n";
+                        f.Close();
+                    }
+                }
             };
             timer.Start();
 
             using (PrintingClass printing = new PrintingClass(docs, 0, context))
                 printing.PrintFormularz();
+            timer.Stop();
 
-            Assert.Equal(4, controller.Pages);
+            Assert.True(controller.Pages == 4, "Wydrukowane strony: " + controller.Pages + "\n" + messages);
         }
     }
 }

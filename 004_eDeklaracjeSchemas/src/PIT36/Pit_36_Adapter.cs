@@ -33,7 +33,7 @@ namespace eDeklaracje.Schemas.PIT36
             }
 
             decl.PozycjeSzczegolowe = new PozycjeSzczegolowe();
-            decl.PozycjeSzczegolowe.P_6 = (sbyte)doc.SposobRozliczenia;
+            decl.PozycjeSzczegolowe.P_6 = (sbyte)((int)doc.SposobRozliczenia + 1);
 
             if (doc.IsKorekta())
             {
@@ -488,7 +488,7 @@ namespace eDeklaracje.Schemas.PIT36
             if (docCount > 1)
             {
                 decl.Zalaczniki = new DeklaracjaZalaczniki();
-                List<Document> docs = doc.GetChildDocuments(DocType.Pit4R);
+                List<Document> docs = doc.GetChildDocuments(DocType.PIT_B);
                 List<Zalacznik_PIT_B> zB = new List<Zalacznik_PIT_B>();
                 // PIT-B children are split by the Podatnik flag into the taxpayer's group and the
                 // spouse's group. That gives at most two Zalacznik_PIT_B entries, each built from
@@ -522,7 +522,7 @@ namespace eDeklaracje.Schemas.PIT36
                     decl.Zalaczniki.Zalacznik_PIT_ZG = zg.ToArray();
                 }
 
-                docs = doc.GetChildDocuments(DocType.Pit8AR);
+                docs = doc.GetChildDocuments(DocType.PIT_Z);
                 List<Zalacznik_PIT_Z> z8ar = new List<Zalacznik_PIT_Z>();
                 foreach (var doc8ar in docs)
                 {
@@ -534,7 +534,7 @@ namespace eDeklaracje.Schemas.PIT36
                     decl.Zalaczniki.Zalacznik_PIT_Z = z8ar.ToArray();
                 }
 
-                docs = doc.GetChildDocuments(DocType.Pit12);
+                docs = doc.GetChildDocuments(DocType.PIT_M);
                 List<Zalacznik_PIT_M> zm = new List<Zalacznik_PIT_M>();
                 foreach (var doc12 in docs)
                 {
@@ -546,17 +546,17 @@ namespace eDeklaracje.Schemas.PIT36
                     decl.Zalaczniki.Zalacznik_PIT_M = zm.ToArray();
                 }
 
-                docs = doc.GetChildDocuments(DocType.Pit28);
+                docs = doc.GetChildDocuments(DocType.PIT_D);
                 if (docs.Count > 0)
                 {
-                    // Only the first Pit28 child is used, because Zalacznik_PIT_D holds a single
-                    // attachment; any further Pit28 children are not written. The same applies to
-                    // Pit38 below.
+                    // Only the first PIT/D child is used, because Zalacznik_PIT_D holds a single
+                    // attachment; any further PIT/D children are not written. The same applies to
+                    // PIT/2K below.
                     var z = Pit_D_Adapter.GetZalacznik_PIT_D(docs[0]);
                     decl.Zalaczniki.Zalacznik_PIT_D = z;
                 }
 
-                docs = doc.GetChildDocuments(DocType.Pit38);
+                docs = doc.GetChildDocuments(DocType.PIT_2K);
                 if (docs.Count > 0)
                 {
                     var z = Pit_2K_Adapter.GetZalacznik_PIT_2K(docs[0]);

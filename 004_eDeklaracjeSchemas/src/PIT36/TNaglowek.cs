@@ -35,7 +35,7 @@ namespace eDeklaracje.Schemas.PIT36
 
         /// <remarks/>
         public TNaglowekKodFormularza() {
-            this.kodSystemowy = "PIT-36 (26)";
+            this.kodSystemowy = "PIT-36 (27)";
             this.kodPodatku = "PPL";
             this.rodzajZobowiazania = "Z";
             this.wersjaSchemy = "1-0E";

@@ -136,7 +136,7 @@ namespace eDeklaracje.Schemas.PIT36
 
         /// <remarks/>
         public TNaglowek_PIT_BKodFormularza() {
-            this.kodSystemowy = "PIT/B (16)";
+            this.kodSystemowy = "PIT/B (17)";
             this.kodPodatku = "PIT";
             this.wersjaSchemy = "1-0E";
         }

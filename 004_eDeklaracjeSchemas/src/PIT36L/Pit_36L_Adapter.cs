@@ -355,10 +355,12 @@ namespace eDeklaracje.Schemas.PIT36L
 
                 attachments = doc.GetChildDocuments(DocType.Pit_B);
                 
-                // PIT-B receives every Pit_B child at once and, unlike the other attachments, is
-                // built without a count check.
-                Zalacznik_PIT_B pit_b = Pit_B_Adapter.GetZalacznik_PIT_B(attachments);
-                document.Zalaczniki.Zalacznik_PIT_B = pit_b;
+                // PIT-B receives every Pit_B child at once.
+                if (attachments.Count > 0)
+                {
+                    Zalacznik_PIT_B pit_b = Pit_B_Adapter.GetZalacznik_PIT_B(attachments);
+                    document.Zalaczniki.Zalacznik_PIT_B = pit_b;
+                }
                 
                 attachments = doc.GetChildDocuments(DocType.Pit_Z);
                 foreach (var attachment in attachments)

@@ -35,7 +35,7 @@ namespace eDeklaracje.Schemas.PIT36L
 
         /// <remarks/>
         public TNaglowekKodFormularza() {
-            this.kodSystemowy = "PIT-36L (15)";
+            this.kodSystemowy = "PIT-36L (16)";
             this.kodPodatku = "PPL";
             this.rodzajZobowiazania = "Z";
             this.wersjaSchemy = "1-0E";

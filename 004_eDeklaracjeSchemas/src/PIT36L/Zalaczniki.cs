@@ -133,7 +133,7 @@ namespace eDeklaracje.Schemas.PIT36L
 
         /// <remarks/>
         public TNaglowek_PIT_BKodFormularza() {
-            this.kodSystemowy = "PIT/B (16)";
+            this.kodSystemowy = "PIT/B (17)";
             this.kodPodatku = "PIT";
             this.wersjaSchemy = "1-0E";
         }

@@ -232,8 +232,7 @@ namespace eDeklaracje.Schemas.PIT37
 
         /// <remarks/>
         public TNaglowek_PIT_OKodFormularza() {
-            this.kodSystemowy = "PIT/O (24)";
-            this.kodPodatku = "PIT";
+            this.kodSystemowy = "PIT/OD (24)";
             this.wersjaSchemy = "1-0E";
         }
 

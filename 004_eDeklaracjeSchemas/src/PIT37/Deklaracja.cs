@@ -115,7 +115,7 @@ namespace eDeklaracje.Schemas.PIT37
 
         /// <remarks/>
         public TNaglowekKodFormularza() {
-            this.kodSystemowy = "PIT-37 (25)";
+            this.kodSystemowy = "PIT-37 (26)";
             this.kodPodatku = "PPL";
             this.rodzajZobowiazania = "Z";
             this.wersjaSchemy = "1-0E";

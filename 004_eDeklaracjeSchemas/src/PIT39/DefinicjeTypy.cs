@@ -11,7 +11,7 @@ namespace eDeklaracje.Schemas.PIT39
 
         /// <remarks/>
         public TNaglowekKodFormularza() {
-            this.kodSystemowy = "PIT-39 (1)";
+            this.kodSystemowy = "PIT-39 (10)";
             this.kodPodatku = "PPL";
             this.rodzajZobowiazania = "Z";
             this.wersjaSchemy = "1-0E";

@@ -60,7 +60,7 @@ namespace eDeklaracje.Schemas.PITOP
 
         /// <remarks/>
         public TNaglowekKodFormularza() {
-            this.kodSystemowy = "PIT-OP (3)";
+            this.kodSystemowy = "PIT-OP (1)";
             this.kodPodatku = "PPL";
             this.rodzajZobowiazania = "Z";
             this.wersjaSchemy = "1-0E";

@@ -70,7 +70,7 @@ namespace PitScan2019.Forms
                 {
                     files.Add(new ReadyFilesItem()
                     {
-                        FileBase64 = PdfToBase64(PdfClass.ExportOneDocument2(doc)),
+                        FileBase64 = PdfToBase64(PdfClass.ExportOneDocument(doc)),
                         Main = doc == docs.MainDocument,
                         Nazwa = doc.GetFriendlyName() + ".pdf",
                         RodzajFormualrza = doc.DocType.ToString()

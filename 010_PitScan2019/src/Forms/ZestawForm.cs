@@ -929,6 +929,45 @@ namespace PitScan2019.Forms
 			}
 		}
 
+		private Pity.Kreator.KreatorComponent kreator;
+
+		/// <summary>
+		/// Places the wizard of the set's main form over the pages and starts it on this set; null
+		/// when the main form has no wizard.
+		/// </summary>
+		public Pity.Kreator.KreatorComponent StartKreator(bool malzonek, Pity.Kreator.KreatorClass kreatorClass)
+		{
+			switch (Documents.MainDocument.DocType)
+			{
+				case DocType.PIT28: kreator = new Pity.Kreator.KreatorPit28.KreatorPit28(this); break;
+				case DocType.PIT36: kreator = new Pity.Kreator.KreatorPit36.KreatorPit36(malzonek, this); break;
+				case DocType.PIT36L: kreator = new Pity.Kreator.KreatorPit36L.KreatorPit36L(this); break;
+				case DocType.PIT37: kreator = new Pity.Kreator.KreatorPit37.KreatorPit37(malzonek, this); break;
+				case DocType.PIT38: kreator = new Pity.Kreator.KreatorPit38.KreatorPit38(this); break;
+				case DocType.PIT39: kreator = new Pity.Kreator.KreatorPit39.KreatorPit39(this); break;
+				default: return null;
+			}
+			kreator.KreatorClass = kreatorClass;
+			kreator.Dock = DockStyle.Fill;
+			this.Controls.Add(kreator);
+			kreator.BringToFront();
+			kreator.InitKreator(context);
+			return kreator;
+		}
+
+		/// <summary>
+		/// Removes the wizard, so the set's pages show the values it wrote.
+		/// </summary>
+		public void CloseKreator()
+		{
+			if (kreator == null)
+				return;
+			this.Controls.Remove(kreator);
+			kreator.Dispose();
+			kreator = null;
+			this.DialogResult = DialogResult.None;
+		}
+
 		private void CloseButton_Click(object sender, EventArgs e)
 		{
 			MainForm mainf = this.MdiParent as MainForm;
@@ -1063,7 +1102,7 @@ namespace PitScan2019.Forms
 			}
 
 			page = d.GetTagField(osoba + ".Poczta");
-			if (string.IsNullOrEmpty(page.Value.ToString()))
+			if (page != null && string.IsNullOrEmpty(page.Value.ToString()))
 				page.SetValue(pit11.Poczta);
 
 			if (d.DocType == DocType.PIT37)

@@ -176,6 +176,7 @@ namespace Pity.Base.Dialogs
                 {
                     using (var txn=Context.SessionDb.BeginTransaction())
                     {
+                        Context.SessionDb.Save(pod.Adres);
                         Context.SessionDb.Save(pod);
 
                         txn.Commit();

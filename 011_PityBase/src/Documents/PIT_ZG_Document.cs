@@ -5,8 +5,8 @@ using PitScan.Business;
 namespace Pity.Base.Documents
 {
     /// <summary>
-    /// PIT/ZG: income from abroad, one copy per country. Fields 8 to 29 are the income and tax
-    /// amounts of the country given in field 6.
+    /// PIT/ZG: income from abroad, one copy per country. Fields 8 to 37 are the income and tax
+    /// amounts of the country given in field 6 (8-29 go with PIT-36/36L, 36-37 with PIT-39).
     /// </summary>
     public class PIT_ZG_Document : Document
     {
@@ -32,7 +32,7 @@ namespace Pity.Base.Documents
             pf = page.AddCountryField("6", new Rectangle(106, 540, 500, 28));
             pf.SetValue("");
 
-            // Two amount columns: income types in rows, 8-19 on page 1 and 20-29 on page 2.
+            // Two amount columns: income types in rows, 8-19 on page 1 and 20-37 on page 2.
             float x1 = 620, x2 = 880, w = 220, y = 640, vspc = 46.6f;
             int name = 8;
             for (int row = 0; row < 6; row++, y += vspc)
@@ -44,7 +44,7 @@ namespace Pity.Base.Documents
 
             page = new Page(this, nPage++, Context);
             y = 150;
-            for (int row = 0; row < 5; row++, y += vspc)
+            for (int row = 0; row < 9; row++, y += vspc)
             {
                 page.AddCurrencyField((name++).ToString(), new RectangleF(x1, y, w, 26));
                 page.AddCurrencyField((name++).ToString(), new RectangleF(x2, y, w, 26));

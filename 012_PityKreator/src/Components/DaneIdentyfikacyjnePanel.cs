@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using NHibernate.Linq;
 using Pity.Base.Documents;
 using Pity.Kreator.Inputs;
 
@@ -34,6 +35,7 @@ namespace Pity.Kreator.Components
         public TextPitEdit miejscowoscEdit;
         public TextPitEdit kodPocztowyEdit;
         public TextPitEdit pocztaEdit;
+        public ComboBox urzadEdit;
 
         /// <summary>
         /// True for the spouse's data; the panel then reads and writes the spouse's fields.
@@ -41,7 +43,7 @@ namespace Pity.Kreator.Components
         public bool Malzonek
         {
             get { return malzonek; }
-            set { malzonek = value; Wczytaj(); }
+            set { malzonek = value; WierszVisible(urzadEdit, !value); Wczytaj(); }
         }
 
         /// <summary>
@@ -79,6 +81,7 @@ namespace Pity.Kreator.Components
             miejscowoscEdit = Wiersz("Miejscowość", new TextPitEdit());
             kodPocztowyEdit = Wiersz("Kod pocztowy", new TextPitEdit { MaxLength = 6 });
             pocztaEdit = Wiersz("Poczta", new TextPitEdit());
+            urzadEdit = Wiersz("Urząd skarbowy", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Nazwa" });
         }
 
         public void SetKreator(KretorStepClass kreator)
@@ -101,6 +104,11 @@ namespace Pity.Kreator.Components
             if (main == null) return;
             try
             {
+                // The tax office is chosen once, on the taxpayer's panel.
+                if (!malzonek && urzadEdit.Items.Count == 0 && KreatorGlobals.ContextApp?.SessionDb != null)
+                    urzadEdit.Items.AddRange(KreatorGlobals.ContextApp.SessionDb.Query<PitDB.Model.UrzadSkarbowy>().OrderBy(u => u.Nazwa).ToArray());
+                if (!string.IsNullOrEmpty(main.USKod))
+                    urzadEdit.SelectedItem = urzadEdit.Items.Cast<PitDB.Model.UrzadSkarbowy>().FirstOrDefault(u => u.Kod == main.USKod);
                 PitDB.Model.Podatnik p = main.GetPodatnik(Osoba);
                 nipEdit.Text = p.Nip ?? string.Empty;
                 peselEdit.Text = p.Pesel ?? string.Empty;
@@ -130,7 +138,7 @@ namespace Pity.Kreator.Components
 
         /// <summary>
         /// Checks the entries and marks the wrong ones: names required, a valid NIP or PESEL (NIP
-        /// when required), a birth date.
+        /// when required), a birth date, the taxpayer's tax office.
         /// </summary>
         public bool DaneValidate()
         {
@@ -145,6 +153,7 @@ namespace Pity.Kreator.Components
             if (pesel.Length > 0 && !Pity.PagePeselField.CheckPesel(pesel)) { Blad(peselEdit, "Niepoprawny PESEL"); ok = false; }
             if (nip.Length == 0 && pesel.Length == 0) { Blad(peselEdit, "Wpisz PESEL lub NIP"); ok = false; }
             if (dataUrEdit.DateTime == DateTime.MinValue) { Blad(dataUrEdit, "Wpisz datę urodzenia"); ok = false; }
+            if (!malzonek && urzadEdit.Items.Count > 0 && urzadEdit.SelectedItem == null) { Blad(urzadEdit, "Wybierz urząd skarbowy"); ok = false; }
             return ok;
         }
 
@@ -162,6 +171,7 @@ namespace Pity.Kreator.Components
                 Surname = nazwiskoEdit.Text.Trim().ToUpper(),
                 Name = imieEdit.Text.Trim().ToUpper(),
                 BirdthDate = dataUrEdit.DateTime.Date,
+                UrzadSkarbowy = malzonek ? null : urzadEdit.SelectedItem as PitDB.Model.UrzadSkarbowy,
                 Adres = new PitDB.Model.Adres
                 {
                     Kraj = krajEdit.Text.Trim(),

@@ -15,6 +15,11 @@ namespace Pity.Kreator.Components
     {
         private static readonly string[] stawki = { "2%", "3%", "5,5%", "8,5%", "10%", "12,5%", "17%", "20%" };
 
+        /// <summary>
+        /// Revenue fields of the return per rate; the return sums them into 38-45 by rate.
+        /// </summary>
+        private static readonly string[] polaDzialalnosc = { "36", "19", "20", "21", "22", "34", "23", "24" };
+
         private readonly List<CurrentyControl> dzialalnosc = new List<CurrentyControl>();
         private readonly List<CurrentyControl> najem = new List<CurrentyControl>();
 
@@ -27,7 +32,7 @@ namespace Pity.Kreator.Components
         {
             Naglowek("Przychody z pozarolniczej działalności gospodarczej");
             for (int i = 0; i < stawki.Length; i++)
-                dzialalnosc.Add(Wiersz("Przychód opodatkowany stawką " + stawki[i], new CurrentyControl { NumerPola = (38 + i).ToString() }));
+                dzialalnosc.Add(Wiersz("Przychód opodatkowany stawką " + stawki[i], new CurrentyControl { NumerPola = polaDzialalnosc[i] }));
             Naglowek("Przychody z najmu, podnajmu, dzierżawy");
             for (int i = 0; i < stawki.Length; i++)
                 najem.Add(Wiersz("Przychód opodatkowany stawką " + stawki[i], new CurrentyControl { NumerPola = (47 + i).ToString() }));

@@ -47,7 +47,11 @@ namespace Pity.PelnoNix.Dialogs
         {
             this.InitializeComponent();
             base.OkButtonText = "OTWÓRZ";
+        }
 
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
             // Every ZestawOnline in the session is loaded, unfiltered, before the dialog is shown;
             // an empty result leaves the grid empty.
             foreach (ZestawOnline item in base.Context.SessionDb.Query<ZestawOnline>())

@@ -160,8 +160,11 @@ namespace DevExpress.XtraBars.Navigation
         public TileBarItem Tile { get; }
         public TileNavDropDownOptions OptionsDropDown { get; } = new TileNavDropDownOptions();
 
-        /// <summary>True when the element is shown in a drop-down.</summary>
-        internal bool IsShown => Visible && Tile.Visible;
+        /// <summary>
+        /// True when the element is shown in a drop-down: there it is drawn as its tile, so the
+        /// tile's Visible decides; the element's own Visible concerns its button on the pane.
+        /// </summary>
+        internal bool IsShown => Tile.Visible;
     }
 
     public class TileNavSubItem : TileNavElement
@@ -338,6 +341,12 @@ namespace DevExpress.XtraBars.Navigation
                 item.TextImageRelation = TextImageRelation.ImageBeforeText;
                 item.Alignment = element.Alignment == NavButtonAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
                 item.Padding = new Padding(6, 2, 6, 2);
+                if (element is TileNavCategory padded)
+                {
+                    // The category's padding keeps room beside its button (e.g. for a logo drawn over the pane).
+                    item.Margin = new Padding(Math.Max(item.Margin.Left, padded.Padding.Left), item.Margin.Top,
+                        Math.Max(item.Margin.Right, padded.Padding.Right), item.Margin.Bottom);
+                }
                 m_items[element] = item;
                 UpdateElement(element);
                 m_strip.Items.Add(item);

@@ -62,6 +62,23 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
 
+        /// <summary>Keeps a top-level window inside the screen's working area.</summary>
+        protected override void OnShown(EventArgs e)
+        {
+            if (TopLevel && !IsMdiChild)
+            {
+                Rectangle area = Screen.FromControl(this).WorkingArea;
+                if (!area.Contains(Bounds))
+                {
+                    MinimumSize = new Size(Math.Min(MinimumSize.Width, area.Width), Math.Min(MinimumSize.Height, area.Height));
+                    int w = Math.Min(Width, area.Width);
+                    int h = Math.Min(Height, area.Height);
+                    Bounds = new Rectangle(Math.Min(Math.Max(Left, area.Left), area.Right - w), Math.Min(Math.Max(Top, area.Top), area.Bottom - h), w, h);
+                }
+            }
+            base.OnShown(e);
+        }
+
         public override Font Font { get => AppearanceReader.Font(Appearance, base.Font); set => base.Font = value; }
         public override Color ForeColor { get => AppearanceReader.ForeColor(Appearance, base.ForeColor); set => base.ForeColor = value; }
         public override Color BackColor { get => AppearanceReader.BackColor(Appearance, base.BackColor, false); set => base.BackColor = value; }

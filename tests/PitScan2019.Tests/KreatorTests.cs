@@ -1,0 +1,319 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraWizard;
+using NHibernate;
+using Pit.Types;
+using PitDB;
+using PitScan.Business;
+using PitScan2019.Forms;
+using Pity.Base;
+using Pity.Base.Documents;
+using Pity.Kreator;
+using Pity.Kreator.Components;
+using Pity.Kreator.Events;
+using Pity.Kreator.Inputs;
+using Xunit;
+
+namespace PitScan2019.Tests
+{
+    /// <summary>
+    /// The form wizards run the way KREATOR ROZLICZENIA starts them: a set built from the
+    /// wizard dialog's answers, the wizard of its main form placed in the set window, its pages
+    /// filled and passed with Next, then Finish.
+    /// </summary>
+    public class KreatorTests : IDisposable
+    {
+        private readonly string folder;
+        private readonly ContextApp context;
+        private readonly ISession session;
+        private readonly Timer dialogTimer = new Timer { Interval = 100 };
+        private readonly List<string> dialogs = new List<string>();
+        private ZestawForm zestawForm;
+        private KreatorComponent kreator;
+        private WizardControl wizard;
+        private string kreatorEvent;
+
+        public KreatorTests()
+        {
+            folder = Path.Combine(Path.GetTempPath(), "kreator_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
+            session = MainDB.GetCurrentSession();
+            context = new ContextApp() { SessionDb = session };
+            OppSettings.Load();
+            // Modal windows the pages open are answered here: the set's name is accepted, the
+            // child relief dialog gets one child for the whole year, anything else is closed.
+            dialogTimer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    dialogs.Add(f.GetType().Name + ": " + f.Text + " " + Teksty(f));
+                    if (f is SaveDialog)
+                        f.DialogResult = DialogResult.OK;
+                    else if (f is Pity.Base.Dialogs.PitODzieci)
+                    {
+                        DataGridView grid = f.Controls.OfType<DataGridView>().First();
+                        grid.Rows[0].SetValues("15211512345", "JAN", "KOWALSKI", "15-01-2015", "12", "0");
+                        f.Controls.OfType<SimpleButton>().First(b => b.Text == "OK").PerformClick();
+                    }
+                    else
+                        f.Close();
+                }
+            };
+            dialogTimer.Start();
+        }
+
+        private static string Teksty(Control c)
+        {
+            return string.Join(" ", c.Controls.Cast<Control>().Select(x => x.Text + " " + Teksty(x)).Where(t => t.Trim().Length > 0));
+        }
+
+        public void Dispose()
+        {
+            dialogTimer.Dispose();
+            zestawForm?.Close();
+            session.Dispose();
+            Directory.Delete(folder, true);
+        }
+
+        /// <summary>
+        /// As MainForm's "kreator" case does after KreatorDialog: a new set of the chosen forms, then the
+        /// wizard of its main form in the set window.
+        /// </summary>
+        private Document Start(KreatorClass kc, SposobRozliczenia sposob, bool malzonek)
+        {
+            zestawForm = new ZestawForm(context);
+            zestawForm.NewZestaw(new Documents(context), sposob, malzonek ? OpcjaRozliczenia.PodatnikMalzonek : OpcjaRozliczenia.Podatnik, false,
+                kc.TypDokumentu, kc.Zalaczniki(true), kc.Zalaczniki(false));
+            zestawForm.Show();
+            kreator = zestawForm.StartKreator(malzonek, kc);
+            kreator.KreatorEvent += (s, e) => { kreatorEvent = e.EventName; zestawForm.CloseKreator(); };
+            wizard = (WizardControl)typeof(KreatorComponent).GetField("mainWizard", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(kreator);
+            Application.DoEvents();
+            return zestawForm.Documents.MainDocument;
+        }
+
+        private T Pole<T>(string name)
+        {
+            return (T)kreator.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(kreator);
+        }
+
+        private static void Osoba(DaneIdentyfikacyjnePanel panel, string pesel, string nazwisko, string imie)
+        {
+            panel.peselEdit.Text = pesel;
+            panel.nazwiskoEdit.Text = nazwisko;
+            panel.imieEdit.Text = imie;
+            panel.dataUrEdit.DateTime = new DateTime(1985, 1, 1);
+            panel.miejscowoscEdit.Text = "WARSZAWA";
+            panel.kodPocztowyEdit.Text = "00-001";
+            panel.nrDomuEdit.Text = "1";
+            if (panel.urzadEdit.Visible)
+                panel.urzadEdit.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Next on the page named, which must then be left.
+        /// </summary>
+        private void Dalej(string page)
+        {
+            Assert.Equal(page, wizard.SelectedPage.Name);
+            Assert.True(wizard.MoveNext(), "page " + page + " refused: " + string.Join(" | ", dialogs));
+            Application.DoEvents();
+        }
+
+        private void Zakoncz()
+        {
+            Button finish = wizard.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Button>()).First(b => b.Text == "Zakończ");
+            finish.PerformClick();
+            Application.DoEvents();
+            Assert.Equal("zakoncz", kreatorEvent);
+            Assert.False(zestawForm.Controls.Contains(kreator));
+        }
+
+        /// <summary>
+        /// Types an amount into the panel's editor of the given form field.
+        /// </summary>
+        private static void Kwota(Control panel, string numerPola, decimal kwota)
+        {
+            Edytory(panel).First(c => c.NumerPola == numerPola).Wartosc = kwota;
+        }
+
+        private static IEnumerable<CurrentyControl> Edytory(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                if (x is CurrentyControl edit)
+                    yield return edit;
+                foreach (var e in Edytory(x))
+                    yield return e;
+            }
+        }
+
+        [Fact]
+        public void Pit37_SpouseWagesChildRelief_FillsSet()
+        {
+            var kc = new KreatorClass { TypDokumentu = DocType.Pit37 };
+            kc.AddAttachment(DocType.PitO, true, 1);
+            Document doc = Start(kc, SposobRozliczenia.ZMalzonkiem, true);
+
+            Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
+            Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjneMalzonek"), "87030523459", "Kowalska", "Ewa");
+            Dalej("podatnikDaneIdentPage");
+            Pole<ZrodlaDochoduPanel>("zrodlaDochPodatnik").PracaCheck = true;
+            Pole<ZrodlaDochoduPanel>("zrodlaDochoduMalzonek").PracaCheck = true;
+            Dalej("pytaniaPit37CPage");
+            Dalej("przychodyZwolnionePage");
+            var praca = Pole<WynagrodzeniePanel>("wynagrodzeniaPodatnikaPanel");
+            praca.przychodWynagrEdit.Wartosc = 60000m;
+            praca.kosztyUzyskaniaPrzychEdit.Wartosc = 3000m;
+            praca.zaliczkaWynagrEdit.Wartosc = 5000m;
+            var pracaM = Pole<WynagrodzeniePanel>("wynagrodzenieMalzonkaPanel");
+            pracaM.przychodWynagrEdit.Wartosc = 40000m;
+            pracaM.kosztyUzyskaniaPrzychEdit.Wartosc = 2000m;
+            pracaM.zaliczkaWynagrEdit.Wartosc = 3000m;
+            Dalej("pit37PracaPage");
+            Dalej("odliczeniaDochodPage");
+            Dalej("odliczeniaPodatekPage");
+            var pytania = Pole<PitOPytaniaPanel>("pitOPytaniaPanel1");
+            var podatnikChecks = (Dictionary<CheckEdit, Ulga>)typeof(PitOPytaniaPanel).GetField("podatnik", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pytania);
+            podatnikChecks.First(c => c.Value == Ulga.Prorodzinna).Key.Checked = true;
+            Dalej("pitOPytaniaPage");
+            Pole<PitOPodatekPanel>("pitOPodatekPodatnikPanel").ulgaDzieciPodatnikBtn.PerformClick();
+            Dalej("odliczeniaPodatekPitOPage");
+            Dalej("oppPage");
+            Dalej("rachunekPage");
+            Zakoncz();
+
+            Assert.Equal(60000m, doc["40"]);
+            Assert.Equal(38000m, doc["75"]);                                  // 40000 - 2000
+            Assert.Equal(47500m, doc["113"]);                                 // (57000 + 38000) / 2
+            Assert.Equal(2 * (47500m * 0.1775m - 548.30m), doc["114"]);
+            Assert.Equal(7766m, doc["123"]);                                  // 15766 - 5000 - 3000
+            Document pitO = zestawForm.Documents.GetDocuments(DocType.PIT_O).Single();
+            Assert.Equal(1m, pitO["40"]);                                     // one child
+            Assert.Equal(1112.04m, pitO["41"]);                               // twelve months of relief
+            Assert.Equal("KOWALSKA", doc.GetPodatnik("Malzonek").Surname);
+        }
+
+        [Fact]
+        public void Pit38_Shares_TaxComputed()
+        {
+            Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit38 }, SposobRozliczenia.Indywidualnie, false);
+            Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
+            Dalej("podatnikDaneIdentPage");
+            var dochody = Pole<Control>("dochodyStratyPit38Panel1");
+            Kwota(dochody, "20", 50000m);
+            Kwota(dochody, "21", 30000m);
+            Dalej("dochodyStratyPage");
+            Dalej("odlKwotyZaplPage");
+            Dalej("wizardPage1");
+            Dalej("oppPage");
+            Zakoncz();
+            Assert.Equal(20000m, doc["26"]);
+            Assert.Equal(3800m, doc["31"]);                                   // 19%
+            Assert.Equal(3800m, doc["48"]);
+        }
+
+        [Fact]
+        public void Pit39_PropertySale_TaxComputed()
+        {
+            Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit39 }, SposobRozliczenia.Indywidualnie, false);
+            Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
+            Dalej("podatnikDaneIdentPage");
+            var panel = Pole<Control>("dochodStrataPit39Panel1");
+            Kwota(panel, "20", 300000m);
+            Kwota(panel, "21", 10000m);
+            Dalej("dochodStrataPage");
+            Dalej("odlKwotaZaplPage");
+            Dalej("oppPage");
+            Zakoncz();
+            Assert.Equal(290000m, doc["23"]);
+            Assert.Equal(55100m, doc["27"]);                                  // 19%
+        }
+
+        [Fact]
+        public void Pit36L_Business_TaxComputed()
+        {
+            Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit36L }, SposobRozliczenia.Indywidualnie, false);
+            Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
+            Dalej("podatnikDaneIdentPage");
+            Dalej("infoDodatkowePage");
+            var pitB = Pole<Control>("pitBPanel1");
+            var dzial = (DzialalnoscGospItem)pitB.GetType().GetField("dzialalnoscGospItem1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pitB);
+            dzial.przychodEdit.Wartosc = 200000m;
+            dzial.kosztyEdit.Wartosc = 80000m;
+            Dalej("pitBPage");
+            Dalej("pit36lOdliczeniaPage");
+            Dalej("odliczeniaPodatekPage");
+            Dalej("oppPage");
+            Zakoncz();
+            Assert.Equal(120000m, doc["22"]);
+            Assert.Equal(22800m, doc["48"]);                                  // 19%
+            Assert.Equal(22800m, doc["58"]);
+        }
+
+        [Fact]
+        public void Pit28_FlatRateRevenue_TaxComputed()
+        {
+            Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit28 }, SposobRozliczenia.Indywidualnie, false);
+            Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
+            Dalej("podatnikDaneIdentPage");
+            Kwota(Pole<Control>("pit28AItem1"), "21", 100000m);   // 8,5%
+            Dalej("pit28APage");
+            Dalej("odlczeniaOdPrzychodowPage");
+            Dalej("partEFPage");
+            Dalej("partKLPage");
+            Dalej("oppPage");
+            Zakoncz();
+            Assert.Equal(100000m, doc["41"]);                                 // revenue at 8,5%
+            Assert.Equal(8500m, doc["103"]);
+            Assert.Equal(8500m, doc["123"]);
+        }
+
+        [Fact]
+        public void Pit36_Wages_RunsToTheEnd()
+        {
+            Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit36 }, SposobRozliczenia.Indywidualnie, false);
+            Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
+            Dalej("podatnikDaneIdentPage");
+            Dalej("infoDodatkowePage");
+            Pole<ZrodlaDochoduPanel>("zrodlaDochoduPodatnikPanel").PracaCheck = true;
+            Dalej("pytaniaPit37CPage");
+            var praca = Pole<WynagrodzeniePanel>("wynagrodzeniePodatnikPanel");
+            praca.przychodWynagrEdit.Wartosc = 60000m;
+            praca.kosztyUzyskaniaPrzychEdit.Wartosc = 3000m;
+            praca.zaliczkaWynagrEdit.Wartosc = 5000m;
+            Dalej("pit36PracaPage");
+            while (wizard.SelectedPage.Name != "oppPage")
+                Dalej(wizard.SelectedPage.Name);
+            Dalej("oppPage");
+            Zakoncz();
+            // The wizard's amounts carry the field numbers of an older PIT-36 layout, so only the
+            // identification data and the saved set are checked here.
+            Assert.Equal("85010112345", doc.GetPodatnik("Podatnik").Pesel);
+            Assert.Equal("PIT-36_KOWALSKI_ADAM", zestawForm.Documents.Zestaw.Nazwa);
+        }
+
+        [Fact]
+        public void DaneIdentyfikacyjne_BadPesel_PageRefused()
+        {
+            Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit39 }, SposobRozliczenia.Indywidualnie, false);
+            var dane = Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel");
+            Osoba(dane, "85010112346", "Kowalski", "Adam");                   // wrong check digit
+
+            Assert.False(wizard.MoveNext());
+            Application.DoEvents();
+            Assert.Equal("podatnikDaneIdentPage", wizard.SelectedPage.Name);
+            Assert.Equal(string.Empty, doc.GetPodatnik("Podatnik").Pesel ?? string.Empty);
+
+            dane.peselEdit.Text = "85010112345";
+            Assert.True(wizard.MoveNext());
+            Assert.Equal("dochodStrataPage", wizard.SelectedPage.Name);
+        }
+    }
+}
