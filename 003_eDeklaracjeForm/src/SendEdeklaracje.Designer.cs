@@ -71,52 +71,52 @@ namespace eDeklaracje.Form
             // 
             this.imieLabel.Location = new Point(40, 133);
             this.imieLabel.Text = "Imię";
-            this.imieEdit.Location = new Point(250, 130);
+            this.imieEdit.Location = new Point(280, 130);
             this.imieEdit.Name = "imieEdit";
             this.imieEdit.ReadOnly = true;
-            this.imieEdit.Size = new Size(250, 24);
+            this.imieEdit.Size = new Size(220, 24);
             // 
             // nazwiskoLabel, nazwiskoEdit
             // 
             this.nazwiskoLabel.Location = new Point(40, 165);
             this.nazwiskoLabel.Text = "Nazwisko";
-            this.nazwiskoEdit.Location = new Point(250, 162);
+            this.nazwiskoEdit.Location = new Point(280, 162);
             this.nazwiskoEdit.Name = "nazwiskoEdit";
             this.nazwiskoEdit.ReadOnly = true;
-            this.nazwiskoEdit.Size = new Size(250, 24);
+            this.nazwiskoEdit.Size = new Size(220, 24);
             // 
             // peselLabel, peselEdit
             // 
             this.peselLabel.Location = new Point(40, 197);
             this.peselLabel.Text = "PESEL / NIP";
-            this.peselEdit.Location = new Point(250, 194);
+            this.peselEdit.Location = new Point(280, 194);
             this.peselEdit.Name = "peselEdit";
             this.peselEdit.ReadOnly = true;
-            this.peselEdit.Size = new Size(250, 24);
+            this.peselEdit.Size = new Size(220, 24);
             // 
             // dataUrLabel, dataUrEdit
             // 
             this.dataUrLabel.Location = new Point(40, 229);
             this.dataUrLabel.Text = "Data urodzenia";
-            this.dataUrEdit.Location = new Point(250, 226);
+            this.dataUrEdit.Location = new Point(280, 226);
             this.dataUrEdit.Name = "dataUrEdit";
             this.dataUrEdit.ReadOnly = true;
-            this.dataUrEdit.Size = new Size(250, 24);
+            this.dataUrEdit.Size = new Size(220, 24);
             // 
             // kwotaLabel, kwotaEdit
             // 
             this.kwotaLabel.Location = new Point(40, 261);
             this.kwotaLabel.Text = "Kwota przychodu za rok poprzedni";
-            this.kwotaEdit.Location = new Point(250, 258);
+            this.kwotaEdit.Location = new Point(280, 258);
             this.kwotaEdit.Name = "kwotaEdit";
-            this.kwotaEdit.Size = new Size(250, 24);
+            this.kwotaEdit.Size = new Size(220, 24);
             // 
             // uwagaLabel
             // 
-            this.uwagaLabel.AutoSizeMode = LabelAutoSizeMode.Vertical;
+            this.uwagaLabel.AutoSizeMode = LabelAutoSizeMode.None;
             this.uwagaLabel.Location = new Point(20, 298);
             this.uwagaLabel.Name = "uwagaLabel";
-            this.uwagaLabel.Size = new Size(480, 40);
+            this.uwagaLabel.Size = new Size(480, 64);
             this.uwagaLabel.Text = "Imię, nazwisko, identyfikator i data urodzenia pochodzą z formularza; błędne dane popraw w formularzu. " +
                 "Kwota przychodu to przychód wykazany w zeznaniu za rok poprzedni (0, jeśli nie składano zeznania).";
             // 
@@ -141,7 +141,7 @@ namespace eDeklaracje.Form
             // 
             // SendEdeklaracje
             // 
-            this.ClientSize = new Size(520, 420);
+            this.ClientSize = new Size(520, 440);
             this.Controls.Add(this.mainPanel);
             this.Controls.SetChildIndex(this.mainPanel, 0);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;

@@ -380,7 +380,8 @@ namespace PitScan2019
                         break;
 
                     case "skan":
-                        CommonDialogs.MessageBoxInfo("Opcja dostępna w następnej wersji programu");
+                        if (this.CheckOCR())
+                            zestawForm.SkanujPit11();
                         break;
 
                     case "skanujMain":
@@ -744,8 +745,10 @@ namespace PitScan2019
                 download = Constants.Updates_URL_PRO + "PitProUpdate.exe";
 
                 string local = Application.ProductVersion;
-                StreamReader vr = new StreamReader(ServiceQuery(query));
-                string remote = vr.ReadToEnd();
+                string remote;
+                // Closing the reader releases the connection, which the download needs.
+                using (StreamReader vr = new StreamReader(ServiceQuery(query)))
+                    remote = vr.ReadToEnd();
 
                 if (IsUpdateRequired(remote, local))
                 {

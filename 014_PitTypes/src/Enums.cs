@@ -7,31 +7,31 @@ namespace Pit.Types
     public enum SposobRozliczenia
     {
         /// <summary>Individually (6.1).</summary>
-        Podatnik = 0,
+        Podatnik = 1,
         Indywidualnie = Podatnik,
         Separate = Podatnik,
         Osobno = Podatnik,
 
         /// <summary>Jointly with the spouse (6.2).</summary>
-        Malzonek = 1,
+        Malzonek = 2,
         ZMalzonkiem = Malzonek,
         Joint = Malzonek,
         Wspolnie = Malzonek,
         Mazonkowie_Razem = Malzonek,
 
         /// <summary>Jointly with a deceased spouse (6.3).</summary>
-        Razem = 2,
+        Razem = 3,
         ZmarlymMalzonkiem = Razem,
         Orphaned = Razem,
         Male_MazonkowieJednoosobowy = Razem,
 
         /// <summary>As a single parent (6.4).</summary>
-        Oboje = 3,
+        Oboje = 4,
         Samotnie = Oboje,
         Independent = Oboje,
         ROK_INNY = Oboje,
 
-        ROK_MALZ = 4
+        ROK_MALZ = 5
     }
 
     /// <summary>Additional options chosen for the taxpayer and/or the spouse.</summary>

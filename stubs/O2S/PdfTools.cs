@@ -25,6 +25,13 @@ namespace O2S.Components
             if (File.Exists(p))
                 return p;
 
+            // Callers join the program folder and a relative name without a separator; the
+            // folder has no trailing separator in some hosts.
+            string baseDir = AppDomain.CurrentDomain.BaseDirectory;
+            if (!string.IsNullOrEmpty(baseDir) && !baseDir.EndsWith(Path.DirectorySeparatorChar.ToString())
+                && p.StartsWith(baseDir) && p.Length > baseDir.Length && p[baseDir.Length] != Path.DirectorySeparatorChar)
+                p = baseDir + Path.DirectorySeparatorChar + p.Substring(baseDir.Length);
+
             string root = Path.IsPathRooted(p) ? Path.GetPathRoot(p) : Directory.GetCurrentDirectory();
             string rest = Path.IsPathRooted(p) ? p.Substring(root.Length) : p;
             string current = root;

@@ -11,6 +11,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -20,8 +22,6 @@ namespace PitScan2019.Tests
 {
     public class EdeklaracjeTests : IDisposable
     {
-        // The test gate's address in App.config (eDeklaracje.BramkaTestowa.GateService).
-        private const string GateUrl = "http://127.0.0.1:18091/uslugi/dokumenty/";
         private const string GateNs = "https://bramka.e-deklaracje.mf.gov.pl/xsd";
 
         private readonly string folder;
@@ -98,41 +98,60 @@ namespace PitScan2019.Tests
         {
             Documents docs = NewSavedPit37(true);
             List<string> messages = new List<string>();
-            string received = null;
+            List<string> requests = new List<string>();
+
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/uslugi/dokumenty/";
+            probe.Stop();
 
             using (HttpListener gate = new HttpListener())
+            using (EdeklaracjeSender sender = new EdeklaracjeSender(true, context))
             {
-                gate.Prefixes.Add(GateUrl);
+                gate.Prefixes.Add(url);
                 gate.Start();
-                Thread server = new Thread(() =>
+                // The gate gives a reference number, then answers the receipt request with the
+                // refusal 408.
+                new Thread(() =>
                 {
-                    // sendUnsignDocument gets a reference number, requestUPO the refusal 408.
-                    for (int i = 0; i < 2; i++)
+                    try
                     {
-                        HttpListenerContext c = gate.GetContext();
-                        string body = new StreamReader(c.Request.InputStream).ReadToEnd();
-                        string reply = body.Contains("sendUnsignDocument")
-                            ? "<sendUnsignDocumentResponse xmlns=\"" + GateNs + "\"><refId>ref-1</refId><status>100</status><statusOpis>Rozpoczęto przetwarzanie dokumentu</statusOpis></sendUnsignDocumentResponse>"
-                            : "<requestUPOResponse xmlns=\"" + GateNs + "\"><upo></upo><status>408</status><statusOpis>Dokument zawiera błędy uniemożliwiające jego przetworzenie</statusOpis></requestUPOResponse>";
-                        if (received == null)
-                            received = body;
-                        byte[] bytes = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + reply + "</soap:Body></soap:Envelope>");
-                        c.Response.ContentType = "text/xml; charset=utf-8";
-                        c.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                        c.Response.Close();
+                        while (true)
+                        {
+                            HttpListenerContext c = gate.GetContext();
+                            string body = new StreamReader(c.Request.InputStream).ReadToEnd();
+                            requests.Add(body);
+                            string reply = body.Contains("sendUnsignDocument")
+                                ? "<sendUnsignDocumentResponse xmlns=\"" + GateNs + "\"><refId>ref-1</refId><status>100</status><statusOpis>Rozpoczęto przetwarzanie dokumentu</statusOpis></sendUnsignDocumentResponse>"
+                                : "<requestUPOResponse xmlns=\"" + GateNs + "\"><upo></upo><status>408</status><statusOpis>Dokument zawiera błędy</statusOpis></requestUPOResponse>";
+                            byte[] bytes = Encoding.UTF8.GetBytes("<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + reply + "</soap:Body></soap:Envelope>");
+                            c.Response.ContentType = "text/xml; charset=utf-8";
+                            c.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                            c.Response.Close();
+                        }
                     }
-                }) { IsBackground = true };
-                server.Start();
+                    catch (Exception)
+                    {
+                        // The listener was closed.
+                    }
+                }) { IsBackground = true }.Start();
+
+                // The sender's test gate client is pointed at the local gate.
+                object edekGate = typeof(EdeklaracjeSender).GetField("edek_gate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sender);
+                var client = (eDeklaracje.BramkaTestowa.GateService)edekGate.GetType().GetField("test_gate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edekGate);
+                client.Url = url;
+                Assert.Equal(url, client.Url);
 
                 var timer = CloseMessageBoxes(messages);
-                using (EdeklaracjeSender sender = new EdeklaracjeSender(true, context))
-                    Assert.True(sender.SendDocument(docs, 52000m, false), string.Join("\n", messages));
+                Assert.True(sender.SendDocument(docs, 52000m, false), string.Join("\n", messages));
                 timer.Stop();
             }
 
+            Assert.Empty(messages);
+            string document = requests[0].Split(new[] { "<document>" }, StringSplitOptions.None)[1].Split('<')[0];
+            Assert.Contains("DaneAutoryzujace", Encoding.UTF8.GetString(Convert.FromBase64String(document)));
+            session.Clear();
             Zestaw zestaw = session.Get<Zestaw>(docs.Zestaw.Id);
-            Assert.Contains("DaneAutoryzujace", Encoding.UTF8.GetString(Convert.FromBase64String(
-                received.Split(new[] { "<document>" }, StringSplitOptions.None)[1].Split('<')[0])));
             Assert.Equal("ref-1", zestaw.RefId);
             Assert.Equal("408", zestaw.ResultCode);
             Assert.False(zestaw.CzypobranoUpo);
@@ -165,7 +184,9 @@ namespace PitScan2019.Tests
                     else if (!clicked)
                     {
                         clicked = true;
-                        FindButton(dlg, "WYŚLIJ").PerformClick();
+                        // Clicked after the tick returns, so the timer keeps ticking while the
+                        // message box is open.
+                        dlg.BeginInvoke(new Action(() => FindButton(dlg, "WYŚLIJ").PerformClick()));
                     }
                 };
                 timer.Start();

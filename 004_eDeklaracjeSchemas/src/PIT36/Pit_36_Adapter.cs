@@ -33,7 +33,7 @@ namespace eDeklaracje.Schemas.PIT36
             }
 
             decl.PozycjeSzczegolowe = new PozycjeSzczegolowe();
-            decl.PozycjeSzczegolowe.P_6 = (sbyte)((int)doc.SposobRozliczenia + 1);
+            decl.PozycjeSzczegolowe.P_6 = (sbyte)doc.SposobRozliczenia;
 
             if (doc.IsKorekta())
             {

@@ -90,8 +90,9 @@ namespace eDeklaracje.Schemas.PIT37
         e.PozycjeSzczegolowe = new PozycjeSzczegolowe();
       }
 
-      // The settlement method (boxes 6.1 to 6.4, enum values 0 to 3) is sent as 1 to 4 in P_6.
-      e.PozycjeSzczegolowe.P_6 = (sbyte)((int)doc.SposobRozliczenia + 1);
+      // The settlement method enum's integer value goes straight into P_6, so it must fit in an
+      // sbyte.
+      e.PozycjeSzczegolowe.P_6 = (sbyte)(int)doc.SposobRozliczenia;
 
       if ((bool)doc.GetField("7").Value)
       {

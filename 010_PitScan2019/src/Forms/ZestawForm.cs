@@ -929,6 +929,38 @@ namespace PitScan2019.Forms
 			}
 		}
 
+		private int ocrCount;
+
+		/// <summary>
+		/// Reads a PIT-11 from the scanner, or from a PDF or the images of its pages, and writes the
+		/// recognised data into the set as the taxpayer's.
+		/// </summary>
+		public void SkanujPit11()
+		{
+			using (PitScan.OCR.OCRClass ocr = new PitScan.OCR.OCRClass())
+			{
+				if (CommonDialogs.MessageBoxYesNo("Czy zeskanować PIT-11 skanerem?\nWybierz \"Nie\", aby wczytać PIT-11 z pliku PDF lub z obrazów jego stron.") == DialogResult.Yes)
+				{
+					if (!ocr.ScanPit())
+						return;
+					ocr.ScanPitFromScaner();
+				}
+				else
+				{
+					OpenFileDialog fch = new OpenFileDialog { Filter = "PIT-11 (PDF, obrazy)|*.pdf;*.jpg;*.jpeg;*.png;*.tif;*.tiff;*.bmp", Multiselect = false };
+					// A single page image asks for the next one, until both pages are read.
+					do
+					{
+						if (fch.ShowDialog() != DialogResult.OK)
+							return;
+					}
+					while (!ocr.AddScanFile(fch.FileName, out _));
+				}
+				this.InsertFromOcr(OcrClass.FromDanePit(ocr.DanePit), ++ocrCount, true);
+				Documents.MainDocument.Validate(null, true);
+			}
+		}
+
 		private Pity.Kreator.KreatorComponent kreator;
 
 		/// <summary>

@@ -450,8 +450,17 @@ namespace Pity {
             m_editControl.Enter += M_editControl_Enter;
         }
 
+        private bool m_bSelecting;
+
         private void M_editControl_Enter(object sender, EventArgs e) {
-            m_editControl.Select();
+            // Mono raises Enter again from inside Select, so the nested call is skipped.
+            if (m_bSelecting) return;
+            m_bSelecting = true;
+            try {
+                m_editControl.Select();
+            } finally {
+                m_bSelecting = false;
+            }
         }
 
         protected virtual void Init(Document doc, RectangleF r, Page p, Kategoria kategoria) {

@@ -337,6 +337,8 @@ namespace DevExpress.XtraBars.Navigation
                     item = new ToolStripButton();
                     item.Click += (s, e) => OnElementClick(element, false);
                 }
+                // A tooltip repeating the caption would cover the first item of the drop-down.
+                item.AutoToolTip = false;
                 item.ImageScaling = ToolStripItemImageScaling.None;
                 item.TextImageRelation = TextImageRelation.ImageBeforeText;
                 item.Alignment = element.Alignment == NavButtonAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;

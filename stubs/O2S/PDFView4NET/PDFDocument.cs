@@ -58,8 +58,7 @@ namespace O2S.Components.PDFView4NET
     public class PDFPage
     {
         private readonly PDFDocument document;
-        private Bitmap cached;
-        private int cachedWidth;
+        private readonly Dictionary<int, Bitmap> cache = new Dictionary<int, Bitmap>();
 
         internal PDFPage(PDFDocument document, int index, SizeF size)
         {
@@ -83,23 +82,27 @@ namespace O2S.Components.PDFView4NET
         }
 
         /// <summary>
-        /// The page scaled to a pixel width; the last rendering is kept for repaints.
+        /// The page scaled to a pixel width. Renderings are kept per width (a page is shown both
+        /// full size and as a thumbnail); only a few widths are kept.
         /// </summary>
         internal Bitmap GetImageForWidth(int width)
         {
-            if (cached == null || cachedWidth != width)
+            Bitmap bmp;
+            if (!cache.TryGetValue(width, out bmp))
             {
-                ClearCache();
-                cached = PdfTools.RenderPage(document.FilePath, Index, 0, width);
-                cachedWidth = width;
+                if (cache.Count >= 3)
+                    ClearCache();
+                bmp = PdfTools.RenderPage(document.FilePath, Index, 0, width);
+                cache[width] = bmp;
             }
-            return cached;
+            return bmp;
         }
 
         internal void ClearCache()
         {
-            cached?.Dispose();
-            cached = null;
+            foreach (Bitmap b in cache.Values)
+                b.Dispose();
+            cache.Clear();
         }
     }
 }
