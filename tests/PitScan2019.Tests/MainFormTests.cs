@@ -39,8 +39,6 @@ namespace PitScan2019.Tests
         private readonly List<MainForm> forms = new List<MainForm>();
         /// <summary>Answers a modal window; returns false to leave it to the default answer.</summary>
         private Func<Form, bool> answer = f => false;
-        /// <summary>The button chosen in a question box.</summary>
-        private DialogResult questionAnswer = DialogResult.Yes;
 
         public MainFormTests()
         {
@@ -86,17 +84,29 @@ namespace PitScan2019.Tests
             if (f is MsgBox2 box)
             {
                 messages.Add(box.Message);
-                box.DialogResult = All<Button>(box).Any(b => b.Text == "Tak") ? questionAnswer : DialogResult.OK;
+                // A question is answered "Tak".
+                box.DialogResult = All<Button>(box).Any(b => b.Text == "Tak") ? DialogResult.Yes : DialogResult.OK;
             }
             else
                 f.DialogResult = DialogResult.Cancel;
         }
 
-        private MainForm Start()
+        /// <summary>Options saved before the start; the check for updates at start is switched off.</summary>
+        private ApplicationOptions Options(string dbFolder)
+        {
+            var options = new ApplicationOptions(folder);
+            options.Load();
+            options.Data.DatabaseFolder = dbFolder;
+            options.Data.AutomaticUpdates = false;
+            options.Save();
+            return options;
+        }
+
+        private MainForm Start(bool show = true)
         {
             var form = new MainForm();
             forms.Add(form);
-            if (!form.IsDisposed)
+            if (show && !form.IsDisposed)
                 form.Show();
             Application.DoEvents();
             return form;
@@ -150,7 +160,7 @@ namespace PitScan2019.Tests
         [Fact]
         public void Start_FirstRunCreatesOptionsAndDatabase_NextRunOpensTheSameDatabase()
         {
-            MainForm first = Start();
+            MainForm first = Start(false);
 
             Assert.True(File.Exists(Path.Combine(folder, "BazaPit.db")));
             var options = new ApplicationOptions(folder);
@@ -165,7 +175,7 @@ namespace PitScan2019.Tests
             }
             first.Dispose();
 
-            Start();
+            Start(false);
 
             Assert.True(shown.Count == 0, string.Join("|", messages));
             using (var session = MainDB.GetCurrentSession())
@@ -176,10 +186,7 @@ namespace PitScan2019.Tests
         public void Start_DatabaseFileGone_DbNotExistDialogCreatesANewOne()
         {
             string dbFolder = Path.Combine(folder, "baza");
-            var options = new ApplicationOptions(folder);
-            options.Load();
-            options.Data.DatabaseFolder = dbFolder;
-            options.Save();
+            Options(dbFolder);
             answer = f =>
             {
                 if (!(f is DbNotExistDialog))
@@ -199,17 +206,14 @@ namespace PitScan2019.Tests
         [Fact]
         public void Start_OlderDatabase_UpdateScriptBringsItToVersion1()
         {
-            Directory.CreateDirectory(folder);
             MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
-            var sql = new SqlHelper(folder, false);
-            Assert.True(sql.Connect());
-            sql.ExecQuery("drop table DarowiznyOnline");
-            sql.ExecQuery("update DatabaseInfo set Wartosc='0' where Nazwa='WersjaDB'");
-            var options = new ApplicationOptions(folder);
-            options.Load();
-            options.Data.DatabaseFolder = folder;
-            options.Data.AutomaticUpdates = false;
-            options.Save();
+            using (var sql = new SqlHelper(folder, false))
+            {
+                Assert.True(sql.Connect());
+                sql.ExecQuery("drop table DarowiznyOnline");
+                sql.ExecQuery("update DatabaseInfo set Wartosc='0' where Nazwa='WersjaDB'");
+            }
+            Options(folder);
 
             Start();
 
@@ -225,6 +229,8 @@ namespace PitScan2019.Tests
         [Fact]
         public void NewSet_Pit37WithSpouse_FormsAddedRemovedCheckedAndStatusShown()
         {
+            MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
+            Options(folder);
             MainForm main = Start();
             answer = f =>
             {
@@ -284,6 +290,8 @@ namespace PitScan2019.Tests
         [Fact]
         public void SavedSet_Pit36WithPitOAndPitD_SavedClosedAndReopenedWithItsValues()
         {
+            MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
+            Options(folder);
             MainForm main = Start();
             answer = f =>
             {
@@ -354,6 +362,8 @@ namespace PitScan2019.Tests
         [Fact]
         public void UpdateCheck_SiteVersionComparedWithTheProgram_NewerOneDownloaded()
         {
+            MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
+            Options(folder);
             MainForm main = Start();
             // An older version on the site first, then a newer one.
             string version = "0.9.0";
@@ -396,7 +406,8 @@ namespace PitScan2019.Tests
         [Fact]
         public void Settings_AboutAndFaultReport_SavedShownAndMailed()
         {
-            MainForm main = Start();
+            // Not shown, so the check for updates at start (on by default) does not run here.
+            MainForm main = Start(false);
             answer = f =>
             {
                 if (!(f is SettingsDialog))
@@ -454,6 +465,40 @@ namespace PitScan2019.Tests
             Assert.Contains("Rodzaj: Błąd", body);
             Assert.Contains("Adres do odpowiedzi: jan@example.com", body);
             Assert.Contains("Wydruk PIT-37 jest pusty", body);
+        }
+
+        [Fact]
+        public void HelpTiles_OpenTheirHelpFilesInTheHelpViewer()
+        {
+            MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
+            Options(folder);
+            MainForm main = Start();
+            // Under Mono the help viewer is the program named in MONO_HELP_VIEWER: here one that notes its argument.
+            string log = Path.Combine(folder, "viewer.log");
+            string viewer = Path.Combine(folder, "viewer.sh");
+            File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" >> " + log + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
+            string before = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+            try
+            {
+                main.MenuNav("pomocDoProgramu");
+                main.MenuNav("podrecznik");
+                for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); i++)
+                    System.Threading.Thread.Sleep(100);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", before);
+            }
+
+            // The viewers run on their own, so their notes may come in either order.
+            string[] opened = File.ReadAllLines(log).OrderBy(l => Path.GetFileName(l)).ToArray();
+            Assert.Equal(new[] { "HLP/Pity.chm", Path.Combine(Application.StartupPath, "HLP", "Podrecznik.chm") }, opened);
+            // The help files ship beside the program.
+            foreach (string chm in opened.Select(Path.GetFileName))
+                Assert.Equal("ITSF", Encoding.ASCII.GetString(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HLP", chm)), 0, 4));
+            Assert.Empty(messages);
         }
 
         /// <summary>Minimal SMTP server: accepts one message and returns the whole dialogue.</summary>
