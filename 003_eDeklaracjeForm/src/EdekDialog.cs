@@ -84,9 +84,11 @@ namespace eDeklaracje.Form
           if (zestaw == null)
             return;
 
-          // The gateway call is expected to update the row item itself; Czypobranoupo is read
-          // again afterwards to see whether the receipt arrived.
+          // The gateway call updates the set; the row item takes its result to see whether the
+          // receipt arrived.
           gate.PobierzUPO(zestaw);
+          deklaracjaItem.Czypobranoupo = zestaw.CzypobranoUpo;
+          deklaracjaItem.Resultdesc = zestaw.ResultDesc;
 
           if (deklaracjaItem.Czypobranoupo)
           {
@@ -97,11 +99,10 @@ namespace eDeklaracje.Form
           else
             CommonDialogs.MessageBoxInfo(deklaracjaItem.Resultdesc);
 
-          // Both the row item and the set are saved in one transaction, so a failed download still
-          // stores the result description shown above.
+          // The set is saved, so a failed download still stores the result description shown
+          // above.
           using (var transaction = Context.SessionDb.BeginTransaction())
           {
-            Context.SessionDb.Update(deklaracjaItem);
             Context.SessionDb.Update(zestaw);
 
             transaction.Commit();
