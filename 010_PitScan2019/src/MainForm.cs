@@ -54,6 +54,7 @@ namespace PitScan2019
             this.context = new ContextApp();
             options = new ApplicationOptions(Constants.AppDataFolder);
             options.Load();
+            OppSettings.Load();
             Constants.Mailer = new Mailer();
 
             ShowStartForm();

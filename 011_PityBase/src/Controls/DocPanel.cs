@@ -53,10 +53,6 @@ namespace Pity.Base.Controls
         /// </summary>
         public void SetDocument(Document doc)
         {
-            // The pages print the footer text of the OPP settings.
-            if (OppSettings.OppData == null)
-                OppSettings.Load();
-
             m_document = doc;
             m_panelView.Document = doc;
             m_panelPreview.Document = doc;
