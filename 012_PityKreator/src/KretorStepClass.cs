@@ -106,8 +106,9 @@ namespace Pity.Kreator
         }
 
         /// <summary>
-        /// Writes the collected values into their documents and recomputes the set. An attachment
-        /// copy the set lacks is added first, unless all its values are empty.
+        /// Writes the collected values into their documents and recomputes the set: each attachment
+        /// written to, then the main form. An attachment copy the set lacks is added first, unless
+        /// all its values are empty.
         /// </summary>
         public void CommitZestawDaneLiczbowe()
         {
@@ -115,6 +116,7 @@ namespace Pity.Kreator
             if (docs == null || docs.MainDocument == null) return;
             try
             {
+                List<Document> zalaczniki = new List<Document>();
                 foreach (Wartosc w in wartosci)
                 {
                     Document doc = GetDocument(docs, w.Typ, w.NrZalacznika, !IsEmpty(w.Value));
@@ -122,8 +124,10 @@ namespace Pity.Kreator
                     PageField pf = doc.GetField(w.NrPola);
                     if (pf == null) continue;
                     SetValue(pf, w.Value);
+                    if (doc != docs.MainDocument && !zalaczniki.Contains(doc)) zalaczniki.Add(doc);
                 }
                 wartosci.Clear();
+                zalaczniki.ForEach(doc => doc.Validate(null, true));
                 docs.MainDocument.Validate(null, true);
                 docs.UpdateTagFields();
             }
@@ -223,7 +227,11 @@ namespace Pity.Kreator
                 pf.SetValue(int.TryParse(s, out n) ? n : 0);
                 return;
             }
-            pf.SetValue(value);
+            // A calculated field sums its parts; the form's own part takes the value.
+            if (pf.Type == Field.FieldType.Calculation)
+                pf.SetCalcValue(Convert.ToDecimal(value), pf.Document.GuidDocument, pf.Name);
+            else
+                pf.SetValue(value);
         }
     }
 }

@@ -13,7 +13,6 @@ namespace Pit.Types
         PIT11 = 1,
         PIT_11 = PIT11,
         Pit11 = PIT11,
-        PIT_11_14_01 = PIT11,
 
         PIT2 = 2,
 
@@ -67,6 +66,7 @@ namespace Pit.Types
         ZalacznikPITB = PIT_B,
         Pit36zalB = PIT_B,
         PITZalacznikBParent = PIT_B,
+        PIT_11_14_01 = PIT_B,
 
         PIT_D = 15,
         Pit_D = PIT_D,

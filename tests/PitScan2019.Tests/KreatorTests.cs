@@ -210,13 +210,15 @@ namespace PitScan2019.Tests
             Kwota(dochody, "20", 50000m);
             Kwota(dochody, "21", 30000m);
             Dalej("dochodyStratyPage");
+            Kwota(Pole<Control>("czescDEPit38Panel1"), "28", 5000m);         // loss of past years
             Dalej("odlKwotyZaplPage");
             Dalej("wizardPage1");
             Dalej("oppPage");
             Zakoncz();
             Assert.Equal(20000m, doc["26"]);
-            Assert.Equal(3800m, doc["31"]);                                   // 19%
-            Assert.Equal(3800m, doc["48"]);
+            Assert.Equal(15000m, doc["29"]);
+            Assert.Equal(2850m, doc["31"]);                                   // 19%
+            Assert.Equal(2850m, doc["48"]);
         }
 
         [Fact]
@@ -276,27 +278,58 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
-        public void Pit36_Wages_RunsToTheEnd()
+        public void Pit36_BusinessAndTwoCountries_TaxComputed()
         {
-            Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit36 }, SposobRozliczenia.Indywidualnie, false);
+            var kc = new KreatorClass { TypDokumentu = DocType.Pit36, KrajePitZg = new List<string> { "NIEMCY", "FRANCJA" } };
+            kc.AddAttachment(DocType.ZalacznikPITB, true, 1);
+            kc.AddAttachment(DocType.PitZG, true, 2);
+            Document doc = Start(kc, SposobRozliczenia.Indywidualnie, false);
             Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
-            Dalej("podatnikDaneIdentPage");
-            Dalej("infoDodatkowePage");
-            Pole<ZrodlaDochoduPanel>("zrodlaDochoduPodatnikPanel").PracaCheck = true;
-            Dalej("pytaniaPit37CPage");
-            var praca = Pole<WynagrodzeniePanel>("wynagrodzeniePodatnikPanel");
-            praca.przychodWynagrEdit.Wartosc = 60000m;
-            praca.kosztyUzyskaniaPrzychEdit.Wartosc = 3000m;
-            praca.zaliczkaWynagrEdit.Wartosc = 5000m;
-            Dalej("pit36PracaPage");
             while (wizard.SelectedPage.Name != "oppPage")
+            {
+                if (wizard.SelectedPage.Name == "pozarolicznaDzialGospPodPage")
+                {
+                    var pitB = Pole<Control>("pitBPanel1");
+                    var dzial = (DzialalnoscGospItem)pitB.GetType().GetField("dzialalnoscGospItem1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pitB);
+                    dzial.przychodEdit.Wartosc = 200000m;
+                    dzial.kosztyEdit.Wartosc = 80000m;
+                }
+                else if (wizard.SelectedPage.Name == "pitZgPage")
+                {
+                    DataGridView lista = Pole<Control>("pitZgPanel1").Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).First();
+                    lista.Rows[0].Cells["Dochod"].Value = "10000";
+                    lista.Rows[0].Cells["Podatek"].Value = "1000";
+                    lista.Rows[1].Cells["Dochod"].Value = "5000";
+                    lista.Rows[1].Cells["Podatek"].Value = "500";
+                }
                 Dalej(wizard.SelectedPage.Name);
+            }
             Dalej("oppPage");
             Zakoncz();
-            // The wizard's amounts carry the field numbers of an older PIT-36 layout, so only the
-            // identification data and the saved set are checked here.
-            Assert.Equal("85010112345", doc.GetPodatnik("Podatnik").Pesel);
-            Assert.Equal("PIT-36_KOWALSKI_ADAM", zestawForm.Documents.Zestaw.Nazwa);
+
+            Assert.Equal(new[] { "NIEMCY", "FRANCJA" }, zestawForm.Documents.GetDocuments(DocType.PIT_ZG).Select(z => z.ToString("6")));
+            Assert.Equal(200000m, doc["73"]);                                 // PIT/B revenue
+            Assert.Equal(120000m, doc["75"]);                                 // business income
+            Assert.Equal(15000m, doc["63"]);                                  // income from abroad
+            Assert.Equal(135000m, doc["118"]);
+            Assert.Equal(31012.26m, doc["225"]);                              // 15181.22 + 32% over 85528
+            Assert.Equal(1500m, doc["227"]);                                  // tax paid abroad, below its share
+            Assert.Equal(29512.26m, doc["229"]);
+        }
+
+        [Fact]
+        public void Pit36_EmptyBusinessPage_Refused()
+        {
+            var kc = new KreatorClass { TypDokumentu = DocType.Pit36 };
+            kc.AddAttachment(DocType.ZalacznikPITB, true, 1);
+            Start(kc, SposobRozliczenia.Indywidualnie, false);
+            Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
+            while (wizard.SelectedPage.Name != "pozarolicznaDzialGospPodPage")
+                Dalej(wizard.SelectedPage.Name);
+
+            Assert.False(wizard.MoveNext());
+            Application.DoEvents();
+            Assert.Equal("pozarolicznaDzialGospPodPage", wizard.SelectedPage.Name);
         }
 
         [Fact]

@@ -574,10 +574,10 @@ namespace Pity.Base.Documents
 
 
             // wykaz zalaczonych zalacznikow
-            SetFieldChildCount(DocType.PIT_28, "151");
+            SetFieldChildCount(DocType.PIT_B, "151");
             SetFieldChildCount(DocType.PIT_0, "152");
             SetFieldChildCount(DocType.ZAK, "156");
-            SetFieldChildCount(DocType.PIT_11, "153");
+            SetFieldChildCount(DocType.PIT_ZG, "153");
             SetFieldChildCount(DocType.PIT_38, "154");
             SetFieldChildCount(DocType.PIT_39, "155");
             SetFieldChildCount(DocType.PIT_OBCi, "158");
@@ -599,7 +599,7 @@ namespace Pity.Base.Documents
             doc["23"] = 0;
 
             // sumowanie pol 20 do 23 z zalacznikow
-            foreach (Document d in GetChildDocuments(DocType.PIT_28))
+            foreach (Document d in GetChildDocuments(DocType.PIT_B))
             {
                 doc["20"] = doc["20"] + d["30"];
                 doc["21"] = doc["21"] + d["31"];
@@ -611,9 +611,9 @@ namespace Pity.Base.Documents
 
             decimal sum = 0; // suma podstawy od odplatnego zbycia
             decimal sum1 = 0; // suma pozostalych platnosci
-            foreach (Document d in GetChildDocuments(DocType.PIT_11))
+            foreach (Document d in GetChildDocuments(DocType.PIT_ZG))
             {
-                // PIT-11 children add to 20 on top of the PIT-28 totals, and also feed 50.
+                // PIT/ZG children add to 20 on top of the PIT/B totals, and also feed 50.
                 doc["20"] = doc["20"] + d["30"];
                 doc["50"] = doc["50"] + d["31"];
 

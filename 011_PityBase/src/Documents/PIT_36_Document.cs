@@ -101,7 +101,7 @@ namespace Pity.Base.Documents
             this["227"] = 0;
             this["228"] = 0;
 
-            // pit-11
+            // PIT/B
             Document pit11Podatnik = m_documents.GetFirstDocument(DocType.PIT_11_14_01, true);
             Document pit11Malzonek = m_documents.GetFirstDocument(DocType.PIT_11_14_01, false);
 
@@ -110,7 +110,7 @@ namespace Pity.Base.Documents
             {
                 this["73"] = pit11Podatnik["30"];
                 this["74"] = pit11Podatnik["31"];
-                // Checkbox 40 decides where the taxpayer's PIT-11 field 32 goes: position 78 when
+                // Checkbox 40 decides where the taxpayer's PIT/B field 32 goes: position 78 when
                 // ticked, position 75 otherwise. Validate keeps 78 read-only and at zero while 40
                 // is unticked, so the two targets never both carry the amount. The cast assumes
                 // the field value is a boxed bool.
@@ -1699,7 +1699,8 @@ namespace Pity.Base.Documents
                 // field, so SetCalcValue in UpdateFromChilds has a target. The name list must
                 // match the G1 targets used there.
                 var altName = $"{kName++}";
-                if (altName == "84" || altName == "89" ||
+                if (altName == "63" || altName == "120" ||
+                        altName == "84" || altName == "89" ||
                         altName == "96" || altName == "111" ||
                             altName == "141" || altName == "148" ||
                             altName == "153" || altName == "168")

@@ -53,5 +53,18 @@ namespace Pity.Base.Documents
 
             SetNipTag();
         }
+
+        /// <summary>
+        /// The main form takes the attachment's amounts again.
+        /// </summary>
+        public override void Validate(PageField pf, bool validate_main = true)
+        {
+            if (m_masterDocument != null)
+            {
+                m_masterDocument.UpdateFromChilds();
+                m_masterDocument.Validate(null, true);
+            }
+            base.Validate(pf, validate_main);
+        }
     }
 }

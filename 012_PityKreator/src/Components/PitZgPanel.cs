@@ -44,8 +44,10 @@ namespace Pity.Kreator.Components
         }
 
         /// <summary>
-        /// Writes country (field 6), income (8) and foreign tax (9) into the n-th PIT/ZG of the
-        /// row's person.
+        /// Writes the country (field 6), the income and the foreign tax into the n-th PIT/ZG of the
+        /// row's person, in the part of the attachment that goes with the set's form: for PIT-36
+        /// the income of C.1 (9, taken into the return's wages) with the totals 28 and 29 of the
+        /// proportional credit; 30/31 for PIT-36L, 32/33 for PIT-38, 36/37 for PIT-39.
         /// </summary>
         public void CommitPityZG()
         {
@@ -54,6 +56,9 @@ namespace Pity.Kreator.Components
             try
             {
                 int nrPodatnik = 0, nrMalzonek = 0;
+                DocType typ = docs.MainDocument.DocType;
+                string dochod = typ == DocType.PIT36L ? "30" : typ == DocType.PIT38 ? "32" : typ == DocType.PIT39 ? "36" : "28";
+                string podatek = typ == DocType.PIT36L ? "31" : typ == DocType.PIT38 ? "33" : typ == DocType.PIT39 ? "37" : "29";
                 foreach (DataGridViewRow row in lista.Rows)
                 {
                     bool podatnik = Convert.ToString(row.Cells["Osoba"].Value) == "podatnik";
@@ -66,8 +71,10 @@ namespace Pity.Kreator.Components
                     }
                     Document doc = zg[nr];
                     doc.GetField("6")?.SetValue(Convert.ToString(row.Cells["Kraj"].Value));
-                    doc["8"] = Kwota(row.Cells["Dochod"].Value);
-                    doc["9"] = Kwota(row.Cells["Podatek"].Value);
+                    doc[dochod] = Kwota(row.Cells["Dochod"].Value);
+                    doc[podatek] = Kwota(row.Cells["Podatek"].Value);
+                    if (typ == DocType.PIT36)
+                        doc["9"] = doc[dochod];
                     doc.Validate(null, false);
                 }
                 docs.MainDocument.Validate(null, true);

@@ -83,14 +83,14 @@ namespace Pity.Kreator.KreatorPit36
 
         private void OdliczeniaDochodPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            // Fixed field numbers: 165 and 167 for the taxpayer, 166 and 168 for the spouse.
-            Kreator.AddDanePodatkowe("165", odliczeniaOdDochoduPodatnikPanel.Spoleczne);
-            Kreator.AddDanePodatkowe("167", odliczeniaOdDochoduPodatnikPanel.SpoleczneZagraniczne);
+            // Fixed field numbers: 181 and 183 for the taxpayer, 182 and 184 for the spouse.
+            Kreator.AddDanePodatkowe("181", odliczeniaOdDochoduPodatnikPanel.Spoleczne);
+            Kreator.AddDanePodatkowe("183", odliczeniaOdDochoduPodatnikPanel.SpoleczneZagraniczne);
 
             if (malzonek)
             {
-                Kreator.AddDanePodatkowe("166", odliczeniaOdDochoduMalzonekPanel.Spoleczne);
-                Kreator.AddDanePodatkowe("168", odliczeniaOdDochoduMalzonekPanel.SpoleczneZagraniczne);
+                Kreator.AddDanePodatkowe("182", odliczeniaOdDochoduMalzonekPanel.Spoleczne);
+                Kreator.AddDanePodatkowe("184", odliczeniaOdDochoduMalzonekPanel.SpoleczneZagraniczne);
             }
 
             Kreator.CommitZestawDaneLiczbowe();
@@ -98,14 +98,14 @@ namespace Pity.Kreator.KreatorPit36
 
         private void OdliczeniaPodatekPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            // Fixed field numbers: 207 and 209 for the taxpayer, 208 and 210 for the spouse.
-            Kreator.AddDanePodatkowe("207", odliczeniaOdPodatkuPodatnikPanel.Zdrowotne);
-            Kreator.AddDanePodatkowe("209", odliczeniaOdPodatkuPodatnikPanel.ZdrowotneZagraniczne);
+            // Fixed field numbers: 230 and 232 for the taxpayer, 231 and 233 for the spouse.
+            Kreator.AddDanePodatkowe("230", odliczeniaOdPodatkuPodatnikPanel.Zdrowotne);
+            Kreator.AddDanePodatkowe("232", odliczeniaOdPodatkuPodatnikPanel.ZdrowotneZagraniczne);
 
             if (malzonek)
             {
-                Kreator.AddDanePodatkowe("208", odliczeniaOdPodatkuMalzonekPanel.Zdrowotne);
-                Kreator.AddDanePodatkowe("210", odliczeniaOdPodatkuMalzonekPanel.ZdrowotneZagraniczne);
+                Kreator.AddDanePodatkowe("231", odliczeniaOdPodatkuMalzonekPanel.Zdrowotne);
+                Kreator.AddDanePodatkowe("233", odliczeniaOdPodatkuMalzonekPanel.ZdrowotneZagraniczne);
             }
 
             Kreator.CommitZestawDaneLiczbowe();

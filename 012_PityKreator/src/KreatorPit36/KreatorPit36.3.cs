@@ -38,9 +38,9 @@ namespace Pity.Kreator.KreatorPit36
                 return;
             }
 
-            // Field 113 takes the editor's raw Text, not its Wartosc value.
-            Kreator.AddDanePodatkowe("113", zaliczkiPit36MalzonekPanel.poz58Edit.Text);
-            Kreator.AddDanePodatkowe("112", zaliczkiPit36MalzonekPanel.zaliczkaEdit.Wartosc);
+            // Field 135 takes the editor's raw Text, not its Wartosc value.
+            Kreator.AddDanePodatkowe("135", zaliczkiPit36MalzonekPanel.poz58Edit.Text);
+            Kreator.AddDanePodatkowe("134", zaliczkiPit36MalzonekPanel.zaliczkaEdit.Wartosc);
             // Each advance-payment control carries its own field number, so the field numbers are
             // not listed here.
             foreach (IntControl item in zaliczkiPit36MalzonekPanel.ZaliczkiControl())
@@ -160,9 +160,9 @@ namespace Pity.Kreator.KreatorPit36
 
         private void Pit36OdliczeniaPage_PageCommit(object sender, EventArgs e)
         {
-            // Field 161 is stored from Text, and the remaining items carry their own field
+            // Field 185 is stored from Text, and the remaining items carry their own field
             // numbers.
-            Kreator.AddDanePodatkowe("161", pit36OdliczeniaPanel1.pozStratyZlatUbieglychEdit.Text);
+            Kreator.AddDanePodatkowe("185", pit36OdliczeniaPanel1.pozStratyZlatUbieglychEdit.Text);
 
             foreach (CurrentyControl item in pit36OdliczeniaPanel1.GetInputItems())
             {

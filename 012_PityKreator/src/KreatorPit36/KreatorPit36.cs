@@ -259,123 +259,123 @@ namespace Pity.Kreator.KreatorPit36
         /// <summary>
         /// Binds each edit to a field number on the return. The page handlers store values under
         /// NumerPola, so a number reused for two edits sends both values to the same key. Spouse
-        /// fields use their own range. Example: taxpayer wage income is "43" and the spouse's is
-        /// "98", always 55 apart in the income blocks.
+        /// fields use their own range. Example: taxpayer wage income is "63" and the spouse's is
+        /// "120", always 57 apart in the income blocks.
         /// </summary>
         protected override void SetFieldsNrPola()
         {
-            // The numbers do not follow the order of the controls here. Income 43 and costs 44 are
-            // followed by dochód 45, strata 46 and zaliczka 47, and only then by the
-            // author's-rights pair 48/49.
-            wynagrodzeniePodatnikPanel.przychodWynagrEdit.NumerPola = "43";
-            wynagrodzeniePodatnikPanel.kosztyUzyskaniaPrzychEdit.NumerPola = "44";
-            wynagrodzeniePodatnikPanel.przychodPrawaAutEdit.NumerPola = "48";
-            wynagrodzeniePodatnikPanel.kosztyPrawaAutEdit.NumerPola = "49";
-            wynagrodzeniePodatnikPanel.pracaDochodEdit.NumerPola = "45";
-            wynagrodzeniePodatnikPanel.pracaStrataEdit.NumerPola= "46";
-            wynagrodzeniePodatnikPanel.zaliczkaWynagrEdit.NumerPola = "47";
+            // The numbers do not follow the order of the controls here. Income 63 and costs 64 are
+            // followed by dochód 65, strata 66 and zaliczka 67, and only then by the
+            // author's-rights pair 68/69.
+            wynagrodzeniePodatnikPanel.przychodWynagrEdit.NumerPola = "63";
+            wynagrodzeniePodatnikPanel.kosztyUzyskaniaPrzychEdit.NumerPola = "64";
+            wynagrodzeniePodatnikPanel.przychodPrawaAutEdit.NumerPola = "68";
+            wynagrodzeniePodatnikPanel.kosztyPrawaAutEdit.NumerPola = "69";
+            wynagrodzeniePodatnikPanel.pracaDochodEdit.NumerPola = "65";
+            wynagrodzeniePodatnikPanel.pracaStrataEdit.NumerPola= "66";
+            wynagrodzeniePodatnikPanel.zaliczkaWynagrEdit.NumerPola = "67";
 
-            wynagrodzenieMalzonekPanel.przychodWynagrEdit.NumerPola = "98";
-            wynagrodzenieMalzonekPanel.kosztyUzyskaniaPrzychEdit.NumerPola = "99";
-            wynagrodzenieMalzonekPanel.przychodPrawaAutEdit.NumerPola = "103";
-            wynagrodzenieMalzonekPanel.kosztyPrawaAutEdit.NumerPola = "104";
-            wynagrodzenieMalzonekPanel.pracaDochodEdit.NumerPola = "100";
-            wynagrodzenieMalzonekPanel.pracaStrataEdit.NumerPola = "101";
-            wynagrodzenieMalzonekPanel.zaliczkaWynagrEdit.NumerPola = "102";
+            wynagrodzenieMalzonekPanel.przychodWynagrEdit.NumerPola = "120";
+            wynagrodzenieMalzonekPanel.kosztyUzyskaniaPrzychEdit.NumerPola = "121";
+            wynagrodzenieMalzonekPanel.przychodPrawaAutEdit.NumerPola = "125";
+            wynagrodzenieMalzonekPanel.kosztyPrawaAutEdit.NumerPola = "126";
+            wynagrodzenieMalzonekPanel.pracaDochodEdit.NumerPola = "122";
+            wynagrodzenieMalzonekPanel.pracaStrataEdit.NumerPola = "123";
+            wynagrodzenieMalzonekPanel.zaliczkaWynagrEdit.NumerPola = "124";
 
-            emeryturyPodatnikPanel.przychodEmeryturyEdit.NumerPola = "50";
-            emeryturyPodatnikPanel.emeryturaDochodEdit.NumerPola = "51";
-            emeryturyPodatnikPanel.zaliczkaEmeryturyEdit.NumerPola = "52";
+            emeryturyPodatnikPanel.przychodEmeryturyEdit.NumerPola = "70";
+            emeryturyPodatnikPanel.emeryturaDochodEdit.NumerPola = "71";
+            emeryturyPodatnikPanel.zaliczkaEmeryturyEdit.NumerPola = "72";
 
-            emeryturyMalzonekPanel.przychodEmeryturyEdit.NumerPola = "105";
-            emeryturyMalzonekPanel.emeryturaDochodEdit.NumerPola = "106";
-            emeryturyMalzonekPanel.zaliczkaEmeryturyEdit.NumerPola = "107";
+            emeryturyMalzonekPanel.przychodEmeryturyEdit.NumerPola = "127";
+            emeryturyMalzonekPanel.emeryturaDochodEdit.NumerPola = "128";
+            emeryturyMalzonekPanel.zaliczkaEmeryturyEdit.NumerPola = "129";
 
-            dzialOsobisciePodatnikPanel.przychodEdit.NumerPola = "64";
-            dzialOsobisciePodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "65";
-            dzialOsobisciePodatnikPanel.dochodEdit.NumerPola = "66";
-            dzialOsobisciePodatnikPanel.strataEdit.NumerPola = "67";
-            dzialOsobisciePodatnikPanel.zaliczkaEdit.NumerPola = "68";
+            dzialOsobisciePodatnikPanel.przychodEdit.NumerPola = "84";
+            dzialOsobisciePodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "85";
+            dzialOsobisciePodatnikPanel.dochodEdit.NumerPola = "86";
+            dzialOsobisciePodatnikPanel.strataEdit.NumerPola = "87";
+            dzialOsobisciePodatnikPanel.zaliczkaEdit.NumerPola = "88";
 
-            dzialOsobiscieMalzonekPanel.przychodEdit.NumerPola = "119";
-            dzialOsobiscieMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "120";
-            dzialOsobiscieMalzonekPanel.dochodEdit.NumerPola = "121";
-            dzialOsobiscieMalzonekPanel.strataEdit.NumerPola = "122";
-            dzialOsobiscieMalzonekPanel.zaliczkaEdit.NumerPola = "123";
+            dzialOsobiscieMalzonekPanel.przychodEdit.NumerPola = "141";
+            dzialOsobiscieMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "142";
+            dzialOsobiscieMalzonekPanel.dochodEdit.NumerPola = "143";
+            dzialOsobiscieMalzonekPanel.strataEdit.NumerPola = "144";
+            dzialOsobiscieMalzonekPanel.zaliczkaEdit.NumerPola = "145";
 
-            najemDzierzawaPodatnikPanel.przychodEdit.NumerPola = "69";
-            najemDzierzawaPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "70";
-            najemDzierzawaPodatnikPanel.dochodEdit.NumerPola = "71";
-            najemDzierzawaPodatnikPanel.strataEdit.NumerPola = "72";
-            najemDzierzawaPodatnikPanel.zaliczkaEdit.NumerPola = "73";
+            najemDzierzawaPodatnikPanel.przychodEdit.NumerPola = "91";
+            najemDzierzawaPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "92";
+            najemDzierzawaPodatnikPanel.dochodEdit.NumerPola = "93";
+            najemDzierzawaPodatnikPanel.strataEdit.NumerPola = "94";
+            najemDzierzawaPodatnikPanel.zaliczkaEdit.NumerPola = "95";
 
-            najemDzierzawaMalzonekPanel.przychodEdit.NumerPola = "124";
-            najemDzierzawaMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "125";
-            najemDzierzawaMalzonekPanel.dochodEdit.NumerPola = "126";
-            najemDzierzawaMalzonekPanel.strataEdit.NumerPola = "127";
-            najemDzierzawaMalzonekPanel.zaliczkaEdit.NumerPola = "128";
+            najemDzierzawaMalzonekPanel.przychodEdit.NumerPola = "148";
+            najemDzierzawaMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "149";
+            najemDzierzawaMalzonekPanel.dochodEdit.NumerPola = "150";
+            najemDzierzawaMalzonekPanel.strataEdit.NumerPola = "151";
+            najemDzierzawaMalzonekPanel.zaliczkaEdit.NumerPola = "152";
 
-            prawaAutorskiePodatnikPanel.przychodEdit.NumerPola = "74";
-            prawaAutorskiePodatnikPanel.przychod50Edit.NumerPola = "79";
-            prawaAutorskiePodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "75";
-            prawaAutorskiePodatnikPanel.kosztyUzyskania50Edit.NumerPola = "80";
-            prawaAutorskiePodatnikPanel.dochodEdit.NumerPola = "76";
-            prawaAutorskiePodatnikPanel.strataEdit.NumerPola = "77";
-            prawaAutorskiePodatnikPanel.zaliczkaEdit.NumerPola = "78";
+            prawaAutorskiePodatnikPanel.przychodEdit.NumerPola = "96";
+            prawaAutorskiePodatnikPanel.przychod50Edit.NumerPola = "101";
+            prawaAutorskiePodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "97";
+            prawaAutorskiePodatnikPanel.kosztyUzyskania50Edit.NumerPola = "102";
+            prawaAutorskiePodatnikPanel.dochodEdit.NumerPola = "98";
+            prawaAutorskiePodatnikPanel.strataEdit.NumerPola = "99";
+            prawaAutorskiePodatnikPanel.zaliczkaEdit.NumerPola = "100";
 
-            prawaAutorskieMalzonekPanel.przychodEdit.NumerPola = "129";
-            prawaAutorskieMalzonekPanel.przychod50Edit.NumerPola = "134";
-            prawaAutorskieMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "130";
-            prawaAutorskieMalzonekPanel.kosztyUzyskania50Edit.NumerPola = "135";
-            prawaAutorskieMalzonekPanel.dochodEdit.NumerPola = "131";
-            prawaAutorskieMalzonekPanel.strataEdit.NumerPola = "132";
-            prawaAutorskieMalzonekPanel.zaliczkaEdit.NumerPola = "133";
+            prawaAutorskieMalzonekPanel.przychodEdit.NumerPola = "153";
+            prawaAutorskieMalzonekPanel.przychod50Edit.NumerPola = "158";
+            prawaAutorskieMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "154";
+            prawaAutorskieMalzonekPanel.kosztyUzyskania50Edit.NumerPola = "159";
+            prawaAutorskieMalzonekPanel.dochodEdit.NumerPola = "155";
+            prawaAutorskieMalzonekPanel.strataEdit.NumerPola = "156";
+            prawaAutorskieMalzonekPanel.zaliczkaEdit.NumerPola = "157";
 
-            zbycieRzeczyPodatnikPanel.przychodEdit.NumerPola = "81";
-            zbycieRzeczyPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "82";
-            zbycieRzeczyPodatnikPanel.dochodEdit.NumerPola = "83";
-            zbycieRzeczyPodatnikPanel.strataEdit.NumerPola = "84";
+            zbycieRzeczyPodatnikPanel.przychodEdit.NumerPola = "103";
+            zbycieRzeczyPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "104";
+            zbycieRzeczyPodatnikPanel.dochodEdit.NumerPola = "105";
+            zbycieRzeczyPodatnikPanel.strataEdit.NumerPola = "106";
 
-            zbycieRzeczyMalzonekPanel.przychodEdit.NumerPola = "136";
-            zbycieRzeczyMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "137";
-            zbycieRzeczyMalzonekPanel.dochodEdit.NumerPola = "138";
-            zbycieRzeczyMalzonekPanel.strataEdit.NumerPola = "139";
+            zbycieRzeczyMalzonekPanel.przychodEdit.NumerPola = "160";
+            zbycieRzeczyMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "161";
+            zbycieRzeczyMalzonekPanel.dochodEdit.NumerPola = "162";
+            zbycieRzeczyMalzonekPanel.strataEdit.NumerPola = "163";
 
-            dzialNierejestrowanaPodatnikPanel.przychodEdit.NumerPola = "85";
-            dzialNierejestrowanaPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "86";
-            dzialNierejestrowanaPodatnikPanel.dochodEdit.NumerPola = "87";
-            dzialNierejestrowanaPodatnikPanel.strataEdit.NumerPola = "88";
+            dzialNierejestrowanaPodatnikPanel.przychodEdit.NumerPola = "107";
+            dzialNierejestrowanaPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "108";
+            dzialNierejestrowanaPodatnikPanel.dochodEdit.NumerPola = "109";
+            dzialNierejestrowanaPodatnikPanel.strataEdit.NumerPola = "110";
 
-            dzialNierejestrowanaMalzonekPanel.przychodEdit.NumerPola = "140";
-            dzialNierejestrowanaMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "141";
-            dzialNierejestrowanaMalzonekPanel.dochodEdit.NumerPola = "142";
-            dzialNierejestrowanaMalzonekPanel.strataEdit.NumerPola = "143";
+            dzialNierejestrowanaMalzonekPanel.przychodEdit.NumerPola = "164";
+            dzialNierejestrowanaMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "165";
+            dzialNierejestrowanaMalzonekPanel.dochodEdit.NumerPola = "166";
+            dzialNierejestrowanaMalzonekPanel.strataEdit.NumerPola = "167";
 
-            inneZrodlaPodatnikPanel.przychodEdit.NumerPola = "89";
-            inneZrodlaPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "90";
-            inneZrodlaPodatnikPanel.dochodEdit.NumerPola = "91";
-            inneZrodlaPodatnikPanel.strataEdit.NumerPola = "92";
-            inneZrodlaPodatnikPanel.zaliczkaEdit.NumerPola = "93";
+            inneZrodlaPodatnikPanel.przychodEdit.NumerPola = "111";
+            inneZrodlaPodatnikPanel.kosztyUzyskaniaEdit.NumerPola = "112";
+            inneZrodlaPodatnikPanel.dochodEdit.NumerPola = "113";
+            inneZrodlaPodatnikPanel.strataEdit.NumerPola = "114";
+            inneZrodlaPodatnikPanel.zaliczkaEdit.NumerPola = "115";
 
-            inneZrodlaMalzonekPanel.przychodEdit.NumerPola = "144";
-            inneZrodlaMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "145";
-            inneZrodlaMalzonekPanel.dochodEdit.NumerPola = "146";
-            inneZrodlaMalzonekPanel.strataEdit.NumerPola = "147";
-            inneZrodlaMalzonekPanel.zaliczkaEdit.NumerPola = "148";
+            inneZrodlaMalzonekPanel.przychodEdit.NumerPola = "168";
+            inneZrodlaMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "169";
+            inneZrodlaMalzonekPanel.dochodEdit.NumerPola = "170";
+            inneZrodlaMalzonekPanel.strataEdit.NumerPola = "171";
+            inneZrodlaMalzonekPanel.zaliczkaEdit.NumerPola = "172";
 
             // In the deduction blocks the taxpayer and spouse numbers interleave rather than
-            // sitting in separate ranges: 165/166, 167/168, 207/208 and 209/210.
-            odliczeniaOdDochoduPodatnikPanel.spoleczneEdit.NumerPola = "165";
-            odliczeniaOdDochoduPodatnikPanel.spoleczneZagraniczneEdit.NumerPola = "167";
+            // sitting in separate ranges: 181/182, 183/184, 230/231 and 232/233.
+            odliczeniaOdDochoduPodatnikPanel.spoleczneEdit.NumerPola = "181";
+            odliczeniaOdDochoduPodatnikPanel.spoleczneZagraniczneEdit.NumerPola = "183";
 
-            odliczeniaOdDochoduMalzonekPanel.spoleczneEdit.NumerPola = "166";
-            odliczeniaOdDochoduMalzonekPanel.spoleczneZagraniczneEdit.NumerPola = "168";
+            odliczeniaOdDochoduMalzonekPanel.spoleczneEdit.NumerPola = "182";
+            odliczeniaOdDochoduMalzonekPanel.spoleczneZagraniczneEdit.NumerPola = "184";
 
-            odliczeniaOdPodatkuPodatnikPanel.zdrowotneEdit.NumerPola = "207";
-            odliczeniaOdPodatkuPodatnikPanel.zdrowotneZagraniczneEdit.NumerPola = "209";
+            odliczeniaOdPodatkuPodatnikPanel.zdrowotneEdit.NumerPola = "230";
+            odliczeniaOdPodatkuPodatnikPanel.zdrowotneZagraniczneEdit.NumerPola = "232";
 
-            odliczeniaOdPodatkuMalzonekPanel.zdrowotneEdit.NumerPola = "208";
-            odliczeniaOdPodatkuMalzonekPanel.zdrowotneZagraniczneEdit.NumerPola = "210";
+            odliczeniaOdPodatkuMalzonekPanel.zdrowotneEdit.NumerPola = "231";
+            odliczeniaOdPodatkuMalzonekPanel.zdrowotneZagraniczneEdit.NumerPola = "233";
         }
 
         /// <summary>

@@ -23,8 +23,8 @@ namespace Pity.Kreator.Components.PIT36
             kosztyUzyskaniaEdit = Kwota("Koszty uzyskania przychodów");
             dochodEdit = Wiersz("Dochód", new IntControl());
             strataEdit = Wiersz("Strata", new IntControl());
-            poz58Edit = Wiersz("Dochód zwolniony / z innego tytułu (poz. 58)", new CurrentyControl { NumerPola = "58", ReadOlny = true });
-            zaliczkaEdit = Wiersz("Suma zaliczek wpłaconych za rok podatkowy", new CurrentyControl { NumerPola = "60" });
+            poz58Edit = Wiersz("Dochód zwolniony / z innego tytułu (poz. 78)", new CurrentyControl { NumerPola = "78", ReadOlny = true });
+            zaliczkaEdit = Wiersz("Suma zaliczek wpłaconych za rok podatkowy", new CurrentyControl { NumerPola = "77" });
             przychodEdit.ReadOlny = true;
             kosztyUzyskaniaEdit.ReadOlny = true;
             Wylicz(przychodEdit, kosztyUzyskaniaEdit, dochodEdit, strataEdit);
