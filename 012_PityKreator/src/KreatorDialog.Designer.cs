@@ -90,9 +90,9 @@ namespace Pity.Kreator
             this.label5 = new Pit.Controls.Label { Text = "Zaznacz rodzaj uzyskanych dochodów", AutoSize = true };
             this.lineSeparator4 = new Pit.Controls.LineSeparator { Size = new Size(600, 2) };
             this.zrodla1Check = Radio("działalność gospodarcza opodatkowana ryczałtem od przychodów ewidencjonowanych", 3, false);
-            this.zrodla2Check = Radio("kapitały pieniężne, sprzedaż papierów wartościowych i udziałów", 3, false);
-            this.zrodla3Check = Radio("przychody z najmu lub dzierżawy opodatkowane ryczałtem", 3, false);
-            this.zrodla4Check = Radio("działalność gospodarcza opodatkowana według skali i inne źródła", 3, false);
+            this.zrodla2Check = Radio("działalność gospodarcza opodatkowana według skali i inne źródła", 3, false);
+            this.zrodla3Check = Radio("działalność gospodarcza opodatkowana podatkiem liniowym", 3, false);
+            this.zrodla4Check = Radio("kapitały pieniężne, sprzedaż papierów wartościowych i udziałów", 3, false);
             this.zrodla5Check = Radio("odpłatne zbycie nieruchomości lub praw", 3, false);
             this.zrodla6Check = Radio("wynagrodzenia, emerytury, renty, umowy zlecenia i o dzieło", 3, false);
             this.pytaniaDodatkowePanel = new PanelControl { Size = new Size(600, 210) };

@@ -232,11 +232,11 @@ namespace Pity.Kreator
             }
             else if(optionSelected == 3)
             {
-                kreator.TypDokumentu = DocType.Pit36;
+                kreator.TypDokumentu = DocType.Pit38;
             }
             else if(optionSelected == 1)
             {
-                kreator.TypDokumentu = DocType.Pit38;
+                kreator.TypDokumentu = DocType.Pit36;
                 //bez małżonka---dodajemy załącznik PIT/B
                 if (!Malzonek) kreator.AddAttachment(DocType.Pit36zalB, true, 1);
                 if (pytania1.Pit36Maloletnie)
@@ -248,7 +248,7 @@ namespace Pity.Kreator
             }
             else if(optionSelected == 2)
             {
-                kreator.TypDokumentu = DocType.Pit29;
+                kreator.TypDokumentu = DocType.Pit36L;
                 // This writes to the dictionary directly instead of through AddAttachment, and
                 // only when the key is not there yet, so an existing entry stays as it is.
                 if (!kreator.Attachment.ContainsKey(DocType.Pit36zalB)) kreator.Attachment.Add(DocType.Pit36zalB, new RodzajPitClass(1, 0));
@@ -259,7 +259,7 @@ namespace Pity.Kreator
                 // PIT-37.
                 if (pytania1.Pit36Maloletnie)
                 {
-                    kreator.TypDokumentu = DocType.Pit38;
+                    kreator.TypDokumentu = DocType.Pit36;
                     if (!Malzonek) kreator.AddAttachment(DocType.PitO, true, 1);
                     else
                     {
@@ -277,7 +277,7 @@ namespace Pity.Kreator
                 }
                 else if(pytania1.Pit36Najem)
                 {
-                    kreator.TypDokumentu = DocType.Pit38;
+                    kreator.TypDokumentu = DocType.Pit36;
                     if (this.Malzonek)
                     {
                         // Without a spouse no choice is required here and e.Valid is left
@@ -550,8 +550,8 @@ namespace Pity.Kreator
             int index = this.CheckedItemIndex();
             if (zagranicaPodatnikTakCheck.Checked)
             {
-                // Foreign income under option 5 moves the return from PIT-37 to PIT-38.
-                if (index == 5) kreator.TypDokumentu = DocType.Pit38;
+                // Foreign income under option 5 moves the return from PIT-37 to PIT-36.
+                if (index == 5) kreator.TypDokumentu = DocType.Pit36;
                 kreator.AddAttachment(DocType.PitZG, true, 1);
             }
             else
@@ -569,7 +569,7 @@ namespace Pity.Kreator
             deleteKrajMButton.Enabled = zagranicaPMalzonekTakCheck.Checked;
             if (this.zagranicaPMalzonekTakCheck.Checked)
             {
-                if (this.CheckedItemIndex() == 5) kreator.TypDokumentu = DocType.Pit38;
+                if (this.CheckedItemIndex() == 5) kreator.TypDokumentu = DocType.Pit36;
                 kreator.AddAttachment(DocType.PitZG, false, 1);
             }
             else kreator.RemoveAttachment(DocType.PitZG, false);

@@ -58,8 +58,8 @@ namespace Pity.Kreator
         {
             Panel grupa = new Panel { Location = new Point(0, y), Size = new Size(550, 95) };
             grupa.Controls.Add(new Label { Text = tekst, AutoSize = true, Location = new Point(4, 4), Font = new Font("Open Sans", 9F, FontStyle.Bold) });
-            tak = new RadioButton { Text = "Tak", AutoSize = true, Location = new Point(8, 28) };
-            nie = new RadioButton { Text = "Nie", AutoSize = true, Location = new Point(80, 28) };
+            tak = new RadioButton { Text = "Tak", Location = new Point(8, 28), Size = new Size(70, 24) };
+            nie = new RadioButton { Text = "Nie", Location = new Point(80, 28), Size = new Size(70, 24) };
             podatnik = new CheckEdit { Text = "podatnik", AutoSize = true, Location = new Point(28, 56) };
             malzonekCheck = new CheckEdit { Text = "małżonek", AutoSize = true, Location = new Point(140, 56) };
             grupa.Controls.AddRange(new Control[] { tak, nie, podatnik, malzonekCheck });

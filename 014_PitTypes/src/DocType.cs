@@ -165,7 +165,6 @@ namespace Pit.Types
         Zalacznik_R = 57,
         Zalacznik_T1 = 58,
         Pit12 = 59,
-        Pit29 = 60,
         Pit4R = 61,
         Pit8AR = 62,
         WniosekOOdliczeniaOdDochodu = PIT_D,

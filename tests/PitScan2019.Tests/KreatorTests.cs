@@ -15,6 +15,7 @@ using Pity.Base;
 using Pity.Base.Documents;
 using Pity.Kreator;
 using Pity.Kreator.Components;
+using Pity.Kreator.Components.PIT36;
 using Pity.Kreator.Events;
 using Pity.Kreator.Inputs;
 using Xunit;
@@ -293,6 +294,9 @@ namespace PitScan2019.Tests
                     var dzial = (DzialalnoscGospItem)pitB.GetType().GetField("dzialalnoscGospItem1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pitB);
                     dzial.przychodEdit.Wartosc = 200000m;
                     dzial.kosztyEdit.Wartosc = 80000m;
+                    var zaliczki = Pole<ZaliczkiPit36Panel>("zaliczkiPit36PodatnikPanel").ZaliczkiControl();
+                    zaliczki[2].Wartosc = 4000m;                              // March
+                    zaliczki[9].Wartosc = 6000m;                              // October
                 }
                 else if (wizard.SelectedPage.Name == "pitZgPage")
                 {
@@ -315,6 +319,8 @@ namespace PitScan2019.Tests
             Assert.Equal(31012.26m, doc["225"]);                              // 15181.22 + 32% over 85528
             Assert.Equal(1500m, doc["227"]);                                  // tax paid abroad, below its share
             Assert.Equal(29512.26m, doc["229"]);
+            Assert.Equal(10000m, doc["77"]);                                  // advances from the months
+            Assert.Equal(19512m, doc["240"]);                                 // to pay
         }
 
         [Fact]
@@ -330,6 +336,35 @@ namespace PitScan2019.Tests
             Assert.False(wizard.MoveNext());
             Application.DoEvents();
             Assert.Equal("pozarolicznaDzialGospPodPage", wizard.SelectedPage.Name);
+        }
+
+        /// <summary>
+        /// KREATOR ROZLICZENIA: the income source chosen in the dialog decides the set's form and,
+        /// for business income, its PIT/B.
+        /// </summary>
+        [Fact]
+        public void KreatorDialog_IncomeSource_ChoosesForm()
+        {
+            var zrodla = new Dictionary<string, DocType>
+            {
+                ["zrodla2Check"] = DocType.Pit36, ["zrodla3Check"] = DocType.Pit36L, ["zrodla4Check"] = DocType.Pit38, ["zrodla5Check"] = DocType.Pit39,
+            };
+            foreach (var zrodlo in zrodla)
+            {
+                using (var dlg = new KreatorDialog { Context = context })
+                {
+                    dlg.Show();
+                    var wiz = (WizardControl)typeof(KreatorDialog).GetField("kreatorWizard", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
+                    Assert.True(wiz.MoveNext());
+                    ((CheckEdit)typeof(KreatorDialog).GetField(zrodlo.Key, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Checked = true;
+                    var pytania = typeof(KreatorDialog).GetField("pytania1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
+                    foreach (string nie in new[] { "maloletnieNie", "najemNie" })
+                        ((RadioButton)pytania.GetType().GetField(nie, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pytania)).Checked = true;
+                    Assert.True(wiz.MoveNext());
+                    Assert.Equal(zrodlo.Value, dlg.Kreator.TypDokumentu);
+                    Assert.Equal(zrodlo.Value == DocType.Pit36 || zrodlo.Value == DocType.Pit36L, dlg.Kreator.Attachment.ContainsKey(DocType.PIT_B));
+                }
+            }
         }
 
         [Fact]

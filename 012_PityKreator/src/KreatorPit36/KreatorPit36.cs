@@ -376,6 +376,8 @@ namespace Pity.Kreator.KreatorPit36
 
             odliczeniaOdPodatkuMalzonekPanel.zdrowotneEdit.NumerPola = "231";
             odliczeniaOdPodatkuMalzonekPanel.zdrowotneZagraniczneEdit.NumerPola = "233";
+
+            zaliczkiPit36MalzonekPanel.SetZaliczkiNrPola(294, 318);
         }
 
         /// <summary>

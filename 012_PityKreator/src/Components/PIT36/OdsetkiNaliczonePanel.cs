@@ -10,7 +10,7 @@ namespace Pity.Kreator.Components.PIT36
         public CurrentyControl poz235Edit, poz236Edit, poz237Edit, poz238Edit, poz239Edit, poz240Edit,
             poz241Edit, poz242Edit, poz243Edit, poz244Edit, poz245Edit, poz246Edit;
 
-        private static readonly string[] miesiace = { "styczeń", "luty", "marzec", "kwiecień", "maj", "czerwiec", "lipiec", "sierpień", "wrzesień", "październik", "listopad", "grudzień" };
+        internal static readonly string[] miesiace = { "styczeń", "luty", "marzec", "kwiecień", "maj", "czerwiec", "lipiec", "sierpień", "wrzesień", "październik", "listopad", "grudzień" };
 
         public OdsetkiNaliczonePanel()
         {
