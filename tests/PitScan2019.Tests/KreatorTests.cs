@@ -261,6 +261,22 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
+        public void Pit36L_LinearTaxChosenWithoutYear_Refused()
+        {
+            Start(new KreatorClass { TypDokumentu = DocType.Pit36L }, SposobRozliczenia.Indywidualnie, false);
+            Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
+            Dalej("podatnikDaneIdentPage");
+            var info = Pole<InfoDodatkowePanel>("infoDodatkowePanel1");
+            info.poz12Check.Checked = true;
+
+            Assert.False(wizard.MoveNext());
+            Application.DoEvents();
+            Assert.Equal("infoDodatkowePage", wizard.SelectedPage.Name);
+            info.rokPoz12Edit.Text = "2019";
+            Dalej("infoDodatkowePage");
+        }
+
+        [Fact]
         public void Pit28_FlatRateRevenue_TaxComputed()
         {
             Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit28 }, SposobRozliczenia.Indywidualnie, false);
