@@ -314,6 +314,8 @@ namespace PitScan2019.Tests
                     zaliczki[2].Wartosc = 4000m;                              // March
                     zaliczki[9].Wartosc = 6000m;                              // October
                 }
+                else if (wizard.SelectedPage.Name == "pit36OdsetkiNaliczonePage")
+                    Pole<OdsetkiNaliczonePanel>("odsetkiNaliczonePodatnikPanel").poz237Edit.Wartosc = 50m;   // March
                 else if (wizard.SelectedPage.Name == "pitZgPage")
                 {
                     DataGridView lista = Pole<Control>("pitZgPanel1").Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).First();
@@ -337,6 +339,7 @@ namespace PitScan2019.Tests
             Assert.Equal(29512.26m, doc["229"]);
             Assert.Equal(10000m, doc["77"]);                                  // advances from the months
             Assert.Equal(19512m, doc["240"]);                                 // to pay
+            Assert.Equal(50m, doc["369"]);                                    // interest for March
         }
 
         [Fact]

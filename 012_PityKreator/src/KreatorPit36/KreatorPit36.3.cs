@@ -114,25 +114,25 @@ namespace Pity.Kreator.KreatorPit36
 
         /// <summary>
         /// Both people use the same editor names poz235 to poz246. The taxpayer maps them to fields
-        /// 366 to 377 and the spouse to 378 to 389, an offset of 12. For example, poz240 becomes
-        /// 371 for the taxpayer and 383 for the spouse.
+        /// 367 to 378 and the spouse to 379 to 390, an offset of 12. For example, poz240 becomes
+        /// 372 for the taxpayer and 384 for the spouse.
         /// </summary>
         private void Pit36OdsetkiNaliczonePage_PageCommit(object sender, EventArgs e)
         {
             #region PODATNIK
 
-            Kreator.AddDanePodatkowe("366", odsetkiNaliczonePodatnikPanel.poz235Edit.Wartosc);
-            Kreator.AddDanePodatkowe("367", odsetkiNaliczonePodatnikPanel.poz236Edit.Wartosc);
-            Kreator.AddDanePodatkowe("368", odsetkiNaliczonePodatnikPanel.poz237Edit.Wartosc);
-            Kreator.AddDanePodatkowe("369", odsetkiNaliczonePodatnikPanel.poz238Edit.Wartosc);
-            Kreator.AddDanePodatkowe("370", odsetkiNaliczonePodatnikPanel.poz239Edit.Wartosc);
-            Kreator.AddDanePodatkowe("371", odsetkiNaliczonePodatnikPanel.poz240Edit.Wartosc);
-            Kreator.AddDanePodatkowe("372", odsetkiNaliczonePodatnikPanel.poz241Edit.Wartosc);
-            Kreator.AddDanePodatkowe("373", odsetkiNaliczonePodatnikPanel.poz242Edit.Wartosc);
-            Kreator.AddDanePodatkowe("374", odsetkiNaliczonePodatnikPanel.poz243Edit.Wartosc);
-            Kreator.AddDanePodatkowe("375", odsetkiNaliczonePodatnikPanel.poz244Edit.Wartosc);
-            Kreator.AddDanePodatkowe("376", odsetkiNaliczonePodatnikPanel.poz245Edit.Wartosc);
-            Kreator.AddDanePodatkowe("377", odsetkiNaliczonePodatnikPanel.poz246Edit.Wartosc);
+            Kreator.AddDanePodatkowe("367", odsetkiNaliczonePodatnikPanel.poz235Edit.Wartosc);
+            Kreator.AddDanePodatkowe("368", odsetkiNaliczonePodatnikPanel.poz236Edit.Wartosc);
+            Kreator.AddDanePodatkowe("369", odsetkiNaliczonePodatnikPanel.poz237Edit.Wartosc);
+            Kreator.AddDanePodatkowe("370", odsetkiNaliczonePodatnikPanel.poz238Edit.Wartosc);
+            Kreator.AddDanePodatkowe("371", odsetkiNaliczonePodatnikPanel.poz239Edit.Wartosc);
+            Kreator.AddDanePodatkowe("372", odsetkiNaliczonePodatnikPanel.poz240Edit.Wartosc);
+            Kreator.AddDanePodatkowe("373", odsetkiNaliczonePodatnikPanel.poz241Edit.Wartosc);
+            Kreator.AddDanePodatkowe("374", odsetkiNaliczonePodatnikPanel.poz242Edit.Wartosc);
+            Kreator.AddDanePodatkowe("375", odsetkiNaliczonePodatnikPanel.poz243Edit.Wartosc);
+            Kreator.AddDanePodatkowe("376", odsetkiNaliczonePodatnikPanel.poz244Edit.Wartosc);
+            Kreator.AddDanePodatkowe("377", odsetkiNaliczonePodatnikPanel.poz245Edit.Wartosc);
+            Kreator.AddDanePodatkowe("378", odsetkiNaliczonePodatnikPanel.poz246Edit.Wartosc);
 
             #endregion
 
@@ -141,18 +141,18 @@ namespace Pity.Kreator.KreatorPit36
             // Spouse fields are written only for a joint return and are otherwise left untouched.
             if (malzonek)
             {
-                Kreator.AddDanePodatkowe("378", odsetkiNaliczoneMalzonekPanel.poz235Edit.Wartosc);
-                Kreator.AddDanePodatkowe("379", odsetkiNaliczoneMalzonekPanel.poz236Edit.Wartosc);
-                Kreator.AddDanePodatkowe("380", odsetkiNaliczoneMalzonekPanel.poz237Edit.Wartosc);
-                Kreator.AddDanePodatkowe("381", odsetkiNaliczoneMalzonekPanel.poz238Edit.Wartosc);
-                Kreator.AddDanePodatkowe("382", odsetkiNaliczoneMalzonekPanel.poz239Edit.Wartosc);
-                Kreator.AddDanePodatkowe("383", odsetkiNaliczoneMalzonekPanel.poz240Edit.Wartosc);
-                Kreator.AddDanePodatkowe("384", odsetkiNaliczoneMalzonekPanel.poz241Edit.Wartosc);
-                Kreator.AddDanePodatkowe("385", odsetkiNaliczoneMalzonekPanel.poz242Edit.Wartosc);
-                Kreator.AddDanePodatkowe("386", odsetkiNaliczoneMalzonekPanel.poz243Edit.Wartosc);
-                Kreator.AddDanePodatkowe("387", odsetkiNaliczoneMalzonekPanel.poz244Edit.Wartosc);
-                Kreator.AddDanePodatkowe("388", odsetkiNaliczoneMalzonekPanel.poz245Edit.Wartosc);
-                Kreator.AddDanePodatkowe("389", odsetkiNaliczoneMalzonekPanel.poz246Edit.Wartosc);
+                Kreator.AddDanePodatkowe("379", odsetkiNaliczoneMalzonekPanel.poz235Edit.Wartosc);
+                Kreator.AddDanePodatkowe("380", odsetkiNaliczoneMalzonekPanel.poz236Edit.Wartosc);
+                Kreator.AddDanePodatkowe("381", odsetkiNaliczoneMalzonekPanel.poz237Edit.Wartosc);
+                Kreator.AddDanePodatkowe("382", odsetkiNaliczoneMalzonekPanel.poz238Edit.Wartosc);
+                Kreator.AddDanePodatkowe("383", odsetkiNaliczoneMalzonekPanel.poz239Edit.Wartosc);
+                Kreator.AddDanePodatkowe("384", odsetkiNaliczoneMalzonekPanel.poz240Edit.Wartosc);
+                Kreator.AddDanePodatkowe("385", odsetkiNaliczoneMalzonekPanel.poz241Edit.Wartosc);
+                Kreator.AddDanePodatkowe("386", odsetkiNaliczoneMalzonekPanel.poz242Edit.Wartosc);
+                Kreator.AddDanePodatkowe("387", odsetkiNaliczoneMalzonekPanel.poz243Edit.Wartosc);
+                Kreator.AddDanePodatkowe("388", odsetkiNaliczoneMalzonekPanel.poz244Edit.Wartosc);
+                Kreator.AddDanePodatkowe("389", odsetkiNaliczoneMalzonekPanel.poz245Edit.Wartosc);
+                Kreator.AddDanePodatkowe("390", odsetkiNaliczoneMalzonekPanel.poz246Edit.Wartosc);
             }
             #endregion
 

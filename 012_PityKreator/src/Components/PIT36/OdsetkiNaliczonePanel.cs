@@ -3,7 +3,8 @@ using Pity.Kreator.Inputs;
 namespace Pity.Kreator.Components.PIT36
 {
     /// <summary>
-    /// Interest charged on unpaid advances, month by month (PIT-36 poz. 235-246).
+    /// Interest charged on unpaid advances, month by month (PIT-36 part N: 367-378 for the
+    /// taxpayer, 379-390 for the spouse).
     /// </summary>
     public class OdsetkiNaliczonePanel : PanelBase
     {
@@ -16,7 +17,7 @@ namespace Pity.Kreator.Components.PIT36
         {
             CurrentyControl[] pola = new CurrentyControl[12];
             for (int i = 0; i < 12; i++)
-                pola[i] = Wiersz("Odsetki naliczone - " + miesiace[i] + " (poz. " + (235 + i) + ")", new CurrentyControl { NumerPola = (235 + i).ToString() });
+                pola[i] = Wiersz("Odsetki naliczone - " + miesiace[i], new CurrentyControl { NumerPola = (235 + i).ToString() });
             poz235Edit = pola[0]; poz236Edit = pola[1]; poz237Edit = pola[2]; poz238Edit = pola[3];
             poz239Edit = pola[4]; poz240Edit = pola[5]; poz241Edit = pola[6]; poz242Edit = pola[7];
             poz243Edit = pola[8]; poz244Edit = pola[9]; poz245Edit = pola[10]; poz246Edit = pola[11];
