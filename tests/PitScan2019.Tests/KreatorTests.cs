@@ -245,19 +245,24 @@ namespace PitScan2019.Tests
             Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit36L }, SposobRozliczenia.Indywidualnie, false);
             Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
             Dalej("podatnikDaneIdentPage");
+            var info = Pole<InfoDodatkowePanel>("infoDodatkowePanel1");
+            info.poz12Check.Checked = true;                                   // linear tax chosen in 2019
+            info.rokPoz12Edit.Text = "2019";
             Dalej("infoDodatkowePage");
             var pitB = Pole<Control>("pitBPanel1");
             var dzial = (DzialalnoscGospItem)pitB.GetType().GetField("dzialalnoscGospItem1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pitB);
             dzial.przychodEdit.Wartosc = 200000m;
             dzial.kosztyEdit.Wartosc = 80000m;
             Dalej("pitBPage");
+            Kwota(Pole<Control>("odliczeniaPit36LPanel1"), "24", 10000m);     // advances paid
             Dalej("pit36lOdliczeniaPage");
             Dalej("odliczeniaPodatekPage");
             Dalej("oppPage");
             Zakoncz();
             Assert.Equal(120000m, doc["22"]);
             Assert.Equal(22800m, doc["48"]);                                  // 19%
-            Assert.Equal(22800m, doc["58"]);
+            Assert.Equal(12800m, doc["58"]);                                  // less the advances
+            Assert.Equal("2019", doc.ToString("12a"));
         }
 
         [Fact]

@@ -77,7 +77,7 @@ namespace Pity.Kreator.KreatorPit36L {
             }
             Kreator.AddDanePodatkowe( "11", infoDodatkowePanel1.poz11Check.Checked );
             Kreator.AddDanePodatkowe( "12", infoDodatkowePanel1.poz12Check.Checked );
-            Kreator.AddDanePodatkowe( "12.1", infoDodatkowePanel1.rokPoz12Edit.Text );
+            Kreator.AddDanePodatkowe( "12a", infoDodatkowePanel1.rokPoz12Edit.Text );
             Kreator.AddDanePodatkowe( "13", infoDodatkowePanel1.poz13Check.Checked );
             Kreator.AddDanePodatkowe( "14", infoDodatkowePanel1.poz14Check.Checked );
             Kreator.AddDanePodatkowe( "15", infoDodatkowePanel1.poz15Check.Checked );

@@ -59,8 +59,8 @@ namespace Pity.Kreator.Components.PIT36
         }
 
         /// <summary>
-        /// Switches to the PIT-36L fields: revenue 20, costs 21, income 22, loss 23, advances 24,
-        /// typed as one sum.
+        /// Switches to the PIT-36L fields: revenue 20, costs 21, income 22, loss 23; the advances
+        /// (24) are typed on the deductions page.
         /// </summary>
         public void SetPit36LItems()
         {
@@ -69,7 +69,7 @@ namespace Pity.Kreator.Components.PIT36
             dochodEdit.NumerPola = "22";
             strataEdit.NumerPola = "23";
             zaliczkaEdit.NumerPola = "24";
-            zaliczkaEdit.ReadOlny = false;
+            WierszVisible(zaliczkaEdit, false);
             foreach (IntControl zaliczka in zaliczki)
             {
                 zaliczka.NumerPola = string.Empty;
