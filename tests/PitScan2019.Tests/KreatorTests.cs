@@ -211,6 +211,7 @@ namespace PitScan2019.Tests
             Kwota(dochody, "20", 50000m);
             Kwota(dochody, "21", 30000m);
             Dalej("dochodyStratyPage");
+            Assert.Equal(3800m, Pole<Pity.Kreator.Components.PIT38.CzescDEPit38Panel>("czescDEPit38Panel1").poz31Edit.Wartosc);  // tax shown
             Kwota(Pole<Control>("czescDEPit38Panel1"), "28", 5000m);         // loss of past years
             Dalej("odlKwotyZaplPage");
             Dalej("wizardPage1");

@@ -143,9 +143,9 @@ namespace Pity.Kreator.KreatorPit38 {
 
         private void OdlKwotyZaplPage_PageInit(object sender, EventArgs e) {
             if (KreatorGlobals.Docs != null) {
-                // Shows the stored value of field "30" in poz31Edit each time this page is
+                // Shows the stored value of field "31" in poz31Edit each time this page is
                 // entered; the guard skips this when no document set is loaded.
-                this.czescDEPit38Panel1.poz31Edit.Wartosc = KreatorGlobals.Docs.MainDocument.ToDecimal("30");
+                this.czescDEPit38Panel1.poz31Edit.Wartosc = KreatorGlobals.Docs.MainDocument.ToDecimal("31");
             }
         }
 
