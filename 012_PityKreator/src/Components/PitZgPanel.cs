@@ -57,8 +57,8 @@ namespace Pity.Kreator.Components
             {
                 int nrPodatnik = 0, nrMalzonek = 0;
                 DocType typ = docs.MainDocument.DocType;
-                string dochod = typ == DocType.PIT36L ? "30" : typ == DocType.PIT38 ? "32" : typ == DocType.PIT39 ? "36" : "28";
-                string podatek = typ == DocType.PIT36L ? "31" : typ == DocType.PIT38 ? "33" : typ == DocType.PIT39 ? "37" : "29";
+                // The foreign tax follows the income in each part.
+                int dochod = typ == DocType.PIT36L ? 30 : typ == DocType.PIT38 ? 32 : typ == DocType.PIT39 ? 36 : 28;
                 foreach (DataGridViewRow row in lista.Rows)
                 {
                     bool podatnik = Convert.ToString(row.Cells["Osoba"].Value) == "podatnik";
@@ -71,10 +71,10 @@ namespace Pity.Kreator.Components
                     }
                     Document doc = zg[nr];
                     doc.GetField("6")?.SetValue(Convert.ToString(row.Cells["Kraj"].Value));
-                    doc[dochod] = Kwota(row.Cells["Dochod"].Value);
-                    doc[podatek] = Kwota(row.Cells["Podatek"].Value);
+                    doc[$"{dochod}"] = Kwota(row.Cells["Dochod"].Value);
+                    doc[$"{dochod + 1}"] = Kwota(row.Cells["Podatek"].Value);
                     if (typ == DocType.PIT36)
-                        doc["9"] = doc[dochod];
+                        doc["9"] = doc[$"{dochod}"];
                     doc.Validate(null, false);
                 }
                 docs.MainDocument.Validate(null, true);
