@@ -643,7 +643,7 @@ namespace PitScan2019
         {
             try
             {
-                string dbPath = Path.Combine(options.Data.DataFolder, "BazaPit.db");
+                string dbPath = Path.Combine(options.Data.DatabaseFolder, "BazaPit.db");
                 string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Belvator");
                 if (!Directory.Exists(dir))
                     Directory.CreateDirectory(dir);

@@ -17,8 +17,7 @@ namespace O2S.Components
         /// </summary>
         public static string ResolvePath(string path)
         {
-            if (File.Exists(path))
-                return path;
+            // Outside programs (pdftoppm) take no '\' separators, so the path is converted first.
             string p = path.Replace('\\', Path.DirectorySeparatorChar);
             while (p.Contains("//"))
                 p = p.Replace("//", "/");

@@ -360,6 +360,66 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
+        public void ExportToPdf_Pit37WithPitO_OnePdfPerFormWithTheTypedValues()
+        {
+            MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
+            Options(folder);
+            MainForm main = Start();
+            answer = f =>
+            {
+                if (!(f is CreateZestawDialog dlg))
+                    return false;
+                Choose(dlg, "PIT-37", null, Tuple.Create("PIT-O", 1, 0));
+                Click(dlg, "UTWÓRZ");
+                return true;
+            };
+            main.MenuNav("nowyZestaw");
+            Document pit37 = OpenSet(main).Documents.MainDocument;
+            pit37.GetTagField("Podatnik.Name").SetValue("KOWALSKI");
+            pit37["40"] = 60000m;
+            pit37.Validate(null, true);
+
+            // Each form's save dialog is given a file in the test folder and answered "Save".
+            answer = f =>
+            {
+                ComboBox name = All<ComboBox>(f).FirstOrDefault(c => c.Text.EndsWith(".pdf"));
+                if (name == null)
+                    return false;
+                name.Text = Path.Combine(folder, name.Text);
+                Click(f, "Save");
+                return true;
+            };
+            main.MenuNav("eksportujDoPdf");
+
+            string[] pdfs = Directory.GetFiles(folder, "*.pdf").OrderBy(p => p).ToArray();
+            Assert.Equal(2, pdfs.Length);
+            var text = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdfs[0] + "\" -")
+                { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
+            Assert.Contains("KOWALSKI", text);
+            Assert.Contains("60000,00", text);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void Close_DatabaseCopiedToTheBelvatorFolder()
+        {
+            MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
+            Options(folder);
+            MainForm main = Start();
+            using (var session = MainDB.GetCurrentSession())
+            using (var tr = session.BeginTransaction())
+            {
+                session.Save(new Zestaw { Nazwa = Guid.NewGuid().ToString(), PeselPodatnik = "44051401458", DataZapisu = DateTime.Now });
+                tr.Commit();
+            }
+
+            main.Close();
+
+            string copy = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Belvator", "BazaPit.db");
+            Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "BazaPit.db")), File.ReadAllBytes(copy));
+        }
+
+        [Fact]
         public void UpdateCheck_SiteVersionComparedWithTheProgram_NewerOneDownloaded()
         {
             MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));

@@ -187,7 +187,7 @@ namespace PitScan2019.Forms
 		{
 			SaveFileDialog dlg = (SaveFileDialog)sender;
 
-			PdfDocument outputDocument = PdfClass.ExportOneDocument2((Document)dlg.Tag);
+			PdfDocument outputDocument = PdfClass.ExportOneDocument((Document)dlg.Tag);
 			String fileName = Path.ChangeExtension(dlg.FileName, "pdf");
 
 			if (Tools.FileInUse(fileName)) 

@@ -197,92 +197,36 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A date editor; an empty value (EditValue null) shows NullText and reads as DateTime.MinValue.</summary>
-    public class DateEdit : DateTimePicker
+    /// <summary>
+    /// A date editor: the date is typed into the box in the mask's format (the culture's short date without a
+    /// mask); an empty box, or text that is not yet a whole date, reads as DateTime.MinValue and EditValue null.
+    /// </summary>
+    public class DateEdit : TextEdit
     {
-        private bool m_empty;
-        private bool m_setting;
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemDateEdit();
 
-        public DateEdit()
+        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
+
+        private string DateFormat
         {
-            Properties.PropertiesChanged += (s, e) => ApplyFormat();
-            ApplyFormat();
+            get
+            {
+                string mask = Properties.Mask.EditMask;
+                return string.IsNullOrEmpty(mask) || mask.Length == 1 ? CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern : mask;
+            }
         }
 
-        public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
-        public UserLookAndFeel LookAndFeel => Properties.LookAndFeel;
-        public object StyleController { get; set; }
-        public object MenuManager { get; set; }
-
-        /// <summary>The date, or DateTime.MinValue when empty.</summary>
         public DateTime DateTime
         {
-            get => m_empty ? DateTime.MinValue : Value;
+            get => DateTime.TryParseExact(Text.Trim(), DateFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date) ? date : DateTime.MinValue;
             set => EditValue = value == DateTime.MinValue ? (object)null : value;
         }
 
-        public object EditValue
+        public override object EditValue
         {
-            get => m_empty ? null : (object)Value;
-            set
-            {
-                m_setting = true;
-                try
-                {
-                    DateTime? date = value == null || value == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(value, CultureInfo.CurrentCulture);
-                    bool changed = m_empty != (date == null) || (date != null && date.Value != Value);
-                    m_empty = date == null || date.Value < MinDate || date.Value > MaxDate;
-                    if (!m_empty)
-                    {
-                        Value = date.Value;
-                    }
-                    ApplyFormat();
-                    if (changed)
-                    {
-                        OnTextChanged(EventArgs.Empty);
-                        EditValueChanged?.Invoke(this, EventArgs.Empty);
-                    }
-                }
-                finally
-                {
-                    m_setting = false;
-                }
-            }
-        }
-
-        public event EventHandler EditValueChanged;
-
-        /// <summary>The date as shown: formatted with the mask, or empty when there is no date.</summary>
-        public override string Text
-        {
-            get => m_empty ? string.Empty : Value.ToString(CustomFormat ?? "d", CultureInfo.CurrentCulture);
-            set => EditValue = string.IsNullOrWhiteSpace(value) ? null : (object)DateTime.Parse(value, CultureInfo.CurrentCulture);
-        }
-
-        protected override void OnValueChanged(EventArgs eventargs)
-        {
-            base.OnValueChanged(eventargs);
-            if (!m_setting)
-            {
-                m_empty = false;
-                ApplyFormat();
-                OnTextChanged(EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
-        private void ApplyFormat()
-        {
-            Format = DateTimePickerFormat.Custom;
-            if (m_empty)
-            {
-                CustomFormat = string.IsNullOrEmpty(Properties.NullText) ? " " : "'" + Properties.NullText.Replace("'", "") + "'";
-            }
-            else
-            {
-                string mask = Properties.Mask.EditMask;
-                CustomFormat = string.IsNullOrEmpty(mask) || mask.Length == 1 ? CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern : mask;
-            }
+            get => DateTime == DateTime.MinValue ? null : (object)DateTime;
+            set => Text = value == null || value == DBNull.Value ? string.Empty
+                : Convert.ToDateTime(value, CultureInfo.CurrentCulture).ToString(DateFormat, CultureInfo.CurrentCulture);
         }
     }
 
