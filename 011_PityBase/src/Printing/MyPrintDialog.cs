@@ -159,10 +159,13 @@ namespace Pity.Base.Printing
             if (document == null)
                 return;
             ApplySettings();
+            // The preview puts its own controller into the document; Drukuj afterwards prints through the printer's.
+            PrintController controller = document.PrintController;
             using (PrintPreviewDialog preview = new PrintPreviewDialog() { Document = document, Width = 900, Height = 1000 })
             {
                 preview.ShowDialog(this);
             }
+            document.PrintController = controller;
         }
     }
 }
