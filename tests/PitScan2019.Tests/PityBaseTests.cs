@@ -121,6 +121,20 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
+        public void Pit36L_WithPrzelew_SlipTakesTaxpayerNip()
+        {
+            Documents docs = new Documents(context);
+            Document doc = docs.AddDocument(true, DocType.PIT_36L, true,
+                new DocumentParameters(SposobRozliczenia.Podatnik, OpcjaRozliczenia.Brak, false), context);
+            Document przelew = docs.AddDocument(false, DocType.Przelew, true, context);
+            doc.AddChild(przelew);
+            doc.GetTagField("Podatnik.Nip").SetValue("1234563218");
+            przelew.Validate(null, true);
+
+            Assert.Equal("1234563218", przelew.GetField("9").Value.ToString());
+        }
+
+        [Fact]
         public void Pit37_ExportedToPdf_TypedValuesInFile()
         {
             Documents docs = new Documents(context);

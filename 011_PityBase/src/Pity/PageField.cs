@@ -796,7 +796,7 @@ namespace Pity {
     }
 
 
-    public class PageNipField : PageTextField {
+    public class PageNipField : PageNipPeselField {
         /// <summary>
         /// Ten digits in 3-3-2-2 groups, with each dash optional.
         /// </summary>
