@@ -87,6 +87,17 @@ namespace Pity
             m_txt.SelectAll();
         }
 
+        /// <summary>
+        /// A value set while the editor is open (a KRS chosen with "Wybierz OPP") goes into the
+        /// editor too, so leaving the field does not store the editor's older text over it.
+        /// </summary>
+        public override void SetValue(object v)
+        {
+            base.SetValue(v);
+            if (m_bInEditState)
+                m_txt.Text = EditValueFormat();
+        }
+
         protected override void FieldDraw(Graphics g, float scale)
         {
             RectangleF r = ScaleRectF(scale);
