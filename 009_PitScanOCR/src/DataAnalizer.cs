@@ -482,8 +482,7 @@ namespace PitScan.OCR
                 return false;
             foreach (string wyk in tab)
             {
-                // Each exclusion is a regex matched anywhere in the word, so "." in a label such
-                // as "29." matches any character.
+                // Each exclusion is a regex matched anywhere in the word.
                 Regex regex = new Regex(wyk, RegexOptions.IgnoreCase);
                 Match m = regex.Match(word);
                 if (m.Success) return true;
@@ -503,11 +502,12 @@ namespace PitScan.OCR
         private decimal GetPitDataNumber(string pole_nr, string poz2, string poz3, List<DataWords> lista, string[] wykl)
         {
             // Adds the three anchor labels to the exclusions so that the label text itself is not
-            // read as part of the amount.
+            // read as part of the amount. Each matches only the whole word it is, so "30." does
+            // not drop an amount such as "3000".
             Array.Resize(ref wykl, wykl.Length + 3);
-            wykl[wykl.Length - 1] = pole_nr;
-            wykl[wykl.Length - 2] = poz2;
-            wykl[wykl.Length - 3] = poz3;
+            wykl[wykl.Length - 1] = "^" + Regex.Escape(pole_nr) + "$";
+            wykl[wykl.Length - 2] = "^" + Regex.Escape(poz2) + "$";
+            wykl[wykl.Length - 3] = "^" + Regex.Escape(poz3) + "$";
 
             decimal ret = 0;
             string val = GetString(pole_nr, poz2, poz3, lista, wykl);
@@ -524,9 +524,9 @@ namespace PitScan.OCR
                 if (char.IsDigit(val[i]) || val[i] == ',')
                     sb.Append(val[i]);
             }
-            // Parses with the current culture; with a dot-decimal culture the comma counts as a
-            // group separator, so "1234,56" would not read as 1234.56. On failure, ret is 0.
-            decimal.TryParse(sb.ToString(), out ret);
+            // The comma made above is the decimal separator whatever the culture, so "1234,56"
+            // reads as 1234.56. On failure, ret is 0.
+            decimal.TryParse(sb.ToString(), System.Globalization.NumberStyles.AllowDecimalPoint, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = "," }, out ret);
             return ret;
         }
         private List<DataWords> NearerWords(DataWords dw)

@@ -52,6 +52,25 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
+        public void DataAnalizer_AmountStartingWithItsLabel_IsRead()
+        {
+            var page2 = new ResultItem
+            {
+                PageNumber = 2, PageWeight = 1000, PageHeight = 1000,
+                Words = new List<DataWords>
+                {
+                    W("E.", 50, 50, 0, 2), W("30.", 300, 300, 1, 2), W("31.", 600, 300, 1, 2),
+                    W("3000,00", 300, 360, 2, 2), W("35.", 300, 450, 3, 2), W("G.", 50, 600, 4, 2)
+                }
+            };
+
+            var analizer = new DataAnalizer(new List<ResultItem> { page2 }, null);
+            analizer.StartAnalize();
+
+            Assert.Equal(3000m, analizer.DanePit.P_30);
+        }
+
+        [Fact]
         public void OCRClass_ReadsPeselAndAmountFromGeneratedPdf()
         {
             byte[] pdf = MakePdf(
