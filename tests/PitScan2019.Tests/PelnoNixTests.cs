@@ -127,8 +127,8 @@ namespace PitScan2019.Tests
             Assert.Equal("80010112345", pit37.GetTagField("Podatnik.Nip").Value.ToString());
             Assert.Equal("KOWALSKI", pit37.GetTagField("Podatnik.Name").Value.ToString());
             Assert.Equal("JAN", pit37.GetTagField("Podatnik.Surname").Value.ToString());
-            Assert.Equal(50000m, Convert.ToDecimal(pit37.GetField("37").Value));
-            Assert.Equal("Pit11_1 poz. 29", pit37.CalcField.Single(c => c.FieldName == "37").CalcItems.Single().Opis);
+            Assert.Equal(50000m, Convert.ToDecimal(pit37.GetField("40").Value));
+            Assert.Equal("Pit11_1 poz. 29", pit37.CalcField.Single(c => c.FieldName == "40").CalcItems.Single().Opis);
 
             // PODGLĄD DANYCH: the submitted data in a window of its own, with a close button only.
             main.MenuNav("previewDataSp");

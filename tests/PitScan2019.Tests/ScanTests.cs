@@ -110,9 +110,11 @@ namespace PitScan2019.Tests
             Assert.Equal("44051401359", pit37.GetTagField("Podatnik.Nip").Value.ToString());
             Assert.Equal("NOWAK", pit37.GetTagField("Podatnik.Name").Value.ToString());
             Assert.Equal("ANNA", pit37.GetTagField("Podatnik.Surname").Value.ToString());
-            Assert.Equal(42000m, pit37["37"]);
-            Assert.Equal(2500m, pit37["38"]);
-            Assert.Equal(4100m, pit37["41"]);
+            Assert.Equal(42000m, pit37["40"]);
+            Assert.Equal(3000m, pit37["41"]);
+            Assert.Equal(4100m, pit37["44"]);
+            Assert.Equal(8000m, pit37["45"]);
+            Assert.Equal(1500m, pit37["46"]);
         }
 
         private static readonly Font font = new Font("DejaVu Sans", 24f, GraphicsUnit.Pixel);
@@ -136,9 +138,10 @@ namespace PitScan2019.Tests
             {
                 T(80, 80, "E. DOCHODY"),
                 T(80, 160, "29."), T(330, 160, "30."), T(580, 160, "31."), T(830, 160, "32."), T(1030, 160, "33."),
-                T(110, 210, "42000"), T(360, 210, "2500"), T(1060, 210, "4100"),
-                T(80, 290, "34."), T(330, 290, "35."), T(80, 370, "36."), T(330, 370, "37."), T(580, 370, "38."),
-                T(80, 450, "66."), T(80, 530, "G. PODPIS")
+                T(110, 210, "42000"), T(360, 210, "3000,00"), T(1060, 210, "4100"),
+                T(80, 290, "34."), T(330, 290, "35."), T(110, 340, "8000"), T(360, 340, "1500"),
+                T(80, 420, "36."), T(330, 420, "37. Dochód"), T(580, 420, "38."),
+                T(80, 500, "66."), T(80, 580, "G. PODPIS")
             };
             var doc = new PdfDocument();
             foreach (var texts in new[] { page1, page2 })

@@ -1144,81 +1144,81 @@ namespace PitScan2019.Forms
 					// Each target field receives values from one or more PIT-11 positions. The
 					// description "Pit11_{i} poz. {n}" records the statement number and source
 					// position, so the saved breakdown shows where each amount came from.
-					AddOnlineFieldItem(d, "37", string.Format("Pit11_{0} poz. {1}", i, 29), pit11.Poz29);
-					AddOnlineFieldItem(d, "42", string.Format("Pit11_{0} poz. {1}", i, 34), pit11.Poz34);
+					AddOnlineFieldItem(d, "40", string.Format("Pit11_{0} poz. {1}", i, 29), pit11.Poz29);
+					AddOnlineFieldItem(d, "45", string.Format("Pit11_{0} poz. {1}", i, 34), pit11.Poz34);
 
-					AddOnlineFieldItem(d, "38", string.Format("Pit11_{0} poz. {1}", i, 30), pit11.Poz30);
-					AddOnlineFieldItem(d, "43", string.Format("Pit11_{0} poz. {1}", i, 35), pit11.Poz35);
+					AddOnlineFieldItem(d, "41", string.Format("Pit11_{0} poz. {1}", i, 30), pit11.Poz30);
+					AddOnlineFieldItem(d, "46", string.Format("Pit11_{0} poz. {1}", i, 35), pit11.Poz35);
 
-					AddOnlineFieldItem(d, "41", string.Format("Pit11_{0} poz. {1}", i, 33), pit11.Poz33);
-					AddOnlineFieldItem(d, "44", string.Format("Pit11_{0} poz. {1}", i, 39), pit11.Poz39);
-					AddOnlineFieldItem(d, "46", string.Format("Pit11_{0} poz. {1}", i, 42), pit11.Poz42);
-					AddOnlineFieldItem(d, "47", string.Format("Pit11_{0} poz. {1}", i, 49), pit11.Poz49);
-					AddOnlineFieldItem(d, "48", string.Format("Pit11_{0} poz. {1}", i, 50), pit11.Poz50);
+					AddOnlineFieldItem(d, "44", string.Format("Pit11_{0} poz. {1}", i, 33), pit11.Poz33);
+					AddOnlineFieldItem(d, "47", string.Format("Pit11_{0} poz. {1}", i, 39), pit11.Poz39);
+					AddOnlineFieldItem(d, "49", string.Format("Pit11_{0} poz. {1}", i, 42), pit11.Poz42);
+					AddOnlineFieldItem(d, "50", string.Format("Pit11_{0} poz. {1}", i, 49), pit11.Poz49);
+					AddOnlineFieldItem(d, "51", string.Format("Pit11_{0} poz. {1}", i, 50), pit11.Poz50);
 
-					AddOnlineFieldItem(d, "51", string.Format("Pit11_{0} poz. {1}", i, 52), pit11.Poz52);
-					AddOnlineFieldItem(d, "52", string.Format("Pit11_{0} poz. {1}", i, 57), pit11.Poz57);
-					AddOnlineFieldItem(d, "57", string.Format("Pit11_{0} poz. {1}", i, 60), pit11.Poz60);
-					AddOnlineFieldItem(d, "56", string.Format("Pit11_{0} poz. {1}", i, 59), pit11.Poz59);
-					AddOnlineFieldItem(d, "58", string.Format("Pit11_{0} poz. {1}", i, 61), pit11.Poz61);
-					AddOnlineFieldItem(d, "59", string.Format("Pit11_{0} poz. {1}", i, 62), pit11.Poz62);
+					AddOnlineFieldItem(d, "54", string.Format("Pit11_{0} poz. {1}", i, 52), pit11.Poz52);
+					AddOnlineFieldItem(d, "57", string.Format("Pit11_{0} poz. {1}", i, 57), pit11.Poz57);
+					AddOnlineFieldItem(d, "62", string.Format("Pit11_{0} poz. {1}", i, 60), pit11.Poz60);
+					AddOnlineFieldItem(d, "61", string.Format("Pit11_{0} poz. {1}", i, 59), pit11.Poz59);
+					AddOnlineFieldItem(d, "63", string.Format("Pit11_{0} poz. {1}", i, 61), pit11.Poz61);
+					AddOnlineFieldItem(d, "64", string.Format("Pit11_{0} poz. {1}", i, 62), pit11.Poz62);
 					// These positions deliberately share one target field; AddOnlineFieldItem
 					// accumulates them, so their order does not change the total.
-					AddOnlineFieldItem(d, "59", string.Format("Pit11_{0} poz. {1}", i, 43), pit11.Poz43);
-					AddOnlineFieldItem(d, "59", string.Format("Pit11_{0} poz. {1}", i, 46), pit11.Poz46);
-					AddOnlineFieldItem(d, "59", string.Format("Pit11_{0} poz. {1}", i, 53), pit11.Poz53);
-					AddOnlineFieldItem(d, "60", string.Format("Pit11_{0} poz. {1}", i, 63), pit11.Poz63);
-					AddOnlineFieldItem(d, "60", string.Format("Pit11_{0} poz. {1}", i, 54), pit11.Poz54);
+					AddOnlineFieldItem(d, "64", string.Format("Pit11_{0} poz. {1}", i, 43), pit11.Poz43);
+					AddOnlineFieldItem(d, "64", string.Format("Pit11_{0} poz. {1}", i, 46), pit11.Poz46);
+					AddOnlineFieldItem(d, "64", string.Format("Pit11_{0} poz. {1}", i, 53), pit11.Poz53);
+					AddOnlineFieldItem(d, "65", string.Format("Pit11_{0} poz. {1}", i, 63), pit11.Poz63);
+					AddOnlineFieldItem(d, "65", string.Format("Pit11_{0} poz. {1}", i, 54), pit11.Poz54);
 
-					AddOnlineFieldItem(d, "63", string.Format("Pit11_{0} poz. {1}", i, 65), pit11.Poz65);
-					AddOnlineFieldItem(d, "63", string.Format("Pit11_{0} poz. {1}", i, 45), pit11.Poz45);
-					AddOnlineFieldItem(d, "63", string.Format("Pit11_{0} poz. {1}", i, 48), pit11.Poz48);
-					AddOnlineFieldItem(d, "63", string.Format("Pit11_{0} poz. {1}", i, 56), pit11.Poz56);
+					AddOnlineFieldItem(d, "68", string.Format("Pit11_{0} poz. {1}", i, 65), pit11.Poz65);
+					AddOnlineFieldItem(d, "68", string.Format("Pit11_{0} poz. {1}", i, 45), pit11.Poz45);
+					AddOnlineFieldItem(d, "68", string.Format("Pit11_{0} poz. {1}", i, 48), pit11.Poz48);
+					AddOnlineFieldItem(d, "68", string.Format("Pit11_{0} poz. {1}", i, 56), pit11.Poz56);
 
-					AddOnlineFieldItem(d, "99", string.Format("Pit11_{0} poz. {1}", i, 70), pit11.Poz70);
-					AddOnlineFieldItem(d, "101", string.Format("Pit11_{0} poz. {1}", i, 71), pit11.Poz71);
+					AddOnlineFieldItem(d, "106", string.Format("Pit11_{0} poz. {1}", i, 70), pit11.Poz70);
+					AddOnlineFieldItem(d, "106", string.Format("Pit11_{0} poz. {1}", i, 71), pit11.Poz71);
 
 					AddOnlineFieldItem(d, "116", string.Format("Pit11_{0} poz. {1}", i, 72), pit11.Poz72);
-					AddOnlineFieldItem(d, "118", string.Format("Pit11_{0} poz. {1}", i, 73), pit11.Poz73);
+					AddOnlineFieldItem(d, "116", string.Format("Pit11_{0} poz. {1}", i, 73), pit11.Poz73);
 				}
 				else
                 {
 					// The spouse branch maps the same PIT-11 positions as the taxpayer branch, but
 					// onto the spouse's column of fields.
-					AddOnlineFieldItem(d, "68", string.Format("Pit11_{0} poz. {1}", i, 29), pit11.Poz29);
-					AddOnlineFieldItem(d, "73", string.Format("Pit11_{0} poz. {1}", i, 34), pit11.Poz34);
+					AddOnlineFieldItem(d, "73", string.Format("Pit11_{0} poz. {1}", i, 29), pit11.Poz29);
+					AddOnlineFieldItem(d, "78", string.Format("Pit11_{0} poz. {1}", i, 34), pit11.Poz34);
 
-					AddOnlineFieldItem(d, "69", string.Format("Pit11_{0} poz. {1}", i, 30), pit11.Poz30);
-					AddOnlineFieldItem(d, "74", string.Format("Pit11_{0} poz. {1}", i, 35), pit11.Poz35);
+					AddOnlineFieldItem(d, "74", string.Format("Pit11_{0} poz. {1}", i, 30), pit11.Poz30);
+					AddOnlineFieldItem(d, "79", string.Format("Pit11_{0} poz. {1}", i, 35), pit11.Poz35);
 
-					AddOnlineFieldItem(d, "72", string.Format("Pit11_{0} poz. {1}", i, 33), pit11.Poz33);
-					AddOnlineFieldItem(d, "75", string.Format("Pit11_{0} poz. {1}", i, 39), pit11.Poz39);
-					AddOnlineFieldItem(d, "77", string.Format("Pit11_{0} poz. {1}", i, 42), pit11.Poz42);
-					AddOnlineFieldItem(d, "78", string.Format("Pit11_{0} poz. {1}", i, 49), pit11.Poz49);
-					AddOnlineFieldItem(d, "79", string.Format("Pit11_{0} poz. {1}", i, 50), pit11.Poz50);
+					AddOnlineFieldItem(d, "77", string.Format("Pit11_{0} poz. {1}", i, 33), pit11.Poz33);
+					AddOnlineFieldItem(d, "80", string.Format("Pit11_{0} poz. {1}", i, 39), pit11.Poz39);
+					AddOnlineFieldItem(d, "82", string.Format("Pit11_{0} poz. {1}", i, 42), pit11.Poz42);
+					AddOnlineFieldItem(d, "83", string.Format("Pit11_{0} poz. {1}", i, 49), pit11.Poz49);
+					AddOnlineFieldItem(d, "84", string.Format("Pit11_{0} poz. {1}", i, 50), pit11.Poz50);
 
-					AddOnlineFieldItem(d, "82", string.Format("Pit11_{0} poz. {1}", i, 52), pit11.Poz52);
-					AddOnlineFieldItem(d, "83", string.Format("Pit11_{0} poz. {1}", i, 57), pit11.Poz57);
-					AddOnlineFieldItem(d, "88", string.Format("Pit11_{0} poz. {1}", i, 60), pit11.Poz60);
-					AddOnlineFieldItem(d, "87", string.Format("Pit11_{0} poz. {1}", i, 59), pit11.Poz59);
-					AddOnlineFieldItem(d, "89", string.Format("Pit11_{0} poz. {1}", i, 61), pit11.Poz61);
-					AddOnlineFieldItem(d, "90", string.Format("Pit11_{0} poz. {1}", i, 62), pit11.Poz62);
-					AddOnlineFieldItem(d, "90", string.Format("Pit11_{0} poz. {1}", i, 43), pit11.Poz43);
-					AddOnlineFieldItem(d, "90", string.Format("Pit11_{0} poz. {1}", i, 46), pit11.Poz46);
-					AddOnlineFieldItem(d, "90", string.Format("Pit11_{0} poz. {1}", i, 53), pit11.Poz53);
-					AddOnlineFieldItem(d, "91", string.Format("Pit11_{0} poz. {1}", i, 63), pit11.Poz63);
-					AddOnlineFieldItem(d, "91", string.Format("Pit11_{0} poz. {1}", i, 54), pit11.Poz54);
+					AddOnlineFieldItem(d, "87", string.Format("Pit11_{0} poz. {1}", i, 52), pit11.Poz52);
+					AddOnlineFieldItem(d, "90", string.Format("Pit11_{0} poz. {1}", i, 57), pit11.Poz57);
+					AddOnlineFieldItem(d, "95", string.Format("Pit11_{0} poz. {1}", i, 60), pit11.Poz60);
+					AddOnlineFieldItem(d, "94", string.Format("Pit11_{0} poz. {1}", i, 59), pit11.Poz59);
+					AddOnlineFieldItem(d, "96", string.Format("Pit11_{0} poz. {1}", i, 61), pit11.Poz61);
+					AddOnlineFieldItem(d, "97", string.Format("Pit11_{0} poz. {1}", i, 62), pit11.Poz62);
+					AddOnlineFieldItem(d, "97", string.Format("Pit11_{0} poz. {1}", i, 43), pit11.Poz43);
+					AddOnlineFieldItem(d, "97", string.Format("Pit11_{0} poz. {1}", i, 46), pit11.Poz46);
+					AddOnlineFieldItem(d, "97", string.Format("Pit11_{0} poz. {1}", i, 53), pit11.Poz53);
+					AddOnlineFieldItem(d, "98", string.Format("Pit11_{0} poz. {1}", i, 63), pit11.Poz63);
+					AddOnlineFieldItem(d, "98", string.Format("Pit11_{0} poz. {1}", i, 54), pit11.Poz54);
 
-					AddOnlineFieldItem(d, "94", string.Format("Pit11_{0} poz. {1}", i, 65), pit11.Poz65);
-					AddOnlineFieldItem(d, "94", string.Format("Pit11_{0} poz. {1}", i, 45), pit11.Poz45);
-					AddOnlineFieldItem(d, "94", string.Format("Pit11_{0} poz. {1}", i, 48), pit11.Poz48);
-					AddOnlineFieldItem(d, "94", string.Format("Pit11_{0} poz. {1}", i, 56), pit11.Poz56);
+					AddOnlineFieldItem(d, "101", string.Format("Pit11_{0} poz. {1}", i, 65), pit11.Poz65);
+					AddOnlineFieldItem(d, "101", string.Format("Pit11_{0} poz. {1}", i, 45), pit11.Poz45);
+					AddOnlineFieldItem(d, "101", string.Format("Pit11_{0} poz. {1}", i, 48), pit11.Poz48);
+					AddOnlineFieldItem(d, "101", string.Format("Pit11_{0} poz. {1}", i, 56), pit11.Poz56);
 
-					AddOnlineFieldItem(d, "100", string.Format("Pit11_{0} poz. {1}", i, 70), pit11.Poz70);
-					AddOnlineFieldItem(d, "102", string.Format("Pit11_{0} poz. {1}", i, 71), pit11.Poz71);
+					AddOnlineFieldItem(d, "107", string.Format("Pit11_{0} poz. {1}", i, 70), pit11.Poz70);
+					AddOnlineFieldItem(d, "107", string.Format("Pit11_{0} poz. {1}", i, 71), pit11.Poz71);
 
 					AddOnlineFieldItem(d, "117", string.Format("Pit11_{0} poz. {1}", i, 72), pit11.Poz72);
-					AddOnlineFieldItem(d, "119", string.Format("Pit11_{0} poz. {1}", i, 73), pit11.Poz73);
+					AddOnlineFieldItem(d, "117", string.Format("Pit11_{0} poz. {1}", i, 73), pit11.Poz73);
 				}
 			}
 			else if (d.DocType == DocType.PIT36)
@@ -1424,7 +1424,7 @@ namespace PitScan2019.Forms
 
 		/// <summary>
 		/// Adds the value to whatever the field already holds, so several source positions (and
-		/// several statements) sum into one field. For example, if field "59" starts at 0, and
+		/// several statements) sum into one field. For example, if field "64" starts at 0, and
 		/// Poz62 = 100 and Poz43 = 50, the field ends at 150 with two CalcItems. A zero value still
 		/// goes through SetValue but leaves no CalcItem, so the breakdown lists only non-zero
 		/// contributions.
