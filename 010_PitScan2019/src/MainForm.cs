@@ -605,6 +605,9 @@ namespace PitScan2019
             this.zapiszMenuItem.Visible = visible;
             this.drukujMenuItem.Visible = visible;
             this.pit11ImportItem.Tile.Visible = false;
+            this.sendEmailUserButton.Tile.Visible = false;
+            this.sendFilesOnlineButton.Tile.Visible = false;
+            this.previewDataSpButton.Tile.Visible = false;
 
 
 
