@@ -63,7 +63,7 @@ namespace PitScan2019.Tests
                 doc.GetTagField(rola + ".Country")?.SetValue("POLSKA");
                 doc.GetTagField(rola + ".City")?.SetValue("Kraków");
             }
-            doc.USKod = "1206";
+            doc.SetUSNazwa(session.Query<PitDB.Model.UrzadSkarbowy>().Single(u => u.Nazwa == "Pierwszy Urząd Skarbowy Warszawa-Śródmieście"));
             docs.UpdateTagFields();
             return docs;
         }
@@ -90,7 +90,7 @@ namespace PitScan2019.Tests
             XElement naglowek = root.Element(XName.Get("Naglowek", ns));
             Assert.Equal(kodSystemowy, (string)naglowek.Element(XName.Get("KodFormularza", ns)).Attribute("kodSystemowy"));
             Assert.Equal(cel.ToString(), naglowek.Element(XName.Get("CelZlozenia", ns)).Value);
-            Assert.Equal("1206", naglowek.Element(XName.Get("KodUrzedu", ns)).Value);
+            Assert.Equal("1435", naglowek.Element(XName.Get("KodUrzedu", ns)).Value);
             Assert.Equal("52000", One(root, "Kwota").Value);
         }
 
