@@ -229,15 +229,20 @@ namespace PitScan2019.Tests
             Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit39 }, SposobRozliczenia.Indywidualnie, false);
             Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
             Dalej("podatnikDaneIdentPage");
-            var panel = Pole<Control>("dochodStrataPit39Panel1");
-            Kwota(panel, "20", 300000m);
-            Kwota(panel, "21", 10000m);
+            var panel = Pole<Pity.Kreator.Components.PIT39.DochodStrataPit39Panel>("dochodStrataPit39Panel1");
+            Kwota(panel, "20", 408000m);                                      // 420000 less 12000 selling costs
+            Kwota(panel, "21", 305000m);                                      // purchase cost and outlays
+            Kwota(panel, "22", 5000m);                                        // of them written off, added back
+            Assert.Equal(108000m, panel.poz23Edit.Wartosc);
             Dalej("dochodStrataPage");
+            Kwota(Pole<Control>("czescDEPit39Panel1"), "25", 20000m);         // exempt
             Dalej("odlKwotaZaplPage");
             Dalej("oppPage");
             Zakoncz();
-            Assert.Equal(290000m, doc["23"]);
-            Assert.Equal(55100m, doc["27"]);                                  // 19%
+            Assert.Equal(108000m, doc["23"]);
+            Assert.Equal(88000m, doc["26"]);
+            Assert.Equal(16720m, doc["27"]);                                  // 19%
+            Assert.Equal(16720m, doc["34"]);                                  // to pay
         }
 
         [Fact]
