@@ -179,6 +179,7 @@ namespace PitScan2019.Tests
             pracaM.zaliczkaWynagrEdit.Wartosc = 3000m;
             Dalej("pit37PracaPage");
             Dalej("odliczeniaDochodPage");
+            Pole<OdliczeniaOdPodatkuPanel>("odliczeniaOdPodatkuPodatnikPanel").zdrowotneEdit.Wartosc = 3000m;
             Dalej("odliczeniaPodatekPage");
             var pytania = Pole<PitOPytaniaPanel>("pitOPytaniaPanel1");
             var podatnikChecks = (Dictionary<CheckEdit, Ulga>)typeof(PitOPytaniaPanel).GetField("podatnik", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pytania);
@@ -194,10 +195,14 @@ namespace PitScan2019.Tests
             Assert.Equal(38000m, doc["75"]);                                  // 40000 - 2000
             Assert.Equal(47500m, doc["113"]);                                 // (57000 + 38000) / 2
             Assert.Equal(2 * (47500m * 0.1775m - 548.30m), doc["114"]);
-            Assert.Equal(7766m, doc["123"]);                                  // 15766 - 5000 - 3000
+            Assert.Equal(3000m, doc["116"]);                                  // health insurance
+            Assert.Equal(4766m, doc["123"]);                                  // 15766 - 3000 - 5000 - 3000
             Document pitO = zestawForm.Documents.GetDocuments(DocType.PIT_O).Single();
             Assert.Equal(1m, pitO["40"]);                                     // one child
-            Assert.Equal(1112.04m, pitO["41"]);                               // twelve months of relief
+            Assert.Equal(0m, pitO["41"]);                                     // no relief deducted yet
+            Assert.Equal(1112.04m, doc["127"]);                               // twelve months of relief
+            Assert.Equal(1112.04m, doc["129"]);                               // within the limit 125 = 3000
+            Assert.Equal(1112.04m, doc["130"]);
             Assert.Equal("KOWALSKA", doc.GetPodatnik("Malzonek").Surname);
         }
 

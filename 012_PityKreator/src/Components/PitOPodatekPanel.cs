@@ -45,7 +45,9 @@ namespace Pity.Kreator.Components
             liczbaDzieciEdit = Wiersz("Liczba dzieci", new IntControl { NumerPola = "40", ReadOlny = true });
             ulgaDzieciPodatnikBtn = CalyWiersz(new SimpleButton { Text = "Oblicz ulgę na dzieci", AutoSize = true, Enabled = false });
             ulgaDzieciPodatnikBtn.Click += UlgaDzieciPodatnikBtn_Click;
-            ulgaDzieciPodatnikEdit = Wiersz("Kwota ulgi na dzieci", new CurrentyControl { NumerPola = "41", ReadOlny = true });
+            // The relief is shown only: the PIT/O computes it from the children the dialog writes,
+            // and its field 41 (42) holds the relief already deducted, which the main form subtracts.
+            ulgaDzieciPodatnikEdit = Wiersz("Kwota ulgi na dzieci", new CurrentyControl { ReadOlny = true });
             ulgaArt27gPodatnik = Pole("Ulga z art. 27g ustawy", "48");
             inneUlgiPodatekOpisPodatnikEdit = Wiersz("Inne odliczenia od podatku - rodzaj", new TextPitEdit { NumerPola = "45", Enabled = false });
             inneUlgiPodatekPodatnikEdit = Pole("Inne odliczenia od podatku - kwota", "46");
@@ -66,7 +68,6 @@ namespace Pity.Kreator.Components
         /// </summary>
         public void SetMalzonekFields()
         {
-            ulgaDzieciPodatnikEdit.NumerPola = "42";
             ulgaArt27gPodatnik.NumerPola = "49";
             inneUlgiPodatekPodatnikEdit.NumerPola = "47";
         }
