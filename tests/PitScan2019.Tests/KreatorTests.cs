@@ -298,16 +298,26 @@ namespace PitScan2019.Tests
             Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit28 }, SposobRozliczenia.Indywidualnie, false);
             Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
             Dalej("podatnikDaneIdentPage");
-            Kwota(Pole<Control>("pit28AItem1"), "21", 100000m);   // 8,5%
+            Kwota(Pole<Control>("pit28AItem1"), "19", 50000m);    // 3%
+            Kwota(Pole<Control>("pit28AItem1"), "21", 120000m);   // 8,5%
             Dalej("pit28APage");
             Dalej("odlczeniaOdPrzychodowPage");
+            var czescEJ = Pole<Control>("czescEJPanel1");
+            Kwota(czescEJ, "113", 3700m);                                     // health insurance
+            Kwota(czescEJ, "122", 10000m);                                    // lump sums paid
             Dalej("partEFPage");
+            Assert.Equal(8000m, Pole<Pity.Kreator.Components.PIT28.CzescKLPanel>("czescKLPanel1").poz109Edit.Wartosc);   // due, shown
             Dalej("partKLPage");
             Dalej("oppPage");
             Zakoncz();
-            Assert.Equal(100000m, doc["41"]);                                 // revenue at 8,5%
-            Assert.Equal(8500m, doc["103"]);
-            Assert.Equal(8500m, doc["123"]);
+            Assert.Equal(120000m, doc["41"]);                                 // revenue at 8,5%
+            Assert.Equal(1500m, doc["101"]);
+            Assert.Equal(10200m, doc["103"]);
+            Assert.Equal(11700m, doc["109"]);
+            Assert.Equal(3700m, doc["113"]);
+            Assert.Equal(8000m, doc["118"]);
+            Assert.Equal(0m, doc["123"]);
+            Assert.Equal(2000m, doc["124"]);                                  // overpaid
         }
 
         [Fact]

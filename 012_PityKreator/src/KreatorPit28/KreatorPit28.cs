@@ -449,6 +449,7 @@ namespace Pity.Kreator.KreatorPit28
 
             if (e.Page == partKLPage)
             {
+                czescKLPanel1.poz109Edit.Wartosc = KreatorGlobals.Docs.MainDocument["118"];
                 czescKLPanel1.Focus();
                 return;
             }

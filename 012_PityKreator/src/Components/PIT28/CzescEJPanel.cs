@@ -22,13 +22,13 @@ namespace Pity.Kreator.Components.PIT28
 
         public CzescEJPanel()
         {
-            poz86Edit = Wiersz("Składki na ubezpieczenie zdrowotne (poz. 86)", new CurrentyControl { NumerPola = "86" });
-            poz96Edit = Wiersz("Odliczenia od ryczałtu (poz. 96)", new CurrentyControl { NumerPola = "96" });
+            poz86Edit = Wiersz("Składki na ubezpieczenie zdrowotne (poz. 113)", new CurrentyControl { NumerPola = "113" });
+            poz96Edit = Wiersz("Odliczenia od ryczałtu (poz. 115)", new CurrentyControl { NumerPola = "115" });
             poz97Edit = Wiersz("Ulga na dzieci (poz. 97)", new CurrentyControl { NumerPola = "97" });
-            poz99Edit = Wiersz("Suma zapłaconych ryczałtów (poz. 99)", new CurrentyControl { NumerPola = "99" });
+            poz99Edit = Wiersz("Suma zapłaconych ryczałtów (poz. 122)", new CurrentyControl { NumerPola = "122" });
             poz100Edit = Wiersz("Ryczałt zapłacony za granicą (poz. 100)", new CurrentyControl { NumerPola = "100" });
             poz106Edit = Wiersz("Kwota zwolniona z ryczałtu - podstawa prawna", new TextPitEdit());
-            poz107Edit = Wiersz("Kwota zaniechanego ryczałtu (poz. 107)", new CurrentyControl { NumerPola = "107" });
+            poz107Edit = Wiersz("Kwota zaniechanego ryczałtu (poz. 117)", new CurrentyControl { NumerPola = "117" });
             Naglowek("Sposób zapłaty ryczałtu");
             opcja1Check = Opcja("wpłata na rachunek urzędu skarbowego", 1);
             opcja2Check = Opcja("zapłata przez płatnika", 1);

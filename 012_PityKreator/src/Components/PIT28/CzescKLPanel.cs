@@ -4,7 +4,7 @@ using Pity.Kreator.Inputs;
 namespace Pity.Kreator.Components.PIT28
 {
     /// <summary>
-    /// PIT-28 parts K-L: monthly (or quarterly) lump-sum payments and the total.
+    /// PIT-28 parts K-L: the lump sum due and the monthly (or quarterly) payments.
     /// </summary>
     public class CzescKLPanel : PanelBase
     {
@@ -19,7 +19,8 @@ namespace Pity.Kreator.Components.PIT28
 
         public CzescKLPanel()
         {
-            poz109Edit = Wiersz("Ryczałt należny ogółem (poz. 109)", new CurrentyControl { NumerPola = "109" });
+            // The return computes the lump sum due; shown here, written nowhere.
+            poz109Edit = Wiersz("Ryczałt należny (poz. 118)", new CurrentyControl { ReadOlny = true });
             Naglowek("Ryczałt zapłacony za poszczególne miesiące");
             for (int i = 0; i < miesiace.Length; i++)
                 Items.Add(Wiersz(miesiace[i], new IntControl { NumerPola = "K." + (i + 1) }));
