@@ -262,17 +262,22 @@ namespace PitScan2019.Tests
             Dalej("infoDodatkowePage");
             var pitB = Pole<Control>("pitBPanel1");
             var dzial = (DzialalnoscGospItem)pitB.GetType().GetField("dzialalnoscGospItem1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pitB);
-            dzial.przychodEdit.Wartosc = 200000m;
-            dzial.kosztyEdit.Wartosc = 80000m;
+            dzial.przychodEdit.Wartosc = 250000m;
+            dzial.kosztyEdit.Wartosc = 90000m;
             Dalej("pitBPage");
-            Kwota(Pole<Control>("odliczeniaPit36LPanel1"), "24", 10000m);     // advances paid
+            var odliczenia = Pole<Control>("odliczeniaPit36LPanel1");
+            Kwota(odliczenia, "24", 25000m);                                  // advances paid
+            Kwota(odliczenia, "30", 10000m);                                  // social insurance
             Dalej("pit36lOdliczeniaPage");
+            Kwota(Pole<Control>("odliczeniaPodatekPit36LPanel1"), "52", 3000m);   // health insurance
             Dalej("odliczeniaPodatekPage");
             Dalej("oppPage");
+            Assert.Contains("Podatek do zapłaty: 500", Teksty(Pole<Control>("podsumowaniePanel1")));
             Zakoncz();
-            Assert.Equal(120000m, doc["22"]);
-            Assert.Equal(22800m, doc["48"]);                                  // 19%
-            Assert.Equal(12800m, doc["58"]);                                  // less the advances
+            Assert.Equal(160000m, doc["22"]);
+            Assert.Equal(28500m, doc["48"]);                                  // 19% of 150000
+            Assert.Equal(25500m, doc["55"]);                                  // less the health insurance
+            Assert.Equal(500m, doc["58"]);                                    // less the advances
             Assert.Equal("2019", doc.ToString("12a"));
         }
 

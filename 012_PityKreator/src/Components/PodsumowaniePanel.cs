@@ -18,7 +18,9 @@ namespace Pity.Kreator.Components
             podsumowanieLabel = CalyWiersz(new LabelControl { AutoSize = true });
         }
 
-        public void SetDocs()
+        /// <param name="poleDoZaplaty">field of the amount to pay, when not the form's tagged one</param>
+        /// <param name="poleNadplaty">field of the overpayment, when not the form's tagged one</param>
+        public void SetDocs(string poleDoZaplaty = null, string poleNadplaty = null)
         {
             Documents docs = KreatorGlobals.Docs;
             if (docs == null || docs.MainDocument == null) return;
@@ -27,8 +29,8 @@ namespace Pity.Kreator.Components
             foreach (Document doc in docs.DocItems)
                 sb.AppendLine(" - " + DocFunction.GetFriendlyName(doc.DocType) + (doc.Podatnik ? string.Empty : " (małżonek)"));
             sb.AppendLine();
-            decimal nadplata = docs.MainDocument.GetNadplata();
-            decimal podatek = docs.MainDocument.GetTax();
+            decimal nadplata = poleNadplaty == null ? docs.MainDocument.GetNadplata() : docs.MainDocument[poleNadplaty];
+            decimal podatek = poleDoZaplaty == null ? docs.MainDocument.GetTax() : docs.MainDocument[poleDoZaplaty];
             if (nadplata > 0)
                 sb.AppendLine(string.Format("Nadpłata: {0:N2} zł", nadplata));
             else

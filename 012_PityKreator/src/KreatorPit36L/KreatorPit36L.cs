@@ -197,7 +197,9 @@ namespace Pity.Kreator.KreatorPit36L {
 
             // bez błędów - błedy wykryte w poprzednich stronach
             KreatorGlobals.Docs.MainDocument.Validate( null, true );
-            podsumowaniePanel1.SetDocs();
+            // The advances are typed as one sum (24), so the amount to pay or overpaid is that of
+            // 58/59; the tagged 119/120 take the advances month by month from part J.
+            podsumowaniePanel1.SetDocs( "58", "59" );
         }
 
         /// <summary>

@@ -4,7 +4,8 @@ using Pity.Kreator.Inputs;
 namespace Pity.Kreator.Components.PIT36L
 {
     /// <summary>
-    /// PIT-36L deductions from income (poz. 23-33) and the years the deducted losses come from.
+    /// PIT-36L deductions from income (poz. 23-33, losses of past years 38) and the years the
+    /// deducted losses come from.
     /// </summary>
     public class OdliczeniaPit36LPanel : PanelBase
     {
@@ -20,7 +21,7 @@ namespace Pity.Kreator.Components.PIT36L
             poz29Edit = Pole("Zaliczki z innych źródeł (poz. 29)", "29");
             poz30Edit = Pole("Składki na ubezpieczenia społeczne (poz. 30)", "30");
             stratyLataUbiegleEdit = Wiersz("Lata, z których pochodzą straty", new TextPitEdit());
-            poz31Edit = Pole("Straty z lat ubiegłych (poz. 31)", "31");
+            poz31Edit = Pole("Straty z lat ubiegłych (poz. 38)", "38");
             poz32Edit = Pole("Wpłaty na IKZE (poz. 32)", "32");
             poz33Edit = Pole("Inne odliczenia od dochodu (poz. 33)", "33");
         }

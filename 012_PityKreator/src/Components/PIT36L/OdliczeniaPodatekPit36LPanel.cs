@@ -4,7 +4,7 @@ using Pity.Kreator.Inputs;
 namespace Pity.Kreator.Components.PIT36L
 {
     /// <summary>
-    /// PIT-36L deductions from tax and amounts paid (poz. 37-51).
+    /// PIT-36L deductions from tax and amounts paid (poz. 37-52).
     /// </summary>
     public class OdliczeniaPodatekPit36LPanel : PanelBase
     {
@@ -13,10 +13,12 @@ namespace Pity.Kreator.Components.PIT36L
         public OdliczeniaPodatekPit36LPanel()
         {
             poz37Edit = Pole("Podatek zapłacony za granicą (poz. 37)", "37");
-            poz38Edit = Pole("Składki na ubezpieczenie zdrowotne (poz. 38)", "38");
+            poz38Edit = Pole("Składki na ubezpieczenie zdrowotne (poz. 52)", "52");
             poz40Edit = Pole("Kwota ulgi na dzieci (poz. 40)", "40");
             poz41Edit = Pole("Inne odliczenia od podatku (poz. 41)", "41");
             poz49Edit = Pole("Suma zaliczek wpłaconych (poz. 49)", "49");
+            // The advances are typed once, on the deductions page (24); the return adds 49 to the tax.
+            WierszVisible(poz49Edit, false);
             poz50Edit = Pole("Zaniechany pobór podatku (poz. 50)", "50");
             poz51Edit = Pole("Podatek zapłacony przez płatnika (poz. 51)", "51");
         }
