@@ -389,6 +389,8 @@ namespace PitScan2019.Tests
                 Click(f, "Save");
                 return true;
             };
+            // Mono's file dialogs open on the desktop once the last folder used is gone, and open or save nothing while it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             main.MenuNav("eksportujDoPdf");
 
             string[] pdfs = Directory.GetFiles(folder, "*.pdf").OrderBy(p => p).ToArray();

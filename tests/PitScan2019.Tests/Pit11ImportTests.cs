@@ -32,6 +32,8 @@ namespace PitScan2019.Tests
             MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
             context = new ContextApp() { SessionDb = MainDB.GetCurrentSession() };
             OppSettings.Load();
+            // Mono's file dialogs open on the desktop once the last folder used is gone, and open or save nothing while it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
         }
 
         public void Dispose()

@@ -38,6 +38,8 @@ namespace PitScan2019.Tests
             folder = Path.Combine(Path.GetTempPath(), "pitscan_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Constants.PROGRAM_NAME = folder;
+            // Mono's file dialogs open on the desktop once the last folder used is gone, and open or save nothing while it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             // The OCR component counts as installed when its COM class is registered.
             using (RegistryKey root = RegistryKey.OpenBaseKey(RegistryHive.ClassesRoot, RegistryView.Default))
             using (RegistryKey key = root.OpenSubKey(OcrClsid))
