@@ -32,6 +32,7 @@ namespace PitScan2019.Tests
         private readonly bool ocrRegistered;
         private MainForm main;
         private string pdfFile;
+        private string form;
 
         public ScanTests()
         {
@@ -69,12 +70,15 @@ namespace PitScan2019.Tests
             try { Directory.Delete(folder, true); } catch (IOException) { }
         }
 
-        /// <summary>Creates the offered PIT-37 set, reads the PIT-11 from a file, closes anything else.</summary>
+        /// <summary>Creates a set of the chosen form, reads the PIT-11 from a file, closes anything else.</summary>
         private void Answer(Form f)
         {
             Button open = All<Button>(f).FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
             if (f is CreateZestawDialog)
+            {
+                All<RadioButton>(f).First(r => r.Text == form).Checked = true;
                 All<Button>(f).First(b => b.Text == "UTWÓRZ" && b.Visible).PerformClick();
+            }
             else if (f is MsgBox2 box)
                 box.DialogResult = All<Button>(box).Any(b => b.Text == "Nie") ? DialogResult.No : DialogResult.OK;
             else if (open != null)
@@ -97,9 +101,13 @@ namespace PitScan2019.Tests
             }
         }
 
-        [Fact]
-        public void SkanujPit11_FromPdfFile_NewPit37SetHoldsRecognisedData()
+        /// <summary>PIT-11 items 29, 30, 33, 34 and 35 go to the wage row of the 2019 form: revenue, costs, advance, and the revenue and costs of copyright.</summary>
+        [Theory]
+        [InlineData("PIT-37", "40", "41", "44", "45", "46")]
+        [InlineData("PIT-36", "63", "64", "67", "68", "69")]
+        public void SkanujPit11_FromPdfFile_NewSetHoldsRecognisedData(string form, string revenue, string costs, string advance, string revenue2, string costs2)
         {
+            this.form = form;
             pdfFile = Path.Combine(folder, "pit11.pdf");
             File.WriteAllBytes(pdfFile, Pit11Pdf());
             main = new MainForm();
@@ -108,15 +116,15 @@ namespace PitScan2019.Tests
             main.MenuNav("skanujMain");
 
             ZestawForm set = main.MdiChildren.OfType<ZestawForm>().Single();
-            Document pit37 = set.Documents.MainDocument;
-            Assert.Equal("44051401359", pit37.GetTagField("Podatnik.Nip").Value.ToString());
-            Assert.Equal("NOWAK", pit37.GetTagField("Podatnik.Name").Value.ToString());
-            Assert.Equal("ANNA", pit37.GetTagField("Podatnik.Surname").Value.ToString());
-            Assert.Equal(42000m, pit37["40"]);
-            Assert.Equal(3000m, pit37["41"]);
-            Assert.Equal(4100m, pit37["44"]);
-            Assert.Equal(8000m, pit37["45"]);
-            Assert.Equal(1500m, pit37["46"]);
+            Document pit = set.Documents.MainDocument;
+            Assert.Equal("44051401359", pit.GetTagField("Podatnik.Nip").Value.ToString());
+            Assert.Equal("NOWAK", pit.GetTagField("Podatnik.Name").Value.ToString());
+            Assert.Equal("ANNA", pit.GetTagField("Podatnik.Surname").Value.ToString());
+            Assert.Equal(42000m, pit[revenue]);
+            Assert.Equal(3000m, pit[costs]);
+            Assert.Equal(4100m, pit[advance]);
+            Assert.Equal(8000m, pit[revenue2]);
+            Assert.Equal(1500m, pit[costs2]);
         }
 
         private static readonly Font font = new Font("DejaVu Sans", 24f, GraphicsUnit.Pixel);

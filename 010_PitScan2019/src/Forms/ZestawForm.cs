@@ -1225,77 +1225,77 @@ namespace PitScan2019.Forms
 			{
                 if (podatnik)
                 {
-					AddOnlineFieldItem(d, "43", string.Format("Pit11_{0} poz. {1}", i, 29), pit11.Poz29);
-					AddOnlineFieldItem(d, "48", string.Format("Pit11_{0} poz. {1}", i, 34), pit11.Poz34);
+					AddOnlineFieldItem(d, "63", string.Format("Pit11_{0} poz. {1}", i, 29), pit11.Poz29);
+					AddOnlineFieldItem(d, "68", string.Format("Pit11_{0} poz. {1}", i, 34), pit11.Poz34);
 
-					AddOnlineFieldItem(d, "44", string.Format("Pit11_{0} poz. {1}", i, 30), pit11.Poz30);
-					AddOnlineFieldItem(d, "49", string.Format("Pit11_{0} poz. {1}", i, 35), pit11.Poz35);
+					AddOnlineFieldItem(d, "64", string.Format("Pit11_{0} poz. {1}", i, 30), pit11.Poz30);
+					AddOnlineFieldItem(d, "69", string.Format("Pit11_{0} poz. {1}", i, 35), pit11.Poz35);
 
-					AddOnlineFieldItem(d, "47", string.Format("Pit11_{0} poz. {1}", i, 33), pit11.Poz33);
-					AddOnlineFieldItem(d, "50", string.Format("Pit11_{0} poz. {1}", i, 39), pit11.Poz39);
-					AddOnlineFieldItem(d, "52", string.Format("Pit11_{0} poz. {1}", i, 42), pit11.Poz42);
-					AddOnlineFieldItem(d, "64", string.Format("Pit11_{0} poz. {1}", i, 49), pit11.Poz49);
-					AddOnlineFieldItem(d, "65", string.Format("Pit11_{0} poz. {1}", i, 50), pit11.Poz50);
+					AddOnlineFieldItem(d, "67", string.Format("Pit11_{0} poz. {1}", i, 33), pit11.Poz33);
+					AddOnlineFieldItem(d, "70", string.Format("Pit11_{0} poz. {1}", i, 39), pit11.Poz39);
+					AddOnlineFieldItem(d, "72", string.Format("Pit11_{0} poz. {1}", i, 42), pit11.Poz42);
+					AddOnlineFieldItem(d, "84", string.Format("Pit11_{0} poz. {1}", i, 49), pit11.Poz49);
+					AddOnlineFieldItem(d, "85", string.Format("Pit11_{0} poz. {1}", i, 50), pit11.Poz50);
 
-					AddOnlineFieldItem(d, "68", string.Format("Pit11_{0} poz. {1}", i, 52), pit11.Poz52);
-					AddOnlineFieldItem(d, "74", string.Format("Pit11_{0} poz. {1}", i, 57), pit11.Poz57);
-					AddOnlineFieldItem(d, "79", string.Format("Pit11_{0} poz. {1}", i, 60), pit11.Poz60);
-					AddOnlineFieldItem(d, "78", string.Format("Pit11_{0} poz. {1}", i, 59), pit11.Poz59);
-					AddOnlineFieldItem(d, "80", string.Format("Pit11_{0} poz. {1}", i, 61), pit11.Poz61);
-					AddOnlineFieldItem(d, "85", string.Format("Pit11_{0} poz. {1}", i, 62), pit11.Poz62);
-					AddOnlineFieldItem(d, "85", string.Format("Pit11_{0} poz. {1}", i, 43), pit11.Poz43);
-					AddOnlineFieldItem(d, "85", string.Format("Pit11_{0} poz. {1}", i, 46), pit11.Poz46);
-					AddOnlineFieldItem(d, "85", string.Format("Pit11_{0} poz. {1}", i, 53), pit11.Poz53);
-					AddOnlineFieldItem(d, "86", string.Format("Pit11_{0} poz. {1}", i, 63), pit11.Poz63);
-					AddOnlineFieldItem(d, "86", string.Format("Pit11_{0} poz. {1}", i, 54), pit11.Poz54);
+					AddOnlineFieldItem(d, "88", string.Format("Pit11_{0} poz. {1}", i, 52), pit11.Poz52);
+					AddOnlineFieldItem(d, "96", string.Format("Pit11_{0} poz. {1}", i, 57), pit11.Poz57);
+					AddOnlineFieldItem(d, "101", string.Format("Pit11_{0} poz. {1}", i, 60), pit11.Poz60);
+					AddOnlineFieldItem(d, "100", string.Format("Pit11_{0} poz. {1}", i, 59), pit11.Poz59);
+					AddOnlineFieldItem(d, "102", string.Format("Pit11_{0} poz. {1}", i, 61), pit11.Poz61);
+					AddOnlineFieldItem(d, "111", string.Format("Pit11_{0} poz. {1}", i, 62), pit11.Poz62);
+					AddOnlineFieldItem(d, "111", string.Format("Pit11_{0} poz. {1}", i, 43), pit11.Poz43);
+					AddOnlineFieldItem(d, "111", string.Format("Pit11_{0} poz. {1}", i, 46), pit11.Poz46);
+					AddOnlineFieldItem(d, "111", string.Format("Pit11_{0} poz. {1}", i, 53), pit11.Poz53);
+					AddOnlineFieldItem(d, "112", string.Format("Pit11_{0} poz. {1}", i, 63), pit11.Poz63);
+					AddOnlineFieldItem(d, "112", string.Format("Pit11_{0} poz. {1}", i, 54), pit11.Poz54);
 
-					AddOnlineFieldItem(d, "89", string.Format("Pit11_{0} poz. {1}", i, 65), pit11.Poz65);
-					AddOnlineFieldItem(d, "89", string.Format("Pit11_{0} poz. {1}", i, 45), pit11.Poz45);
-					AddOnlineFieldItem(d, "89", string.Format("Pit11_{0} poz. {1}", i, 48), pit11.Poz48);
-					AddOnlineFieldItem(d, "89", string.Format("Pit11_{0} poz. {1}", i, 56), pit11.Poz56);
+					AddOnlineFieldItem(d, "115", string.Format("Pit11_{0} poz. {1}", i, 65), pit11.Poz65);
+					AddOnlineFieldItem(d, "115", string.Format("Pit11_{0} poz. {1}", i, 45), pit11.Poz45);
+					AddOnlineFieldItem(d, "115", string.Format("Pit11_{0} poz. {1}", i, 48), pit11.Poz48);
+					AddOnlineFieldItem(d, "115", string.Format("Pit11_{0} poz. {1}", i, 56), pit11.Poz56);
 
-					AddOnlineFieldItem(d, "153", string.Format("Pit11_{0} poz. {1}", i, 70), pit11.Poz70);
-					AddOnlineFieldItem(d, "155", string.Format("Pit11_{0} poz. {1}", i, 71), pit11.Poz71);
+					AddOnlineFieldItem(d, "181", string.Format("Pit11_{0} poz. {1}", i, 70), pit11.Poz70);
+					AddOnlineFieldItem(d, "183", string.Format("Pit11_{0} poz. {1}", i, 71), pit11.Poz71);
 
-					AddOnlineFieldItem(d, "190", string.Format("Pit11_{0} poz. {1}", i, 72), pit11.Poz72);
-					AddOnlineFieldItem(d, "192", string.Format("Pit11_{0} poz. {1}", i, 73), pit11.Poz73);
+					AddOnlineFieldItem(d, "230", string.Format("Pit11_{0} poz. {1}", i, 72), pit11.Poz72);
+					AddOnlineFieldItem(d, "232", string.Format("Pit11_{0} poz. {1}", i, 73), pit11.Poz73);
 				}
 				else
 				{
-					AddOnlineFieldItem(d, "94", string.Format("Pit11_{0} poz. {1}", i, 29), pit11.Poz29);
-					AddOnlineFieldItem(d, "99", string.Format("Pit11_{0} poz. {1}", i, 34), pit11.Poz34);
+					AddOnlineFieldItem(d, "120", string.Format("Pit11_{0} poz. {1}", i, 29), pit11.Poz29);
+					AddOnlineFieldItem(d, "125", string.Format("Pit11_{0} poz. {1}", i, 34), pit11.Poz34);
 
-					AddOnlineFieldItem(d, "95", string.Format("Pit11_{0} poz. {1}", i, 30), pit11.Poz30);
-					AddOnlineFieldItem(d, "100", string.Format("Pit11_{0} poz. {1}", i, 35), pit11.Poz35);
+					AddOnlineFieldItem(d, "121", string.Format("Pit11_{0} poz. {1}", i, 30), pit11.Poz30);
+					AddOnlineFieldItem(d, "126", string.Format("Pit11_{0} poz. {1}", i, 35), pit11.Poz35);
 
-					AddOnlineFieldItem(d, "98", string.Format("Pit11_{0} poz. {1}", i, 33), pit11.Poz33);
-					AddOnlineFieldItem(d, "101", string.Format("Pit11_{0} poz. {1}", i, 39), pit11.Poz39);
-					AddOnlineFieldItem(d, "103", string.Format("Pit11_{0} poz. {1}", i, 42), pit11.Poz42);
-					AddOnlineFieldItem(d, "115", string.Format("Pit11_{0} poz. {1}", i, 49), pit11.Poz49);
-					AddOnlineFieldItem(d, "116", string.Format("Pit11_{0} poz. {1}", i, 50), pit11.Poz50);
+					AddOnlineFieldItem(d, "124", string.Format("Pit11_{0} poz. {1}", i, 33), pit11.Poz33);
+					AddOnlineFieldItem(d, "127", string.Format("Pit11_{0} poz. {1}", i, 39), pit11.Poz39);
+					AddOnlineFieldItem(d, "129", string.Format("Pit11_{0} poz. {1}", i, 42), pit11.Poz42);
+					AddOnlineFieldItem(d, "141", string.Format("Pit11_{0} poz. {1}", i, 49), pit11.Poz49);
+					AddOnlineFieldItem(d, "142", string.Format("Pit11_{0} poz. {1}", i, 50), pit11.Poz50);
 
-					AddOnlineFieldItem(d, "119", string.Format("Pit11_{0} poz. {1}", i, 52), pit11.Poz52);
-					AddOnlineFieldItem(d, "125", string.Format("Pit11_{0} poz. {1}", i, 57), pit11.Poz57);
-					AddOnlineFieldItem(d, "130", string.Format("Pit11_{0} poz. {1}", i, 60), pit11.Poz60);
-					AddOnlineFieldItem(d, "129", string.Format("Pit11_{0} poz. {1}", i, 59), pit11.Poz59);
-					AddOnlineFieldItem(d, "131", string.Format("Pit11_{0} poz. {1}", i, 61), pit11.Poz61);
-					AddOnlineFieldItem(d, "136", string.Format("Pit11_{0} poz. {1}", i, 62), pit11.Poz62);
-					AddOnlineFieldItem(d, "136", string.Format("Pit11_{0} poz. {1}", i, 43), pit11.Poz43);
-					AddOnlineFieldItem(d, "136", string.Format("Pit11_{0} poz. {1}", i, 46), pit11.Poz46);
-					AddOnlineFieldItem(d, "136", string.Format("Pit11_{0} poz. {1}", i, 53), pit11.Poz53);
-					AddOnlineFieldItem(d, "137", string.Format("Pit11_{0} poz. {1}", i, 63), pit11.Poz63);
-					AddOnlineFieldItem(d, "137", string.Format("Pit11_{0} poz. {1}", i, 54), pit11.Poz54);
+					AddOnlineFieldItem(d, "145", string.Format("Pit11_{0} poz. {1}", i, 52), pit11.Poz52);
+					AddOnlineFieldItem(d, "153", string.Format("Pit11_{0} poz. {1}", i, 57), pit11.Poz57);
+					AddOnlineFieldItem(d, "158", string.Format("Pit11_{0} poz. {1}", i, 60), pit11.Poz60);
+					AddOnlineFieldItem(d, "157", string.Format("Pit11_{0} poz. {1}", i, 59), pit11.Poz59);
+					AddOnlineFieldItem(d, "159", string.Format("Pit11_{0} poz. {1}", i, 61), pit11.Poz61);
+					AddOnlineFieldItem(d, "168", string.Format("Pit11_{0} poz. {1}", i, 62), pit11.Poz62);
+					AddOnlineFieldItem(d, "168", string.Format("Pit11_{0} poz. {1}", i, 43), pit11.Poz43);
+					AddOnlineFieldItem(d, "168", string.Format("Pit11_{0} poz. {1}", i, 46), pit11.Poz46);
+					AddOnlineFieldItem(d, "168", string.Format("Pit11_{0} poz. {1}", i, 53), pit11.Poz53);
+					AddOnlineFieldItem(d, "169", string.Format("Pit11_{0} poz. {1}", i, 63), pit11.Poz63);
+					AddOnlineFieldItem(d, "169", string.Format("Pit11_{0} poz. {1}", i, 54), pit11.Poz54);
 
-					AddOnlineFieldItem(d, "140", string.Format("Pit11_{0} poz. {1}", i, 65), pit11.Poz65);
-					AddOnlineFieldItem(d, "140", string.Format("Pit11_{0} poz. {1}", i, 45), pit11.Poz45);
-					AddOnlineFieldItem(d, "140", string.Format("Pit11_{0} poz. {1}", i, 48), pit11.Poz48);
-					AddOnlineFieldItem(d, "140", string.Format("Pit11_{0} poz. {1}", i, 56), pit11.Poz56);
+					AddOnlineFieldItem(d, "172", string.Format("Pit11_{0} poz. {1}", i, 65), pit11.Poz65);
+					AddOnlineFieldItem(d, "172", string.Format("Pit11_{0} poz. {1}", i, 45), pit11.Poz45);
+					AddOnlineFieldItem(d, "172", string.Format("Pit11_{0} poz. {1}", i, 48), pit11.Poz48);
+					AddOnlineFieldItem(d, "172", string.Format("Pit11_{0} poz. {1}", i, 56), pit11.Poz56);
 
-					AddOnlineFieldItem(d, "154", string.Format("Pit11_{0} poz. {1}", i, 70), pit11.Poz70);
-					AddOnlineFieldItem(d, "156", string.Format("Pit11_{0} poz. {1}", i, 71), pit11.Poz71);
+					AddOnlineFieldItem(d, "182", string.Format("Pit11_{0} poz. {1}", i, 70), pit11.Poz70);
+					AddOnlineFieldItem(d, "184", string.Format("Pit11_{0} poz. {1}", i, 71), pit11.Poz71);
 
-					AddOnlineFieldItem(d, "191", string.Format("Pit11_{0} poz. {1}", i, 72), pit11.Poz72);
-					AddOnlineFieldItem(d, "193", string.Format("Pit11_{0} poz. {1}", i, 73), pit11.Poz73);
+					AddOnlineFieldItem(d, "231", string.Format("Pit11_{0} poz. {1}", i, 72), pit11.Poz72);
+					AddOnlineFieldItem(d, "233", string.Format("Pit11_{0} poz. {1}", i, 73), pit11.Poz73);
 				}
             }
 		}
@@ -1431,7 +1431,12 @@ namespace PitScan2019.Forms
 		/// </summary>
 		private void AddOnlineFieldItem(Document d, string field, string opis, decimal value)
 		{
-			d.GetField(field).SetValue(d.ToDecimal(field) + value);
+			PageField pf = d.GetField(field);
+			// A calculated field (PIT-36 63, 84, 96, 111 ...) sums its parts; the form's own part takes the amount.
+			if (pf.Type == Field.FieldType.Calculation)
+				pf.SetCalcValue(pf.Elements.Where(e => e.Main).Sum(e => e.Kwota) + value, d.GuidDocument, field);
+			else
+				pf.SetValue(d.ToDecimal(field) + value);
 			if (value == 0)
 				return;
 			
