@@ -150,6 +150,21 @@ namespace PitScan2019.Tests
             return main.MdiChildren.OfType<ZestawForm>().SingleOrDefault();
         }
 
+        /// <summary>Creates a set with NOWY ZESTAW: the main form, the method and the attachments chosen in the dialog.</summary>
+        private ZestawForm NewSet(MainForm main, string form, string sposob, params Tuple<string, int, int>[] zalaczniki)
+        {
+            answer = f =>
+            {
+                if (!(f is CreateZestawDialog dlg))
+                    return false;
+                Choose(dlg, form, sposob, zalaczniki);
+                Click(dlg, "UTWÓRZ");
+                return true;
+            };
+            main.MenuNav("nowyZestaw");
+            return OpenSet(main);
+        }
+
         /// <summary>The set's forms by name; a spouse's attachment is marked /M.</summary>
         private static string[] Forms(ZestawForm set)
         {
@@ -232,18 +247,7 @@ namespace PitScan2019.Tests
             MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
             Options(folder);
             MainForm main = Start();
-            answer = f =>
-            {
-                if (!(f is CreateZestawDialog dlg))
-                    return false;
-                Choose(dlg, "PIT-37", "Wspólnie z małżonkiem", Tuple.Create("PIT-O", 1, 1));
-                Click(dlg, "UTWÓRZ");
-                return true;
-            };
-
-            main.MenuNav("nowyZestaw");
-
-            ZestawForm set = OpenSet(main);
+            ZestawForm set = NewSet(main, "PIT-37", "Wspólnie z małżonkiem", Tuple.Create("PIT-O", 1, 1));
             Assert.Equal(new[] { "PIT-37", "PIT-O", "PIT-O/M" }, Forms(set));
             Assert.True(set.Documents.MainDocument.IsRazem);
             Assert.Empty(main.MdiChildren.OfType<StartForm>());
@@ -293,16 +297,7 @@ namespace PitScan2019.Tests
             MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
             Options(folder);
             MainForm main = Start();
-            answer = f =>
-            {
-                if (!(f is CreateZestawDialog dlg))
-                    return false;
-                Choose(dlg, "PIT-36", null, Tuple.Create("PIT-O", 1, 0), Tuple.Create("PIT-D", 1, 0));
-                Click(dlg, "UTWÓRZ");
-                return true;
-            };
-            main.MenuNav("nowyZestaw");
-            ZestawForm set = OpenSet(main);
+            ZestawForm set = NewSet(main, "PIT-36", null, Tuple.Create("PIT-O", 1, 0), Tuple.Create("PIT-D", 1, 0));
             Assert.Equal(new[] { "PIT-36", "PIT-O", "PIT-D" }, Forms(set).Where(n => n != "PIT-B").ToArray());
 
             Document pit36 = set.Documents.MainDocument;
@@ -365,16 +360,7 @@ namespace PitScan2019.Tests
             MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
             Options(folder);
             MainForm main = Start();
-            answer = f =>
-            {
-                if (!(f is CreateZestawDialog dlg))
-                    return false;
-                Choose(dlg, "PIT-37", null, Tuple.Create("PIT-O", 1, 0));
-                Click(dlg, "UTWÓRZ");
-                return true;
-            };
-            main.MenuNav("nowyZestaw");
-            Document pit37 = OpenSet(main).Documents.MainDocument;
+            Document pit37 = NewSet(main, "PIT-37", null, Tuple.Create("PIT-O", 1, 0)).Documents.MainDocument;
             pit37.GetTagField("Podatnik.Name").SetValue("KOWALSKI");
             pit37["40"] = 60000m;
             pit37.Validate(null, true);
