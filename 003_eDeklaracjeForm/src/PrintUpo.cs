@@ -156,6 +156,7 @@ namespace eDeklaracje.Form
             Image image = file.GetPageImage(0, 200);
             Font font = new Font("Arial", 12, GraphicsUnit.Pixel);
 
+            Pity.Base.Printing.PrintingClass.SetPrinterUnit(sender, e);
             e.Graphics.DrawImage(image, new Point(0, 0));
             // Coordinates are in page units (hundredths of an inch) and line up with boxes on the
             // template; moving a box on the PDF means changing its point here.

@@ -413,10 +413,25 @@ namespace Pity.Base.Printing
 			}
 		}
 
+		/// <summary>
+		/// Mono's printer surface places text in points but lines and images in 1/100 inch;
+		/// drawing in points scaled by 0.72 puts both where the preview shows them. The transform
+		/// is set, not added, because Mono hands every page the same Graphics.
+		/// </summary>
+		public static void SetPrinterUnit(object sender, PrintPageEventArgs ev)
+		{
+			if (Type.GetType("Mono.Runtime") != null && !((PrintDocument)sender).PrintController.IsPreview)
+			{
+				ev.Graphics.PageUnit = GraphicsUnit.Point;
+				ev.Graphics.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+			}
+		}
+
 		private void PrintPage(object sender, PrintPageEventArgs ev)
 		{
 			Page page = m_printPages[m_currentPageIndex];
 			ev.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+			SetPrinterUnit(sender, ev);
 			
 			if (page.EmptyPage == false)
             {
