@@ -63,8 +63,8 @@ namespace PitScan2019.Tests
 
                     Assert.Equal(16, session.Query<Wojewodztwo>().Count());
                     Assert.Equal("PL", session.Query<CountryCode>().Single(c => c.Nazwa == "POLSKA").Skrot);
-                    Assert.Equal("Urząd Skarbowy Wrocław-Fabryczna", session.Query<UrzadSkarbowy>().Single(u => u.Kod == "0224").Nazwa);
-                    Assert.Equal("Drugi Urząd Skarbowy w Gdańsku", session.Query<UrzadSkarbowy>().Single(u => u.Kod == "2206").Nazwa);
+                    Assert.Equal("URZĄD SKARBOWY WROCŁAW-FABRYCZNA", session.Query<UrzadSkarbowy>().Single(u => u.Kod == "0224").Nazwa);
+                    Assert.Equal("DRUGI URZĄD SKARBOWY W GDAŃSKU", session.Query<UrzadSkarbowy>().Single(u => u.Kod == "2206").Nazwa);
                     Assert.Equal("QA", session.Query<CountryCode>().Single(c => c.Nazwa == "KATAR").Skrot);
                     Assert.Equal("1", session.Query<DatabaseInfo>().Single(d => d.Nazwa == "WersjaDB").Wartosc);
                 }

@@ -63,7 +63,7 @@ namespace PitScan2019.Tests
                 doc.GetTagField(rola + ".Country")?.SetValue("POLSKA");
                 doc.GetTagField(rola + ".City")?.SetValue("Kraków");
             }
-            doc.SetUSNazwa(session.Query<PitDB.Model.UrzadSkarbowy>().Single(u => u.Nazwa == "Pierwszy Urząd Skarbowy Warszawa-Śródmieście"));
+            doc.SetUSNazwa(session.Query<PitDB.Model.UrzadSkarbowy>().Single(u => u.Nazwa == "URZĄD SKARBOWY KRAKÓW-PRĄDNIK"));
             docs.UpdateTagFields();
             return docs;
         }
@@ -90,7 +90,7 @@ namespace PitScan2019.Tests
             XElement naglowek = root.Element(XName.Get("Naglowek", ns));
             Assert.Equal(kodSystemowy, (string)naglowek.Element(XName.Get("KodFormularza", ns)).Attribute("kodSystemowy"));
             Assert.Equal(cel.ToString(), naglowek.Element(XName.Get("CelZlozenia", ns)).Value);
-            Assert.Equal("1435", naglowek.Element(XName.Get("KodUrzedu", ns)).Value);
+            Assert.Equal("1211", naglowek.Element(XName.Get("KodUrzedu", ns)).Value);
             Assert.Equal("52000", One(root, "Kwota").Value);
         }
 
@@ -138,13 +138,14 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
-        public void Pit36L_WithPitZG_CountryAndAmountsInAttachment()
+        public void Pit36L_WithPitZG_CountryAmountsAndBirthDateInAttachment()
         {
             Documents docs = NewSet(DocType.PIT_36L, SposobRozliczenia.Podatnik, false, DocType.PIT_ZG);
             docs.MainDocument["20"] = 120000m;
             Document zg = docs.DocItems.First(d => d.DocType == DocType.PIT_ZG);
             zg.GetField("6").SetValue("NIEMCY");
             zg["8"] = 9100m;
+            docs.MainDocument.GetTagField("Podatnik.BirdthDate").SetValue("07-11-1990");
 
             XElement root = Xml(docs);
 
@@ -154,6 +155,7 @@ namespace PitScan2019.Tests
             XElement z = Attachment(root, "Zalacznik_PIT_ZG", Dziedzinowe + "2020/01/14/eD/PITZG36/", "PIT/ZG (7)");
             Assert.Equal("DE", One(z, "P_7").Value);
             Assert.Equal("9100", One(z, "P_8").Value);
+            Assert.Equal("1990-11-07", One(z, "DataUrodzenia").Value);
         }
 
         [Fact]

@@ -894,13 +894,15 @@ namespace Pity
     public class PageDateEditField : PageField
     {
         /// <summary>
-        /// Reads the editor, not the string stored in m_value.
+        /// The date the page shows: the stored value, which CopyValue fills without the editor,
+        /// or else the editor's date.
         /// </summary>
         public DateTime DateValue
         {
             get
             {
-                return m_date.DateTime;
+                DateTime dt;
+                return DateTime.TryParseExact(System.Convert.ToString(m_value), "dd-MM-yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out dt) ? dt : m_date.DateTime;
             }
         }
 

@@ -257,7 +257,7 @@ namespace Pity.PelnoNix.Dialogs
             // colNazwa
             // 
             this.colNazwa.Caption = "Nazwa zestawu online";
-            this.colNazwa.FieldName = "Zestawy.Nazwa";
+            this.colNazwa.FieldName = "Zestaw.Nazwa";
             this.colNazwa.Name = "colNazwa";
             this.colNazwa.OptionsColumn.AllowEdit = false;
             this.colNazwa.OptionsColumn.ReadOnly = true;

@@ -164,6 +164,9 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         internal bool IsUnbound => UnboundType != UnboundColumnType.Bound || string.IsNullOrEmpty(FieldName);
+
+        /// <summary>A field name such as "Zestaw.Nazwa" reads a property of a property.</summary>
+        internal bool IsPath => FieldName.Contains(".");
     }
 
     public class GridColumnCollection : List<GridColumn>
@@ -505,7 +508,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CustomUnboundColumnData?.Invoke(this, args);
                 return args.Value;
             }
-            return TypeDescriptor.GetProperties(row)[column.FieldName]?.GetValue(row);
+            foreach (string name in column.FieldName.Split('.'))
+            {
+                row = row == null ? null : TypeDescriptor.GetProperties(row)[name]?.GetValue(row);
+            }
+            return row;
         }
 
         public object GetRowCellValue(int rowHandle, string fieldName) => GetRowCellValue(rowHandle, Columns[fieldName]);
@@ -608,7 +615,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gc.MinimumWidth = 20;
                     gc.Tag = column;
                     gc.SortMode = DataGridViewColumnSortMode.NotSortable;
-                    if (!column.IsUnbound)
+                    if (!column.IsUnbound && !column.IsPath)
                     {
                         gc.DataPropertyName = column.FieldName;
                     }
@@ -646,6 +653,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             var column = ColumnOf(GridControl, e.ColumnIndex);
             if (column == null || !column.IsUnbound)
             {
+                if (column != null && column.IsPath)
+                {
+                    e.Value = GetRowCellValue(e.RowIndex, column);
+                }
                 return;
             }
             object row = GetRow(e.RowIndex);
