@@ -165,8 +165,8 @@ namespace Pity.Kreator
         }
 
         /// <summary>
-        /// Stores the set through the window that holds it: "OK" when saved, otherwise the text to
-        /// show.
+        /// Stores the set through the window that holds it, a set saved before (as by an earlier
+        /// pass) under its name: "OK" when saved, otherwise the text to show.
         /// </summary>
         public string SaveZestaw()
         {
@@ -174,7 +174,8 @@ namespace Pity.Kreator
             if (form_zestaw == null) return "Brak otwartego zestawu do zapisania";
             try
             {
-                return form_zestaw.SaveZestaw() ? "OK" : "Zestaw nie został zapisany";
+                bool zapisano = form_zestaw.Documents.Edit ? form_zestaw.SaveEdit(false) : form_zestaw.SaveZestaw();
+                return zapisano ? "OK" : "Zestaw nie został zapisany";
             }
             catch (Exception ex)
             {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraWizard;
 using NHibernate;
+using NHibernate.Linq;
 using Pit.Types;
 using PitDB;
 using PitScan.Business;
@@ -240,14 +241,38 @@ namespace PitScan2019.Tests
             Kwota(panel, "22", 5000m);                                        // of them written off, added back
             Assert.Equal(108000m, panel.poz23Edit.Wartosc);
             Dalej("dochodStrataPage");
-            Kwota(Pole<Control>("czescDEPit39Panel1"), "25", 20000m);         // exempt
+            var czescDE = Pole<Pity.Kreator.Components.PIT39.CzescDEPit39Panel>("czescDEPit39Panel1");
+            Kwota(czescDE, "25", 20000m);                                     // exempt
+            Assert.Equal(88000m, czescDE.poz26Edit.Wartosc);
             Dalej("odlKwotaZaplPage");
+            Assert.Contains("Kwota 1%: 167.2 zł", Teksty(Pole<Control>("daneOppPanel1")));
             Dalej("oppPage");
             Zakoncz();
             Assert.Equal(108000m, doc["23"]);
             Assert.Equal(88000m, doc["26"]);
             Assert.Equal(16720m, doc["27"]);                                  // 19%
             Assert.Equal(16720m, doc["34"]);                                  // to pay
+        }
+
+        [Fact]
+        public void Pit39_BackOverTheSaveStepAndOn_OneSetWithTheLatestFigures()
+        {
+            Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit39 }, SposobRozliczenia.Indywidualnie, false);
+            Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
+            Dalej("podatnikDaneIdentPage");
+            Kwota(Pole<Control>("dochodStrataPit39Panel1"), "20", 100000m);
+            Dalej("dochodStrataPage");
+            Dalej("odlKwotaZaplPage");
+            Dalej("oppPage");                                                  // saves the set
+            Assert.True(wizard.MoveBack());
+            Assert.True(wizard.MoveBack());
+            Kwota(Pole<Control>("czescDEPit39Panel1"), "25", 20000m);
+            Dalej("odlKwotaZaplPage");
+            Dalej("oppPage");
+            Zakoncz();
+            PitDB.Model.Zestaw zestaw = Assert.Single(session.Query<PitDB.Model.Zestaw>().ToList());
+            Assert.Equal(80000m, doc["26"]);
+            Assert.Contains("80000", zestaw.Pity.Single(p => p.CzyMaster).Dane);
         }
 
         [Fact]
@@ -298,31 +323,30 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
-        public void Pit28_FlatRateRevenue_TaxComputed()
+        public void Pit28_FlatRateRevenueLessSocialInsurance_TaxComputed()
         {
             Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit28 }, SposobRozliczenia.Indywidualnie, false);
             Osoba(Pole<DaneIdentyfikacyjnePanel>("daneIdentyfikacyjnePodatPanel"), "85010112345", "Kowalski", "Adam");
             Dalej("podatnikDaneIdentPage");
-            Kwota(Pole<Control>("pit28AItem1"), "19", 50000m);    // 3%
-            Kwota(Pole<Control>("pit28AItem1"), "21", 120000m);   // 8,5%
+            Kwota(Pole<Control>("pit28AItem1"), "19", 40000m);    // 3%
+            Kwota(Pole<Control>("pit28AItem1"), "23", 30000m);    // 17%
             Dalej("pit28APage");
+            Kwota(Pole<Control>("odliczeniaPrzychodPanel1"), "72", 5000m);  // social insurance
             Dalej("odlczeniaOdPrzychodowPage");
             var czescEJ = Pole<Control>("czescEJPanel1");
-            Kwota(czescEJ, "113", 3700m);                                     // health insurance
-            Kwota(czescEJ, "122", 10000m);                                    // lump sums paid
+            Kwota(czescEJ, "113", 2500m);                                     // health insurance
+            Kwota(czescEJ, "115", 300m);                                      // deductions from the lump sum
+            Kwota(czescEJ, "122", 3000m);                                     // lump sums paid
             Dalej("partEFPage");
-            Assert.Equal(8000m, Pole<Pity.Kreator.Components.PIT28.CzescKLPanel>("czescKLPanel1").poz109Edit.Wartosc);   // due, shown
             Dalej("partKLPage");
             Dalej("oppPage");
             Zakoncz();
-            Assert.Equal(120000m, doc["41"]);                                 // revenue at 8,5%
-            Assert.Equal(1500m, doc["101"]);
-            Assert.Equal(10200m, doc["103"]);
-            Assert.Equal(11700m, doc["109"]);
-            Assert.Equal(3700m, doc["113"]);
-            Assert.Equal(8000m, doc["118"]);
-            Assert.Equal(0m, doc["123"]);
-            Assert.Equal(2000m, doc["124"]);                                  // overpaid
+            // 5000 shared 57,14% / 42,86%: 3% of 37143 and 17% of 27857, less 2500 and 300.
+            Assert.Equal(5000m, doc["80"]);
+            Assert.Equal(1114.29m, doc["101"]);
+            Assert.Equal(4735.69m, doc["106"]);
+            Assert.Equal(3049.98m, doc["118"]);
+            Assert.Equal(50m, doc["123"]);                                    // to pay
         }
 
         [Fact]

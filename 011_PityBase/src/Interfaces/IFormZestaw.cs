@@ -11,5 +11,10 @@ namespace Pity.Base.Interfaces
         /// Stores the set in the database; false when it was not saved.
         /// </summary>
         bool SaveZestaw();
+
+        /// <summary>
+        /// Stores a saved set again under its name (a new one is first named, as by SaveZestaw).
+        /// </summary>
+        bool SaveEdit(bool show_msg);
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Pity.Base;
 using Pity.Base.Documents;
@@ -29,12 +30,16 @@ namespace Pity.Kreator.Components
         }
 
         /// <summary>
-        /// Shows the organisation data and the 1% amount the main form holds now.
+        /// Shows the organisation data and the 1% amount of the main form, after the amounts typed
+        /// on the earlier pages are written into it.
         /// </summary>
         public void SetKreator()
         {
             Document main = KreatorGlobals.Docs?.MainDocument;
             if (main == null) return;
+            Control wizard = Parent;
+            while (wizard != null && !(wizard is KreatorComponent)) wizard = wizard.Parent;
+            (wizard as KreatorComponent)?.Kreator?.CommitZestawDaneLiczbowe();
             krsEdit.Text = main.GetKRS();
             string kwota = main.Get1Procent();
             kwotaLabel.Text = string.IsNullOrEmpty(kwota) ? string.Empty : "Kwota 1%: " + kwota + " zł";

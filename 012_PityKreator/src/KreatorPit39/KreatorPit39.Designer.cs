@@ -119,6 +119,7 @@ namespace Pity.Kreator.KreatorPit39
             this.dochodStrataPit39Panel1.Size = new System.Drawing.Size(815, 626);
             this.dochodStrataPit39Panel1.TabIndex = 0;
             this.dochodStrataPit39Panel1.TypDokumentu = Pit.Types.DocType.NONE;
+            this.dochodStrataPit39Panel1.poz23Edit.TextChanged += new System.EventHandler(this.Poz23Edit_CurrencyValueChange);
             // 
             // odlKwotaZaplPage
             // 
@@ -138,6 +139,7 @@ namespace Pity.Kreator.KreatorPit39
             this.czescDEPit39Panel1.Size = new System.Drawing.Size(815, 626);
             this.czescDEPit39Panel1.TabIndex = 0;
             this.czescDEPit39Panel1.TypDokumentu = Pit.Types.DocType.NONE;
+            this.czescDEPit39Panel1.poz25Edit.TextChanged += new System.EventHandler(this.Poz25Edit_CurrencyValueChange);
             // 
             // pitZgPage
             // 

@@ -27,6 +27,10 @@ namespace Pity.Kreator.Components.PIT28
             poz97Edit = Wiersz("Ulga na dzieci (poz. 97)", new CurrentyControl { NumerPola = "97" });
             poz99Edit = Wiersz("Suma zapłaconych ryczałtów (poz. 122)", new CurrentyControl { NumerPola = "122" });
             poz100Edit = Wiersz("Ryczałt zapłacony za granicą (poz. 100)", new CurrentyControl { NumerPola = "100" });
+            // The 2019 form computes 97 and 100 (net revenue and lump sum at 2%) and has no field for
+            // these two amounts.
+            WierszVisible(poz97Edit, false);
+            WierszVisible(poz100Edit, false);
             poz106Edit = Wiersz("Kwota zwolniona z ryczałtu - podstawa prawna", new TextPitEdit());
             poz107Edit = Wiersz("Kwota zaniechanego ryczałtu (poz. 117)", new CurrentyControl { NumerPola = "117" });
             Naglowek("Sposób zapłaty ryczałtu");

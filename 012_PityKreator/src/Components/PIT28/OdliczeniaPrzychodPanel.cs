@@ -3,7 +3,8 @@ using Pity.Kreator.Inputs;
 namespace Pity.Kreator.Components.PIT28
 {
     /// <summary>
-    /// PIT-28 deductions from revenue: social insurance, losses, other deductions.
+    /// PIT-28 deductions from revenue (part F), which the form shares out over the rates: social
+    /// insurance, losses, other deductions.
     /// </summary>
     public class OdliczeniaPrzychodPanel : PanelBase
     {
@@ -13,9 +14,9 @@ namespace Pity.Kreator.Components.PIT28
 
         public OdliczeniaPrzychodPanel()
         {
-            poz62Edit = Wiersz("Składki na ubezpieczenia społeczne (poz. 62)", new CurrentyControl { NumerPola = "62" });
-            poz63Edit = Wiersz("Straty z lat ubiegłych (poz. 63)", new CurrentyControl { NumerPola = "63" });
-            poz64Edit = Wiersz("Inne odliczenia od przychodu (poz. 64)", new CurrentyControl { NumerPola = "64" });
+            poz62Edit = Wiersz("Składki na ubezpieczenia społeczne (poz. 72)", new CurrentyControl { NumerPola = "72" });
+            poz63Edit = Wiersz("Straty z lat ubiegłych (poz. 73)", new CurrentyControl { NumerPola = "73" });
+            poz64Edit = Wiersz("Inne odliczenia od przychodu (poz. 75)", new CurrentyControl { NumerPola = "75" });
         }
     }
 }

@@ -21,6 +21,12 @@ namespace Pity.Kreator.Components.PIT36L
             WierszVisible(poz49Edit, false);
             poz50Edit = Pole("Zaniechany pobór podatku (poz. 50)", "50");
             poz51Edit = Pole("Podatek zapłacony przez płatnika (poz. 51)", "51");
+            // The 2019 form has no field for a child relief or other tax deductions, takes 50 from
+            // PIT/ZG and computes 51; the payer's advances are typed as 29.
+            WierszVisible(poz40Edit, false);
+            WierszVisible(poz41Edit, false);
+            WierszVisible(poz50Edit, false);
+            WierszVisible(poz51Edit, false);
         }
 
         private CurrentyControl Pole(string opis, string nrPola)
