@@ -355,12 +355,13 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
-        public void ExportToPdf_Pit37WithPitO_OnePdfPerFormWithTheTypedValues()
+        public void ExportToPdfAndCheck_Pit37WithPitO_OnePdfPerFormAndTheSpouseNotAskedFor()
         {
             MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
             Options(folder);
             MainForm main = Start();
-            Document pit37 = NewSet(main, "PIT-37", null, Tuple.Create("PIT-O", 1, 0)).Documents.MainDocument;
+            ZestawForm set = NewSet(main, "PIT-37", null, Tuple.Create("PIT-O", 1, 0));
+            Document pit37 = set.Documents.MainDocument;
             pit37.GetTagField("Podatnik.Name").SetValue("KOWALSKI");
             pit37["40"] = 60000m;
             pit37.Validate(null, true);
@@ -386,6 +387,13 @@ namespace PitScan2019.Tests
             Assert.Contains("KOWALSKI", text);
             Assert.Contains("60000,00", text);
             Assert.Empty(messages);
+
+            // SPRAWDŹ asks the taxpayer's PIT/O for neither the spouse's data nor children left out.
+            main.MenuNav("sprzawdz");
+            string errors = set.Documents.DocsViewer.GetErrorsMsg();
+            Assert.Contains("PIT-O (pole 1)", errors);
+            Assert.DoesNotContain("PIT-O (pole 2)", errors);
+            Assert.DoesNotContain("PIT-O (pole E1.1)", errors);
         }
 
         [Fact]

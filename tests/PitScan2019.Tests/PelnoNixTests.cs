@@ -179,6 +179,19 @@ namespace PitScan2019.Tests
                 Assert.Equal(id, session.Query<Zestaw>().Single().ZestawyOnline.Single().PelnonixId);
             main.MenuNav("zamknijZestaw");
 
+            // POBRANE ZESTAWY names the local set the downloaded one was saved as.
+            object nazwa = null;
+            answer = f =>
+            {
+                if (!(f is ZestawyDownloadDialog))
+                    return false;
+                nazwa = All<DevExpress.XtraGrid.GridControl>(f).Single().Rows[0].Cells["colNazwa"].FormattedValue;
+                f.Close();
+                return true;
+            };
+            main.MenuNav("pelnoNixZestawyLocal");
+            Assert.Equal("PIT-37_KOWALSKI_JAN", nazwa);
+
             // OTWÓRZ ZESTAW lists the saved sets that came from the service.
             answer = f =>
             {

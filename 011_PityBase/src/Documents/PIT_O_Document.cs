@@ -96,7 +96,7 @@ namespace Pity.Base.Documents
             y = 520;
             for (int i = 1; i <= CHILD_ROWS; i++, y += 2 * vspc)
             {
-                page.AddPeselField($"E{i}.1", new RectangleF(106, y, 300, 26), true);
+                page.AddPeselField($"E{i}.1", new RectangleF(106, y, 300, 26), true).Attribute = Field.FieldAttribute.NotRequired;
                 page.AddTextField($"E{i}.2", new RectangleF(420, y, 300, 26), Field.Kategoria.Imie);
                 page.AddTextField($"E{i}.3", new RectangleF(740, y, 340, 26), Field.Kategoria.Nazwisko);
                 float y2 = y + vspc;
@@ -109,6 +109,10 @@ namespace Pity.Base.Documents
                 pf.Attribute = Field.FieldAttribute.ReadOnly;
             }
             m_pages.Add(page);
+
+            // The spouse's identifier and data are filled for a joint return only.
+            SetFieldAttribute(new[] { "2" }, Field.FieldAttribute.NotRequired);
+            SetFieldAttribute(8, 10, Field.FieldAttribute.NotRequired);
         }
 
         private bool IsChildRow(int i)
