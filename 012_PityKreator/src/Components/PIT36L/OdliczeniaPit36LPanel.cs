@@ -24,6 +24,9 @@ namespace Pity.Kreator.Components.PIT36L
             poz31Edit = Pole("Straty z lat ubiegłych (poz. 38)", "38");
             poz32Edit = Pole("Wpłaty na IKZE (poz. 32)", "32");
             poz33Edit = Pole("Inne odliczenia od dochodu (poz. 33)", "33");
+            // The 2019 form computes 23 (the business loss, from PIT/B) and 28 (25 less 26).
+            WierszVisible(poz23Edit, false);
+            WierszVisible(poz28Edit, false);
         }
 
         private CurrentyControl Pole(string opis, string nrPola)
