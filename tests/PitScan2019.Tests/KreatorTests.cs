@@ -338,6 +338,7 @@ namespace PitScan2019.Tests
             Kwota(czescEJ, "115", 300m);                                      // deductions from the lump sum
             Kwota(czescEJ, "122", 3000m);                                     // lump sums paid
             Dalej("partEFPage");
+            Assert.Equal(3049.98m, Pole<Pity.Kreator.Components.PIT28.CzescKLPanel>("czescKLPanel1").poz109Edit.Wartosc);   // due, shown
             Dalej("partKLPage");
             Dalej("oppPage");
             Zakoncz();
