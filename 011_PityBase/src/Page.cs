@@ -360,7 +360,7 @@ namespace Pity.Base
 
         public PageField AddNrRefField(string name, RectangleF r)
         {
-            var f = new PageNrRefField(this.m_document, r, this, 35) { Name = name, Context = this.context };
+            var f = new PageNrRefField(this.m_document, r, this, 35) { Name = name, Tag = "NrRef", Context = this.context };
             this.m_fields.Add(f);
             return f;
         }

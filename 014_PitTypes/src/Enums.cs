@@ -47,17 +47,17 @@ namespace Pit.Types
         Okres12miesiecy = 4
     }
 
-    /// <summary>State of a set. Stored as an int in Zestawy.Status.</summary>
+    /// <summary>State of a set. Stored as an int in Zestawy.Status, as the saved-sets list reads it.</summary>
     public enum StatusZestawu
     {
         Otwarty = 0,
-        Saved = 1,
+        Saved = Otwarty,
+        BrakWyslaniaDoBramy = Otwarty,
+        Send = 1,
+        Wyslano = Send,
         Printed = 2,
         Status_zestawu_wydr_ok = Printed,
-        Status_zestawu_wydr_czesciowo = 3,
-        BrakWyslaniaDoBramy = 4,
-        Send = 5,
-        Wyslano = Send
+        Status_zestawu_wydr_czesciowo = Printed
     }
 
     /// <summary>State of one document of a set.</summary>

@@ -17,6 +17,7 @@ using PitDB;
 using PitDB.Model;
 using PitScan.Settings;
 using PitScan2019.Forms;
+using Pity;
 using Pity.Base.CustomMessageBox;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
@@ -352,6 +353,120 @@ namespace PitScan2019.Tests
             Assert.Equal("ULGA REHABILITACYJNA", pitO.GetField("31").Value.ToString());
             Assert.Equal(1234.56m, Convert.ToDecimal(pitO.GetField("32").Value));
             Assert.Equal(10m, Convert.ToDecimal(pitO.GetField("33").Value));
+        }
+
+        /// <summary>A PIT-37 saved with ZAPISZ JAKO under the name the dialog offers, then closed.</summary>
+        private Documents SavedAndClosedPit37(MainForm main)
+        {
+            ZestawForm set = NewSet(main, "PIT-37", null);
+            Document pit37 = set.Documents.MainDocument;
+            pit37.GetTagField("Podatnik.Nip").SetValue("44051401359");
+            pit37.GetTagField("Podatnik.Name").SetValue("KOWALSKI");
+            pit37.GetTagField("Podatnik.Surname").SetValue("JAN");
+            pit37.GetTagField("Podatnik.BirdthDate").SetValue("14-05-1944");
+            pit37.GetTagField("Podatnik.City").SetValue("KRAKÓW");
+            pit37["40"] = 60000m;
+            answer = f =>
+            {
+                if (!(f is SaveDialog dlg))
+                    return false;
+                Click(dlg, "ZAPISZ");
+                return true;
+            };
+            main.MenuNav("zapiszJako");
+            main.MenuNav("zamknijZestaw");
+            messages.Clear();
+            return set.Documents;
+        }
+
+        /// <summary>MOJE ROZLICZENIA: the first set's status as the list shows it, then <paramref name="then"/> in the list.</summary>
+        private string InTheList(MainForm main, Action<OtworzZestawDialog, DataGridView> then)
+        {
+            string status = null;
+            answer = f =>
+            {
+                if (!(f is OtworzZestawDialog dlg))
+                    return false;
+                DataGridView grid = All<DataGridView>(dlg).Single();
+                status = grid.Rows[0].Cells["colStatus"].FormattedValue.ToString();
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                then(dlg, grid);
+                return true;
+            };
+            main.MenuNav("otworzZestaw");
+            return status;
+        }
+
+        [Fact]
+        public void OpenSentSetWithUpo_OpenedReadOnlyWithItsReferenceNumber()
+        {
+            MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
+            Options(folder);
+            MainForm main = Start();
+            Documents saved = SavedAndClosedPit37(main);
+            // What a send and its fetched receipt leave in the set.
+            Zestaw zestaw = saved.Zestaw;
+            zestaw.RefId = "a1b2c3d4e5f60718293a4b5c6d7e8f90";
+            zestaw.Status = StatusZestawu.Wyslano;
+            zestaw.CzypobranoUpo = true;
+            zestaw.Upo = "<Potwierdzenie><NumerReferencyjny>" + zestaw.RefId + "</NumerReferencyjny><DataWplyniecia>2020-04-20T10:00:00</DataWplyniecia>"
+                + "<SkrotDokumentu>a</SkrotDokumentu><SkrotZlozonejStruktury>b</SkrotZlozonejStruktury><NazwaStrukturyLogicznej>PIT-37(25)</NazwaStrukturyLogicznej>"
+                + "<KodUrzedu>1211</KodUrzedu><StempelCzasu>2020-04-20T10:00:01</StempelCzasu></Potwierdzenie>";
+            var db = saved.MainDocument.Context.SessionDb;
+            using (var tr = db.BeginTransaction())
+            {
+                db.Update(zestaw);
+                tr.Commit();
+            }
+
+            string status = InTheList(main, (dlg, grid) =>
+            {
+                answer = f =>
+                {
+                    if (!(f is OpenZestawOpcjeDlg opcje))
+                        return false;
+                    All<RadioButton>(opcje).Single(r => r.Text.StartsWith("Otwórz wysłany")).Checked = true;
+                    Click(opcje, "DALEJ");
+                    return true;
+                };
+                Click(dlg, "Wczytaj");
+            });
+
+            Assert.Equal("Wysłany", status);
+            Assert.Empty(messages);
+            PageField nrRef = OpenSet(main).Documents.MainDocument.GetTagField("NrRef");
+            Assert.Equal(zestaw.RefId, nrRef.Value.ToString());
+            Assert.Equal(Field.FieldAttribute.ReadOnly, nrRef.Attribute);
+            Assert.Equal(60000m, Convert.ToDecimal(OpenSet(main).Documents.MainDocument.GetField("40").Value));
+        }
+
+        [Fact]
+        public void DeleteInTheList_SavedSetAskedFirst_NieKeepsIt()
+        {
+            MainDB.CreateDatabase(Path.Combine(folder, "BazaPit.db"));
+            Options(folder);
+            MainForm main = Start();
+            SavedAndClosedPit37(main);
+
+            string status = InTheList(main, (dlg, grid) =>
+            {
+                answer = f =>
+                {
+                    if (!(f is MsgBox2 box))
+                        return false;
+                    messages.Add(box.Message);
+                    box.DialogResult = DialogResult.No;
+                    return true;
+                };
+                All<ToolStrip>(dlg).SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "Usuń zestaw").PerformClick();
+                Assert.Equal(1, grid.RowCount);
+                dlg.DialogResult = DialogResult.Cancel;
+            });
+
+            Assert.Equal("Zapisany", status);
+            Assert.Equal("Czy na pewno usunąć zaznaczony zestaw?", Assert.Single(messages));
+            using (var session = MainDB.GetCurrentSession())
+                Assert.Single(session.Query<Zestaw>());
         }
 
         [Fact]

@@ -47,16 +47,12 @@ namespace Pity.Base.Dialogs
             {
                 case StatusZestawu.Saved:
                     return "Zapisany";
-                case StatusZestawu.Printed:
-                    return "Wydrukowany";
-                case StatusZestawu.Status_zestawu_wydr_czesciowo:
-                    return "Wydrukowany częściowo";
-                case StatusZestawu.BrakWyslaniaDoBramy:
-                    return "Niewysłany do bramki";
                 case StatusZestawu.Send:
                     return "Wysłany";
+                case StatusZestawu.Printed:
+                    return "Wydrukowany";
                 default:
-                    return "Otwarty";
+                    return "Brak statusu";
             }
         }
 
