@@ -304,6 +304,8 @@ namespace PitScan2019
                                                 transaction.Commit();
                                             }
                                         }
+                                        // The copy is opened from the program's own session, as a set read from the list is, so that saving it updates the objects that session holds.
+                                        selected_zestaw = context.SessionDb.Get<Zestaw>(newZestaw.Id);
                                     }
                                     else if (ozdlg.WybranaOpcja == OtworzTyp.NewValue)
                                         selected_zestaw = dlgO.Zestaw;

@@ -438,6 +438,26 @@ namespace PitScan2019.Tests
             Assert.Equal(zestaw.RefId, nrRef.Value.ToString());
             Assert.Equal(Field.FieldAttribute.ReadOnly, nrRef.Attribute);
             Assert.Equal(60000m, Convert.ToDecimal(OpenSet(main).Documents.MainDocument.GetField("40").Value));
+
+            // A copy opens with the values, and closes without an error once the list has been shown again.
+            foreach (string option in new[] { "Utwórz kopię", "Otwórz wysłany" })
+            {
+                InTheList(main, (dlg, grid) =>
+                {
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["colStatus"].FormattedValue.ToString() == "Wysłany").Cells["colNazwa"];
+                    answer = f =>
+                    {
+                        if (!(f is OpenZestawOpcjeDlg opcje))
+                            return false;
+                        All<RadioButton>(opcje).Single(r => r.Text.StartsWith(option)).Checked = true;
+                        Click(opcje, "DALEJ");
+                        return true;
+                    };
+                    Click(dlg, "Wczytaj");
+                });
+                Assert.Equal(60000m, Convert.ToDecimal(OpenSet(main).Documents.MainDocument.GetField("40").Value));
+            }
+            Assert.Equal(new[] { "Zestaw został zapisany" }, messages);
         }
 
         [Fact]
