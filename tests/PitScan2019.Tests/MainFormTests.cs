@@ -301,13 +301,7 @@ namespace PitScan2019.Tests
             ZestawForm set = NewSet(main, "PIT-36", null, Tuple.Create("PIT-O", 1, 0), Tuple.Create("PIT-D", 1, 0));
             Assert.Equal(new[] { "PIT-36", "PIT-O", "PIT-D" }, Forms(set).Where(n => n != "PIT-B").ToArray());
 
-            Document pit36 = set.Documents.MainDocument;
-            pit36.GetTagField("Podatnik.Nip").SetValue("44051401359");
-            pit36.GetTagField("Podatnik.Name").SetValue("KOWALSKI");
-            pit36.GetTagField("Podatnik.Surname").SetValue("JAN");
-            pit36.GetTagField("Podatnik.BirdthDate").SetValue("14-05-1944");
-            pit36.GetTagField("Podatnik.Country").SetValue("POLSKA");
-            pit36.GetTagField("Podatnik.City").SetValue("KRAKÓW");
+            Taxpayer(set.Documents.MainDocument);
             set.Documents.UpdateTagFields();
             Document pitO = set.Documents.DocItems.First(d => d.DocType == DocType.PIT_O);
             pitO.GetField("31").SetValue("ULGA REHABILITACYJNA");
@@ -355,17 +349,23 @@ namespace PitScan2019.Tests
             Assert.Equal(10m, Convert.ToDecimal(pitO.GetField("33").Value));
         }
 
+        /// <summary>The taxpayer's data that saving a set asks for.</summary>
+        private static void Taxpayer(Document doc)
+        {
+            doc.GetTagField("Podatnik.Nip").SetValue("44051401359");
+            doc.GetTagField("Podatnik.Name").SetValue("KOWALSKI");
+            doc.GetTagField("Podatnik.Surname").SetValue("JAN");
+            doc.GetTagField("Podatnik.BirdthDate").SetValue("14-05-1944");
+            doc.GetTagField("Podatnik.Country").SetValue("POLSKA");
+            doc.GetTagField("Podatnik.City").SetValue("KRAKÓW");
+        }
+
         /// <summary>A PIT-37 saved with ZAPISZ JAKO under the name the dialog offers, then closed.</summary>
         private Documents SavedAndClosedPit37(MainForm main)
         {
             ZestawForm set = NewSet(main, "PIT-37", null);
-            Document pit37 = set.Documents.MainDocument;
-            pit37.GetTagField("Podatnik.Nip").SetValue("44051401359");
-            pit37.GetTagField("Podatnik.Name").SetValue("KOWALSKI");
-            pit37.GetTagField("Podatnik.Surname").SetValue("JAN");
-            pit37.GetTagField("Podatnik.BirdthDate").SetValue("14-05-1944");
-            pit37.GetTagField("Podatnik.City").SetValue("KRAKÓW");
-            pit37["40"] = 60000m;
+            Taxpayer(set.Documents.MainDocument);
+            set.Documents.MainDocument["40"] = 60000m;
             answer = f =>
             {
                 if (!(f is SaveDialog dlg))
