@@ -419,20 +419,22 @@ namespace PitScan2019.Tests
                 tr.Commit();
             }
 
-            string status = InTheList(main, (dlg, grid) =>
+            // The sent set chosen in MOJE ROZLICZENIA, and what to do with it in the options dialog.
+            string Open(string option) => InTheList(main, (dlg, grid) =>
             {
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["colStatus"].FormattedValue.ToString() == "Wysłany").Cells["colNazwa"];
                 answer = f =>
                 {
                     if (!(f is OpenZestawOpcjeDlg opcje))
                         return false;
-                    All<RadioButton>(opcje).Single(r => r.Text.StartsWith("Otwórz wysłany")).Checked = true;
+                    All<RadioButton>(opcje).Single(r => r.Text.StartsWith(option)).Checked = true;
                     Click(opcje, "DALEJ");
                     return true;
                 };
                 Click(dlg, "Wczytaj");
             });
 
-            Assert.Equal("Wysłany", status);
+            Assert.Equal("Wysłany", Open("Otwórz wysłany"));
             Assert.Empty(messages);
             PageField nrRef = OpenSet(main).Documents.MainDocument.GetTagField("NrRef");
             Assert.Equal(zestaw.RefId, nrRef.Value.ToString());
@@ -442,19 +444,7 @@ namespace PitScan2019.Tests
             // A copy opens with the values, and closes without an error once the list has been shown again.
             foreach (string option in new[] { "Utwórz kopię", "Otwórz wysłany" })
             {
-                InTheList(main, (dlg, grid) =>
-                {
-                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["colStatus"].FormattedValue.ToString() == "Wysłany").Cells["colNazwa"];
-                    answer = f =>
-                    {
-                        if (!(f is OpenZestawOpcjeDlg opcje))
-                            return false;
-                        All<RadioButton>(opcje).Single(r => r.Text.StartsWith(option)).Checked = true;
-                        Click(opcje, "DALEJ");
-                        return true;
-                    };
-                    Click(dlg, "Wczytaj");
-                });
+                Open(option);
                 Assert.Equal(60000m, Convert.ToDecimal(OpenSet(main).Documents.MainDocument.GetField("40").Value));
             }
             Assert.Equal(new[] { "Zestaw został zapisany" }, messages);
