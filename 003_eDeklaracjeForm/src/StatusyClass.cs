@@ -32,7 +32,7 @@ namespace eDeklaracje.Form
             }
 
             // Exact, case-sensitive match; with duplicate codes the first entry wins.
-            var found = _statusy.Status.FirstOrDefault(x => x.Kod == kod);
+            var found = _statusy.Status?.FirstOrDefault(x => x.Kod == kod);
 
             // XmlText keeps surrounding whitespace, hence Trim; an unknown code returns an empty
             // string.
