@@ -258,10 +258,10 @@ namespace eDeklaracje.Schemas.PIT28
             tmp = ((Pity.Field)doc.GetField("154")).Value.ToString();
             // A foreign country code is sent only for a non-empty name other than "POLSKA". The
             // comparison is case-insensitive through ToUpper. The code itself is read from field
-            // 146.
+            // 154.
             if ((!string.IsNullOrEmpty(tmp)) && (tmp.ToUpper() != "POLSKA"))
             {
-                d.PozycjeSzczegolowe.P_154A = GetKodKraju(doc, "146");
+                d.PozycjeSzczegolowe.P_154A = GetKodKraju(doc, "154");
                 d.PozycjeSzczegolowe.P_154ASpecified = true;
             }
 
