@@ -37,8 +37,8 @@ namespace eDeklaracje.Schemas.PIT28
                 pit2K.Podmiot1.ItemElementName = ItemChoiceType.PESEL;
             }
 
-            // The raw value is sent without removing "-", unlike the main form.
-            pit2K.Podmiot1.Item = np.Value.ToString();
+            // The value is sent with "-" removed, as on the main form.
+            pit2K.Podmiot1.Item = np.Value.ToString().Replace("-", "");
 
             // Podmiot2
             if (doc.MasterDocument.IsRazem)
@@ -61,7 +61,7 @@ namespace eDeklaracje.Schemas.PIT28
                     pit2K.Podmiot2.ItemElementName = ItemChoiceType.PESEL;
                 }
 
-                pit2K.Podmiot2.Item = np2.Value.ToString();
+                pit2K.Podmiot2.Item = np2.Value.ToString().Replace("-", "");
             }
 
             // Pozycje szczegółowe
