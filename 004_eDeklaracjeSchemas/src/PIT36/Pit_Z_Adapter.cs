@@ -23,7 +23,7 @@ namespace eDeklaracje.Schemas.PIT36
             if (!string.IsNullOrEmpty(text))
             {
                 zalacznik_PIT_Z.PozycjeSzczegolowe.P_31 = text;
-                zalacznik_PIT_Z.PozycjeSzczegolowe.P_32 = doc.ToDecimal("28");
+                zalacznik_PIT_Z.PozycjeSzczegolowe.P_32 = doc.ToDecimal("32");
                 zalacznik_PIT_Z.PozycjeSzczegolowe.P_32Specified = true;
             }
             for (int i = 33; i <= 39; i++)
