@@ -56,7 +56,7 @@ namespace eDeklaracje.Schemas.PIT36L
                         b.P_B12 = val12;
                         b.P_B12Specified = true;
                     }
-                    b.P_B13 = doc.ToDecimal($"B{i}.12");
+                    b.P_B13 = doc.ToDecimal($"B{i}.13");
                     bList.Add(b);
                 }
             }
