@@ -95,15 +95,15 @@ namespace eDeklaracje.Schemas.PIT36LS {
                         var pF = new Zalacznik_PIT_BRPozycjeSzczegoloweP_F {
                             P_F63 = f63,
                             P_F64A = KodKraju($"F{i}.64", doc),
-                            P_F65 = doc.ToString($"D{i}.65"),
-                            P_F66 = doc.ToString($"D{i}.66"),
-                            P_F67 = doc.ToString($"D{i}.67"),
-                            P_F68 = doc.ToString($"D{i}.68"),
-                            P_F69 = doc.ToString($"D{i}.69"),
-                            P_F70 = doc.ToString($"D{i}.70"),
-                            P_F71 = doc.ToString($"D{i}.71"),
-                            P_F72 = doc.ToString($"D{i}.72"),
-                            P_F73 = doc.ToString($"D{i}.73")
+                            P_F65 = doc.ToString($"F{i}.65"),
+                            P_F66 = doc.ToString($"F{i}.66"),
+                            P_F67 = doc.ToString($"F{i}.67"),
+                            P_F68 = doc.ToString($"F{i}.68"),
+                            P_F69 = doc.ToString($"F{i}.69"),
+                            P_F70 = doc.ToString($"F{i}.70"),
+                            P_F71 = doc.ToString($"F{i}.71"),
+                            P_F72 = doc.ToString($"F{i}.72"),
+                            P_F73 = doc.ToString($"F{i}.73")
                         };
                         list.Add(pF);
                     }
