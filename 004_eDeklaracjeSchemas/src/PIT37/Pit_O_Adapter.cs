@@ -31,7 +31,7 @@ namespace eDeklaracje.Schemas.PIT37
                 DataUrodzenia = Pit_O_Adapter.GetDate(doc.GetField("7").Value),
                 ImiePierwsze = doc.GetField("6").Value.ToString(),
                 Nazwisko = doc.GetField("5").Value.ToString(),
-                Item = doc.GetField("1").Value.ToString()
+                Item = doc.GetField("1").Value.ToString().Replace("-", "")
             };
 
             if (((PageNipPeselField)doc.GetField("1")).IsNip())
@@ -50,7 +50,7 @@ namespace eDeklaracje.Schemas.PIT37
                     DataUrodzenia = Pit_O_Adapter.GetDate(doc.GetField("10").Value),
                     ImiePierwsze = doc.GetField("9").Value.ToString(),
                     Nazwisko = doc.GetField("8").Value.ToString(),
-                    Item = doc.GetField("2").Value.ToString()
+                    Item = doc.GetField("2").Value.ToString().Replace("-", "")
                 };
 
                 if (((PageNipPeselField)doc.GetField("2")).IsNip())
