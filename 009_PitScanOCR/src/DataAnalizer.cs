@@ -212,7 +212,7 @@ namespace PitScan.OCR
                 dane_pit.P_61 = GetPitDataNumber("61.", "58.", "63.", words, new string[0]);
                 dane_pit.P_62 = GetPitDataNumber("62.", "63.", "66.", words, new string[0]);
                 dane_pit.P_63 = GetPitDataNumber("63.", "64.", "67.", words, new string[0]);
-                dane_pit.P_64 = GetPitDataNumber("64.", "68.", "67.", words, new string[0]);
+                dane_pit.P_64 = GetPitDataNumber("64.", "65.", "67.", words, new string[0]);
                 dane_pit.P_65 = GetPitDataNumber("65.", "max", "69.", words, new string[0]);
                 dane_pit.P_66 = GetPitDataNumber("66.", "67.", "70.", words, new string[0]);
                 dane_pit.P_67 = GetPitDataNumber("67.", "68.", "70.", words, new string[0]);
