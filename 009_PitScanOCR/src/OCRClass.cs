@@ -76,6 +76,7 @@ namespace PitScan.OCR
                             " - biblioteka NSOCR.dll nie została zarejestrowana przy użyciu Regsvr32.\r\n"+
                             " - biblioteka NSOCR.dll jest w wersji 32 -bitowej a aplikacja w wersji 64-bitowej.\r\n"+
                             "\r\n Komunikat błędu:\r\n\r\n"+ex.Message;
+                throw new InvalidOperationException(error_msg, ex);
             }
             // Order matters: the engine is initialized before the configuration is created, and
             // the scanner object needs CfgObj. SetOcrVariables runs after Config.dat is loaded, so
@@ -290,6 +291,8 @@ namespace PitScan.OCR
                     Liczba_stron = 2;
                     error = "Liczba stron w pliku PDF przekracza 2";
                 }
+                if (Liczba_stron == 2)   //pelny raport zastepuje wczesniej dodana strone
+                    file_list.Clear();
                 for (int i = 0; i < Liczba_stron; i++)  //najwyżej 2 strony
                 {
                     var image = pdfFile.GetPageImage(i, 250.0);
