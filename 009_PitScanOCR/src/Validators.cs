@@ -35,10 +35,10 @@ namespace PitScan.OCR
 
             bool output = false;
 
-            // Only the length is checked before parsing. Example: for "1234563218" the weighted
+            // The length and the digits are checked before parsing. Example: for "1234563218" the weighted
             // sum is 6+10+21+8+15+24+15+12+7 = 118, and 118 % 11 = 8 matches the last digit, so it
             // is valid.
-            if (input.Length == 10)
+            if (input.Length == 10 && long.TryParse(input, System.Globalization.NumberStyles.None, null, out _))
             {
                 int count = CalculateControlSum(input, weights);
                 int remainder = count % 11;
@@ -77,9 +77,9 @@ namespace PitScan.OCR
                 //sprawdzam czy to  same cyfry
                 foreach (char ch in szPesel)
                 {
-                    // Convert.ToByte throws OverflowException for characters above 255, so a
-                    // letter such as 'ą' throws instead of returning false.
-                    if (Array.IndexOf(arrayNumbers, Convert.ToByte(ch)) == -1)
+                    // Convert.ToByte throws OverflowException for characters above 255, so such
+                    // characters are rejected before the conversion.
+                    if (ch > 0xFF || Array.IndexOf(arrayNumbers, Convert.ToByte(ch)) == -1)
                         return false;
                 }
                 // pobieram sume kontrolna
