@@ -127,7 +127,10 @@ namespace Pity.Base.Controls
             foreach (XtraTabPage tb in pityTabControl.TabPages)
                 if (tb.Text == name)
                 {
+                    int index = pityTabControl.TabPages.IndexOf(tb);
                     pityTabControl.TabPages.Remove(tb);
+                    if (index >= 0 && index < DocumentsList.Count)
+                        DocumentsList.RemoveAt(index);
                     return;
                 }
         }
@@ -401,7 +404,8 @@ namespace Pity.Base.Controls
                 }
                 catch (Exception e)
                 {
-                    err.PageField.Panel.SetError(edt_field.EditControl, e.Message);
+                    if (edt_field != null)
+                        err.PageField.Panel.SetError(edt_field.EditControl, e.Message);
                 }
             }
         }
