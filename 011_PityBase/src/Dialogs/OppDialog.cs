@@ -79,7 +79,9 @@ namespace Pity.Base.Dialogs
 				var p = Path.GetFileNameWithoutExtension(row.OppImage);
 				q.Image = GetLogo(p);
 				// Right-aligns the logo at x = 473; a 120 px wide logo starts at x = 353.
-				q.PictureLocation = new Point(473 - q.Image.Width, 14);
+				if (q.Image != null) {
+					q.PictureLocation = new Point(473 - q.Image.Width, 14);
+				}
 			}
 			q.Name = row.OppName.Trim();
 			q.Nazwa = row.OppName.Trim();
