@@ -192,10 +192,7 @@ namespace Pity.Base.Dialogs
 
                 // The designer makes actionItem read-only; only rows whose UPO was downloaded make
                 // it editable here.
-                if (zestaw?.CzypobranoUpo == true)
-                {
-                    cell.Editor.ReadOnly = false;
-                }
+                cell.Editor.ReadOnly = zestaw?.CzypobranoUpo != true;
 
             }
 
