@@ -172,7 +172,7 @@ namespace Pity.Base.Dialogs
 
                 // Each new taxpayer is committed in its own transaction, so a later failure does
                 // not undo earlier rows.
-                if (this.PodatnikNotExist(nip_pesel, Context.SessionDb))
+                if (string.IsNullOrEmpty(nip_pesel) || this.PodatnikNotExist(nip_pesel, Context.SessionDb))
                 {
                     using (var txn=Context.SessionDb.BeginTransaction())
                     {
@@ -287,7 +287,8 @@ namespace Pity.Base.Dialogs
 
                             using (var txn = Context.SessionDb.BeginTransaction())
                             {
-                                if (Context.SessionDb.Query<Podatnik>().Count(v=>v.Pesel== pesel_nip || v.Nip== pesel_nip) > 0)
+                                string klucz = !string.IsNullOrEmpty(pod.Pesel) ? pod.Pesel : pod.Nip;
+                                if (!string.IsNullOrEmpty(klucz) && Context.SessionDb.Query<Podatnik>().Count(v=>v.Pesel== klucz || v.Nip== klucz) > 0)
                                 {
                                     wnd.AddMsg($"Podatnik {pod.Surname} {pod.Name} istnieje już w bazie");
                                     // Leaving the using block here disposes the transaction
