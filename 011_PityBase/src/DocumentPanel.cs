@@ -288,7 +288,7 @@ namespace Pity.Base
 			{
 				//Podświetlamy pole błędne
 				m_iActiveDocumentField++;
-				pfn.Panel.SetError(pf.EditControl, ex.Message);
+				pfn.Panel.SetError(pf != null ? pf.EditControl : pfn.EditControl, ex.Message);
 			}
 		}
 
@@ -311,7 +311,11 @@ namespace Pity.Base
 			}
 			PageField pfn = m_document.GetField(m_iActiveDocumentField++);
 			if (pfn.ShowRect == false)
+			{
+				if (m_iActiveDocumentField >= iMax)
+					m_iActiveDocumentField = 0;
 				pfn = m_document.GetField(m_iActiveDocumentField++);
+			}
 
 			try
 			{
@@ -327,7 +331,7 @@ namespace Pity.Base
 			{
 				//Podświetlamy pole błędne
 				m_iActiveDocumentField--;
-				pfn.Panel.SetError(pf.EditControl, ex.Message);
+				pfn.Panel.SetError(pf != null ? pf.EditControl : pfn.EditControl, ex.Message);
 			}
 		}
 		protected override void OnPaint (PaintEventArgs e)
