@@ -427,7 +427,7 @@ namespace Pity.Base.Documents
 				else
 					ident = "";
 			}
-			else if (f.GetType() == typeof(PagePeselField) && type == Pit.Types.IdentyfikatorType.Nip)
+			else if (f.GetType() == typeof(PagePeselField) && type == Pit.Types.IdentyfikatorType.Pesel)
 			{
 				return f.Value.ToString();
 			}
