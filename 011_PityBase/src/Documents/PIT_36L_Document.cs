@@ -42,6 +42,10 @@ namespace Pity.Base.Documents
                 {
                     UpdateErrorMessage(WarningType.Error, field.Name, "Podaj rok lub nie zaznaczaj kwadratu w pozycji 12");
                 }
+                else
+                {
+                    UpdateErrorMessage(WarningType.NONE, field.Name, "");
+                }
             }
             else
             {
@@ -71,6 +75,10 @@ namespace Pity.Base.Documents
                 if (!field1.CheckNip((string)field1.Value))
                 {
                     UpdateErrorMessage(WarningType.Error, field1.Name, "Wypełniając PIT-36L należy podać numer NIP.");
+                }
+                else
+                {
+                    UpdateErrorMessage(WarningType.NONE, field1.Name, "");
                 }
 
             }
