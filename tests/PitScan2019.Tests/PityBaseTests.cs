@@ -66,6 +66,20 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
+        public void Pit36_RentalRevenueAndCosts_IncomeInTheTotal()
+        {
+            Document doc = new Documents(context).AddDocument(true, DocType.PIT_36, true,
+                new DocumentParameters(SposobRozliczenia.Podatnik, OpcjaRozliczenia.Brak, false), context);
+            doc.GetTagField("opp.krs").SetValue("0000037904");
+            doc["91"] = 30000m;   // przychód z najmu
+            doc["92"] = 5000m;    // koszty
+            doc.Validate(null, true);
+
+            Assert.Equal(25000m, doc["93"]);
+            Assert.Equal(25000m, doc["118"]);
+        }
+
+        [Fact]
         public void Pit37_JointSettling_HalfOfCommonIncomeTaxedTwice()
         {
             Document doc = NewPit37(new Documents(context), SposobRozliczenia.Malzonek);

@@ -381,6 +381,32 @@ namespace Pity.Base.Documents
                 GetField("58_2").Attribute = Field.FieldAttribute.Normal;
             }
 
+            // Each of these cost positions is capped at 42764.00 and the cap is reported on the
+            // field. The limit is the same for taxpayer and spouse.
+            if (ToDecimal("69") > 42764M)
+            {
+                UpdateErrorMessage(WarningType.None, "69", "Ograniczono kwotę.");
+                d["69"] = 42764.00M;
+            }
+
+            if (ToDecimal("102") > 42764M)
+            {
+                UpdateErrorMessage(WarningType.None, "102", "Ograniczono kwotę.");
+                d["102"] = 42764.00M;
+            }
+
+            if (ToDecimal("126") > 42764M)
+            {
+                UpdateErrorMessage(WarningType.None, "126", "Ograniczono kwotę.");
+                d["126"] = 42764.00M;
+            }
+
+            if (ToDecimal("159") > 42764M)
+            {
+                UpdateErrorMessage(WarningType.None, "159", "Ograniczono kwotę.");
+                d["159"] = 42764.00M;
+            }
+
             // pierwsza kolumna zrodla
             d["65"] = d["63"] + d["68"] - (d["64"] + d["69"]);
             d["66"] = d["64"] + d["69"] - (d["63"] + d["68"]);
@@ -389,6 +415,8 @@ namespace Pity.Base.Documents
             d["82"] = d["80"] - d["79"];
             d["86"] = d["84"] + d["89"] - (d["85"] + d["90"]);
             d["87"] = d["85"] + d["90"] - (d["84"] + d["89"]);
+            d["93"] = d["91"] - d["92"];
+            d["94"] = d["92"] - d["91"];
             d["98"] = d["96"] + d["101"] - (d["97"] + d["102"]);
             d["99"] = d["97"] + d["102"] - (d["96"] + d["101"]);
             d["105"] = d["103"] - d["104"];
@@ -456,32 +484,6 @@ namespace Pity.Base.Documents
             d["174"] = d["121"] + d["126"] + d["131"] + d["137"] + d["142"] + d["147"] + d["149"] + d["154"] + d["159"] + d["161"] + d["165"] + d["169"];
             d["175"] = d["122"] + d["128"] + d["132"] + d["135"] + d["138"] + d["143"] + d["150"] + d["155"] + d["162"] + d["166"] + d["170"];
             d["176"] = d["124"] + d["129"] + d["134"] + d["140"] + d["145"] + d["152"] + d["157"] + d["172"];
-
-            // Each of these cost positions is capped at 42764.00 and the cap is reported on the
-            // field. The limit is the same for taxpayer and spouse.
-            if (ToDecimal("69") > 42764M)
-            {
-                UpdateErrorMessage(WarningType.None, "69", "Ograniczono kwotę.");
-                d["69"] = 42764.00M;
-            }
-
-            if (ToDecimal("102") > 42764M)
-            {
-                UpdateErrorMessage(WarningType.None, "102", "Ograniczono kwotę.");
-                d["102"] = 42764.00M;
-            }
-
-            if (ToDecimal("126") > 42764M)
-            {
-                UpdateErrorMessage(WarningType.None, "126", "Ograniczono kwotę.");
-                d["126"] = 42764.00M;
-            }
-
-            if (ToDecimal("159") > 42764M)
-            {
-                UpdateErrorMessage(WarningType.None, "159", "Ograniczono kwotę.");
-                d["159"] = 42764.00M;
-            }
 
             // podatnik
             decimal limit;
@@ -755,13 +757,13 @@ namespace Pity.Base.Documents
                 }
             }
 
-            // pf is reassigned here. The checkbox helpers below receive field 351, not the field
+            // Field 351 is held in its own variable. The checkbox helpers below receive the field
             // passed in.
-            pf = GetField("351");
+            var pf351 = GetField("351");
             // zmieniamy wartość tylko jak mamy prawo
-            if (pf.IsCaclulate)
+            if (pf351.IsCaclulate)
             {
-                pf.SetValue(d["239"]);
+                pf351.SetValue(d["239"]);
             }
 
             // blok Podatek pozostaly do zaplaty lub nadplata
