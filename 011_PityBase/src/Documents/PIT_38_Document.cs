@@ -21,35 +21,35 @@ namespace Pity.Base.Documents
 
         /// <summary>
         /// Pulls figures from PIT_38_11 attachments before validation and caps the foreign-tax
-        /// credit in field 33.
+        /// credit in field 32.
         /// </summary>
         public override void UpdateFromChilds()
         {
             base.UpdateFromChilds();
 
-            // Field 32 is reset first because SetCalcValue below adds to field 23, not field 32;
-            // with no attachments 32 stays at zero.
+            // Field 32 is reset first; with no attachments it stays at zero.
             GetField("32").SetValue(0d);
+            decimal dochod = 0;
             decimal podatek = 0;
             foreach (Document doc in GetChildDocuments(DocType.PIT_38_11))
             {
-                // Each attachment's box 32 is added to field 23, tagged with the attachment's
-                // guid, while its box 33 is summed as the tax paid abroad.
-                GetField("23").SetCalcValue(Convert.ToDecimal(doc.GetField("32").Value), doc.GuidDocument, "32");
+                // Each attachment's box 32 is summed as the income earned abroad and its box 33
+                // as the tax paid abroad.
+                dochod += doc["32"];
                 podatek += doc["33"];
             }
             decimal podatek2 = 0;
-            // Guards the division below; when field 27 is zero or negative the proportional limit
+            // Guards the division below; when field 26 is zero or negative the proportional limit
             // stays zero.
-            if( this["27"]>0 )
+            if( this["26"]>0 )
             {
-                // Proportional limit, field 32 times 22 over 27. For example 1 900 × 10 000 / 20
-                // 000 = 950.
-                podatek2 = this["32"] * this["22"] / this["27"];
+                // Proportional limit, the tax in field 31 times the income abroad over the income
+                // in 26. For example 1 900 × 5 000 / 10 000 = 950.
+                podatek2 = this["31"] * dochod / this["26"];
             }
             // The credit is the smaller of the proportional limit and the tax actually paid
             // abroad, so it never exceeds either.
-            this["33"] = Math.Min(podatek2, podatek);
+            this["32"] = Math.Min(podatek2, podatek);
         }
 
         /// <summary>
@@ -374,8 +374,8 @@ namespace Pity.Base.Documents
             // Podstawa obliczenia odprowadza się składkę na ubezpieczenia społeczne, zdrowotne, Fundusz Pracy 
             // oraz Fundusz Gwarantowanych Świadczeń Pracowniczych 
             //
-            document["63"] = SetOPPValue(document["39"]);
-            // The donation is derived from the tax base in field 39 and must be set before
+            document["63"] = SetOPPValue(document["48"]);
+            // The donation is derived from the tax due in field 48 and must be set before
             // ValidateOpp checks the table.
             ValidateOpp();
 
