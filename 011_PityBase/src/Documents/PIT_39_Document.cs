@@ -23,8 +23,6 @@ namespace Pity.Base.Documents
         {
             base.UpdateFromChilds();
 
-            // Reset before accumulation, because SetCalcValue adds each attachment's box 36.
-            GetField("20").SetValue(0d);
             decimal podatek = 0;
             decimal przychod = 0;
             foreach (Document doc in GetChildDocuments(DocType.PIT_38_11))
@@ -36,6 +34,8 @@ namespace Pity.Base.Documents
 
             // Recomputed here, before Validate, because the limit below divides by it.
             this["23"] = this["20"] - this["21"] + this["22"];
+            this["26"] = this["23"] - this["25"];
+            this["27"] = this["26"] * 0.19m;
 
             decimal p;
             // When income is zero or a loss there is no proportional credit.
@@ -180,7 +180,7 @@ namespace Pity.Base.Documents
             m_pages.Add(page2);
 
             // Computed or attachment-driven boxes; field 53 is the attachment count.
-            string[] fields = new string[] { "23", "24", "26", "27", "29", "32", "33", "34", "53" };
+            string[] fields = new string[] { "23", "24", "26", "27", "29", "33", "34", "53" };
             SetReadOnlyFieldAttribute(fields);
 
             List<string> l1 = new List<string> { "20", "21", "22" };
@@ -194,9 +194,9 @@ namespace Pity.Base.Documents
         {
             foreach (Document doc in m_documents.GetDocuments(DocType.PIT_38_11))
             {
-                // Attachment box 33 is registered for field 20, while UpdateFromChilds adds box 36
+                // Attachment box 36 is registered for field 20, as UpdateFromChilds adds box 36
                 // to the same field.
-                GetField("20").AddCalcValue(doc.GuidDocument, "33", "PIT ZG", false);
+                GetField("20").AddCalcValue(doc.GuidDocument, "36", "PIT ZG", false);
             }
         }
 
