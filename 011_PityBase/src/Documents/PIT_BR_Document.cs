@@ -146,11 +146,13 @@ namespace Pity.Base.Documents
                 UpdateErrorMessage(WarningType.NoError, @"54.1", "");
             }
 
-            // Deductions in 55-58 may not exceed 37 + 41. The check only adds an error and never
-            // clears it, so an earlier message stays until something else removes it.
+            // Deductions in 55-58 may not exceed 37 + 41. The error is cleared once the sum is
+            // back within the limit.
             var sum = doc["55"] + doc["56"] + doc["57"] + doc["58"];
             if (sum > (doc["37"] + doc["41"]))
                 UpdateErrorMessage(WarningType.REQUIRED, "55", "Kwota odliczeń z poz. 55-58 nie może przekraczać sumy kwot z poz. 37 i 41.");
+            else
+                RemoveErrorMessage("55");
 
             CheckBoxesOnlyOne(pf, new string[] { "59.1", "59.2" });
             CheckBoxesOnlyOne(pf, new string[] { "60.1", "60.2" });
@@ -166,8 +168,7 @@ namespace Pity.Base.Documents
             }
 
             // Section F (rows 63-72 on all three tables) can be edited only while 61 is ticked.
-            // Whether it counts as empty is judged from the D-prefixed fields through IsAllDEmpty,
-            // not from the F fields.
+            // Whether it counts as empty is judged from the F1 to F3 fields through IsAllDEmpty.
             if (ToBool("61"))
             {
                 SetFieldSectionF(Field.FieldAttribute.Normal);
@@ -431,7 +432,7 @@ namespace Pity.Base.Documents
         }
 
         /// <summary>
-        /// Returns true when every editable D-prefixed field from 28 to 38 in groups 1 to 3 is
+        /// Returns true when every editable section F field from 63 to 72 in tables F1 to F3 is
         /// empty. Read-only fields are skipped, and if no field is editable the result is also
         /// true.
         /// </summary>
@@ -440,9 +441,9 @@ namespace Pity.Base.Documents
             bool res = true;
             for (int j = 1; j <= 3; j++)
             {
-                for (int i = 28; i <= 38; i++)
+                for (int i = 63; i <= 72; i++)
                 {
-                    var f = GetField($"D{j}.{i}");
+                    var f = GetField($"F{j}.{i}");
                     if (f.Attribute == Field.FieldAttribute.Normal)
                     {
                         res &= string.IsNullOrEmpty(f.Value.ToString());
