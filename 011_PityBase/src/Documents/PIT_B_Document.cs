@@ -82,7 +82,7 @@ namespace Pity.Base.Documents
             // Results 30 to 33 are copied to the first main form of the same taxpayer, into two
             // sets of fields, and that form is validated again.
             var d0 = m_documents.GetFirstDocument(DocType.PIT_39, Podatnik);
-            if (d0 != null)
+            if (d0 != null && doc.MasterAttachment)
             {
                 d0["6"] = this["30"];
                 d0["7"] = this["31"];
@@ -108,6 +108,8 @@ namespace Pity.Base.Documents
         {
             base.DisplayWarningMessages();
 
+            // This clears any earlier error on C.1.11 before the checks below.
+            UpdateErrorMessage(WarningType.NoError, "C.1.11", "");
             // The activity name in C.x.11 is required only once any of 11 to 13 has been filled in
             // for that part.
             for (int i = 1; i <= 2; i++)
@@ -129,8 +131,6 @@ namespace Pity.Base.Documents
                 }
 
             }
-            // This clears the error on C.1.11 that the loop may have just raised.
-            UpdateErrorMessage(WarningType.NoError, "C.1.11", "");
 
         }
 
