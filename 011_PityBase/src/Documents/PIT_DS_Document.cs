@@ -77,7 +77,7 @@ namespace Pity.Base.Documents
 
             // Marks this attachment in the PDF output as child number "3".
             SetChildNumber("3"); // wstaw do wersji PDF, aby wiedziało co pokazywac w SIT
-            switch (m_masterDocument.DocType) {
+            switch (m_masterDocument?.DocType) {
                 case Pit.Types.DocType.PIT_36_2019:
                     // On PIT-36 the taxpayer's totals go to 79-82 and the spouse's to 136-139.
                     // Swapping these would post the totals to the wrong person.
