@@ -61,7 +61,7 @@ namespace Pity.Base.Documents
         
             Document doc = this;
             // Under a PIT-8BC master, a zero in 11 defaults to the whole of 10.
-            if (m_masterDocument.DocType == Pit.Types.DocType.PIT_8BC_2019 && doc["11"] == 0)
+            if (m_masterDocument != null && m_masterDocument.DocType == Pit.Types.DocType.PIT_8BC_2019 && doc["11"] == 0)
                 doc["11"] = doc["10"];
 
             // For example, 10 = 5000 and 11 = 6000 give 11 = 5000 with a warning, and 12 = 0.
@@ -90,7 +90,7 @@ namespace Pity.Base.Documents
 
             doc["20"] = doc["18"] + doc["19"];
             // Reads the raw field value through a double cast instead of the indexer.
-            if (m_masterDocument.DocType == Pit.Types.DocType.PIT_8BC_2019 && (double)GetField("21").Value == 0)
+            if (m_masterDocument != null && m_masterDocument.DocType == Pit.Types.DocType.PIT_8BC_2019 && (double)GetField("21").Value == 0)
                 doc["21"] = doc["20"];
 
             // ograniczenia wartosci (f.V)
@@ -125,7 +125,7 @@ namespace Pity.Base.Documents
 
             doc["29"] = doc["27"] + doc["28"];
             // Same PIT-8BC defaulting as for 11 and 21.
-            if (m_masterDocument.DocType == Pit.Types.DocType.PIT_8BC_2019 && (double)GetField("30").Value == 0)
+            if (m_masterDocument != null && m_masterDocument.DocType == Pit.Types.DocType.PIT_8BC_2019 && (double)GetField("30").Value == 0)
                 doc["30"] = doc["29"];
 
             if (doc["30"] > doc["29"]) {
