@@ -21,10 +21,10 @@ namespace Pity.Base.Documents
       Document doc = this;
 
       // Worked example: field 23 = 1000.00 gives field 26 = 20.00; a field 22 of 50.00 then gives
-      // 27 = 30.00 and 28 = -30.00.
+      // 27 = 30.00 and 28 = 0.00.
       doc["26"] = 0.02m * doc["23"];
-      // Fields 27 and 28 hold the two opposite differences of 22 and 26, so one of them is always
-      // negative unless both are zero.
+      // Fields 27 and 28 hold the two opposite differences of 22 and 26. A field keeps no negative
+      // value, so at most one of them is non-zero.
       doc["27"] = doc["22"] - doc["26"];
       doc["28"] = doc["26"] - doc["22"];
       // Field 33 must be computed after 28, since it reads the value just assigned there.
