@@ -199,9 +199,6 @@ namespace Pity.Base.Documents
             doc["34"] = doc["32"] - doc["30"];
             doc["35"] = doc["29"] + doc["34"];
 
-            doc["34"] = doc["31"];
-            doc["35"] = doc["29"];
-
             string s = ToString("31");
             // An empty or non-numeric year is skipped. A year below 2010 only raises a warning and
             // the value is kept.
