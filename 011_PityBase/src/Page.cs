@@ -23,8 +23,8 @@ namespace Pity.Base
         PagePanel m_pagePanelPreview = null;
         readonly bool empty_page = false;
         /// <summary>
-        /// Neither constructor assigns this, so it stays null and every field built by the Add*
-        /// methods gets a null Context; only AddDzialSPR receives a context directly.
+        /// Both constructors assign this, and every field built by the Add* methods gets it as its
+        /// Context; only AddDzialSPR receives a context directly.
         /// </summary>
         readonly ContextApp context;
 
@@ -109,6 +109,7 @@ namespace Pity.Base
         {
             this.m_pageNumber = number;
             this.m_document = doc;
+            this.context = context;
         }
 
         public Page(Pity.Base.Documents.Document doc, int number, bool empty_page, ContextApp context)
@@ -116,6 +117,7 @@ namespace Pity.Base
             this.m_pageNumber = number;
             this.m_document = doc;
             this.empty_page = empty_page;
+            this.context = context;
         }
 
 
