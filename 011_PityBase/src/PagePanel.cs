@@ -57,6 +57,17 @@ namespace Pity.Base
             }
             this.m_toolTip.RemoveAll();
             this.Controls.Clear();
+            if (disposing)
+            {
+                if (m_graphics != null)
+                {
+                    m_graphics.Dispose();
+                    m_graphics = null;
+                }
+                this.m_error.Dispose();
+                this.m_toolTip.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         public void SetPage(Page p)
