@@ -23,7 +23,7 @@ namespace Pity.Base.Pit11Dialogs
         /// </summary>
         public string DataUr
         {
-            get { return this.dataUrEdit.DateTime.ToString("dd-MM-yyyy"); }
+            get { return this.dataUrEdit.DateTime == DateTime.MinValue ? string.Empty : this.dataUrEdit.DateTime.ToString("dd-MM-yyyy"); }
         }
 
         public InsertOsobaFizycznaDialog()
