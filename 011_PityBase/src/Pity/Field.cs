@@ -459,9 +459,8 @@ namespace Pity
             // Only exactly ReadOnly makes the control read-only. ReadOnly | NotRequired leaves it
             // editable, and the SetFocus below needs exactly Normal.
             m_calcEdit.ReadOnly = m_attribute == FieldAttribute.ReadOnly;
-            // The text gets ',' as decimal separator before Convert.ToDecimal parses it with the
-            // current culture.
-            m_calcEdit.SumValue = Convert.ToDecimal(Value.ToString().Replace(".", ","));
+            // The sum is converted as a number, with no text parsing involved.
+            m_calcEdit.SumValue = Convert.ToDecimal(Value);
             base.EditField(scale);
             m_calcEdit.Height = 100;
             m_calcEdit.BackColor = SystemColors.Control;
