@@ -719,7 +719,8 @@ namespace Pity {
                 IsCaclulate = true;
             }
             //przerysuj pole za jednym razem to wszystko ma działać
-            EditField(m_lastScaleFactor);
+            if (m_bInEditState)
+                EditField(m_lastScaleFactor);
         }
     }
 
