@@ -152,7 +152,8 @@ namespace Pity.Base.Printing
                     for (int i = 0; i < d.Pages.Count; i++)
                     {
                         MemoryStream mstr2 = new MemoryStream();
-                        d.Pages[i].PagePanel.Document.Pages[i].ConvertToImage(250).Save(mstr2, ImageFormat.Jpeg);
+                        using (var bmp = d.Pages[i].PagePanel.Document.Pages[i].ConvertToImage(250))
+                            bmp.Save(mstr2, ImageFormat.Jpeg);
                         images.Add(new MagickImage(mstr2.ToArray(), defines));
                     }
                     images.Write(mstr, MagickFormat.Pdf);
