@@ -447,6 +447,7 @@ namespace Pity.Base.Printing
                 // The target width is 793.33 * scale, e.g. 793.33 at scale 1 and 1586.66 at scale
                 // 2.
                 Image pageImage = pdfFile.GetPageImage(page.PageNumber, GetDpi(793.33f * scale));
+                pdfFile.Dispose();
                 // kx is rendered pixels per target unit. Dividing the height by it keeps the
                 // aspect ratio: an image twice as wide as the target is drawn at half its pixel
                 // height.
@@ -463,6 +464,7 @@ namespace Pity.Base.Printing
                     // Skipped when elementy is 2, leaving only the fields.
                     ev.Graphics.DrawImage(pageImage, ev.PageSettings.Margins.Left - 40, ev.PageSettings.Margins.Top - 30, width, height);
                 }
+                pageImage.Dispose();
                 pageImage = null;
 
                 // Skipped when elementy is 1, leaving only the form image.
