@@ -776,6 +776,7 @@ namespace Pity.Base.ZestawAsystent {
             this.dzialalnoscGospPytaniaPage.Size = new System.Drawing.Size(724, 460);
             this.dzialalnoscGospPytaniaPage.Text = "Działalność gospodarcza";
             this.dzialalnoscGospPytaniaPage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.DzialalnoscGospPytaniaPage_PageValidating);
+            this.dzialalnoscGospPytaniaPage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.RyczaltCheck_CheckedChanged);
             // 
             // layoutControl4
             // 
@@ -998,6 +999,7 @@ namespace Pity.Base.ZestawAsystent {
             this.pit28Page.Size = new System.Drawing.Size(724, 460);
             this.pit28Page.Text = "Ryczałt ewidencjonowany";
             this.pit28Page.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.Pit28Page_PageValidating);
+            this.pit28Page.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.Pit28aCheck_CheckedChanged);
             // 
             // layoutControl3
             // 
@@ -1350,6 +1352,7 @@ namespace Pity.Base.ZestawAsystent {
             this.zagranicaPage.Controls.Add(this.layoutControl9);
             this.zagranicaPage.DescriptionText = "Dochody uzyskane poza granicami Polski";
             this.zagranicaPage.Name = "zagranicaPage";
+            this.zagranicaPage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.ZagranicaNieCheck_CheckedChanged);
             this.zagranicaPage.Size = new System.Drawing.Size(724, 460);
             this.zagranicaPage.Text = "Przychody zagraniczne";
             // 
@@ -1677,6 +1680,7 @@ namespace Pity.Base.ZestawAsystent {
             this.pitBRPage.Text = "Ulgi w działalności";
             this.pitBRPage.PageInit += new System.EventHandler(this.PitBRPage_PageInit);
             this.pitBRPage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.PitBRPage_PageValidating);
+            this.pitBRPage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.PitDSNieCheck_CheckedChanged);
             // 
             // layoutControl5
             // 
@@ -2254,6 +2258,7 @@ namespace Pity.Base.ZestawAsystent {
             this.odlcizeniaPodatkowePage.Size = new System.Drawing.Size(724, 460);
             this.odlcizeniaPodatkowePage.Text = "Ulgi i odliczenia";
             this.odlcizeniaPodatkowePage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.OdlcizeniaPodatkowePage_PageValidating);
+            this.odlcizeniaPodatkowePage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.PitDNiecheck_CheckedChanged);
             // 
             // layoutControl7
             // 

@@ -430,6 +430,7 @@ namespace Pity.Base.ZestawAsystent {
                 this.odlcizeniaPodatkowePage.Visible = false;
                 return;
             }
+            NajemCheck_CheckedChanged(sender, e);
         }
 
         private void MaloletniePage_PageValidating(object sender, WizardPageValidatingEventArgs e) {
@@ -549,9 +550,9 @@ namespace Pity.Base.ZestawAsystent {
         }
 
         private void PytaniaPage_PageInit(object sender, EventArgs e) {
-            // Entering the first page empties both attachment lists. Attachments added in
-            // PageValidating handlers come back when their page is left again. Those added in
-            // CheckedChanged handlers come back only when their box changes again.
+            // Entering the first page empties both attachment lists. Attachments come back when
+            // the page that asks for them is left again: the pages whose boxes add them run the
+            // boxes' CheckedChanged handlers on leaving as well.
             this.zalaczniki_podatnik.Clear();
             this.zalaczniki_malzonek.Clear();
         }
