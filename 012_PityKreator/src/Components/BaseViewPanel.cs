@@ -54,7 +54,7 @@ namespace Pity.Kreator.Components
             {
                 // Exact type match: subclasses of LayoutControlItem, empty space and splitters are
                 // skipped.
-                if (item.GetType() == typeof(LayoutControlItem))
+                if (item.GetType() == typeof(LayoutControlItem) && ((LayoutControlItem)item).Control != null)
                 {
                     LayoutControlItem controlItem = (LayoutControlItem)item;
                     // Exact type match too, so controls derived from these two types do not get
