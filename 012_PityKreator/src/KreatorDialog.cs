@@ -538,7 +538,7 @@ namespace Pity.Kreator
                                       opcja == 1) & yes;
             // With a spouse, the DzialyGospP flag is controlled by the PIT/B check boxes instead.
             if(!Malzonek)
-                kreator.AddRemoveOpcjaDodatkowa("DzialyGospP", opcja == 3 & yes);
+                kreator.AddRemoveOpcjaDodatkowa("DzialyGospP", opcja == 1 & yes);
         }
 
         #endregion
@@ -557,9 +557,10 @@ namespace Pity.Kreator
             else
             {
                 kreator.RemoveAttachment(DocType.PitZG, true);
-                // CheckedItemIndex returns at most 5, since opcjeList holds six entries, so this
-                // branch never runs.
-                if (index == 6) kreator.TypDokumentu = DocType.Pit37;
+                // Without foreign income, option 5 goes back from PIT-36 to PIT-37, unless minors'
+                // or rent income or the spouse's foreign income keeps it on PIT-36.
+                if (index == 5 && !pytania1.Pit36Maloletnie && !pytania1.Pit36Najem && !zagranicaPMalzonekTakCheck.Checked)
+                    kreator.TypDokumentu = DocType.Pit37;
             }
         }
 
@@ -572,7 +573,12 @@ namespace Pity.Kreator
                 if (this.CheckedItemIndex() == 5) kreator.TypDokumentu = DocType.Pit36;
                 kreator.AddAttachment(DocType.PitZG, false, 1);
             }
-            else kreator.RemoveAttachment(DocType.PitZG, false);
+            else
+            {
+                kreator.RemoveAttachment(DocType.PitZG, false);
+                if (this.CheckedItemIndex() == 5 && !pytania1.Pit36Maloletnie && !pytania1.Pit36Najem && !zagranicaPodatnikTakCheck.Checked)
+                    kreator.TypDokumentu = DocType.Pit37;
+            }
         }
 
         private void BudowlaneNieCheck_CheckedChanged(object sender, EventArgs e)
@@ -583,7 +589,10 @@ namespace Pity.Kreator
             if (budowlaneTakCheck.Checked)
                 kreator.AddAttachment(DocType.PitD, true, 1);
             else if (budowlaneNieCheck.Checked)
+            {
                 kreator.RemoveAttachment(DocType.PitD, true);
+                this.pit2kCheck.Checked = false;
+            }
             
         }
 

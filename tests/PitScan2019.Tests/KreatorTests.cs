@@ -443,6 +443,30 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
+        public void KreatorDialog_WagesWithForeignIncomeTakenBack_Pit37UnlessRentKeepsPit36()
+        {
+            foreach (string najem in new[] { "najemNie", "najemTak" })
+            {
+                using (var dlg = new KreatorDialog { Context = context })
+                {
+                    dlg.Show();
+                    T Pole<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+                    var wiz = Pole<WizardControl>(dlg, "kreatorWizard");
+                    Assert.True(wiz.MoveNext());
+                    Pole<CheckEdit>(dlg, "zrodla6Check").Checked = true;
+                    var pytania = Pole<object>(dlg, "pytania1");
+                    Pole<RadioButton>(pytania, "maloletnieNie").Checked = true;
+                    Pole<RadioButton>(pytania, najem).Checked = true;
+                    Assert.True(wiz.MoveNext());
+                    Pole<CheckEdit>(dlg, "zagranicaPodatnikTakCheck").Checked = true;
+                    Assert.Equal(DocType.Pit36, dlg.Kreator.TypDokumentu);
+                    Pole<CheckEdit>(dlg, "zagranicaPodatnikNieCheck").Checked = true;
+                    Assert.Equal(najem == "najemNie" ? DocType.Pit37 : DocType.Pit36, dlg.Kreator.TypDokumentu);
+                }
+            }
+        }
+
+        [Fact]
         public void DaneIdentyfikacyjne_BadPesel_PageRefused()
         {
             Document doc = Start(new KreatorClass { TypDokumentu = DocType.Pit39 }, SposobRozliczenia.Indywidualnie, false);
