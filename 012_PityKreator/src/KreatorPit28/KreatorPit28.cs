@@ -614,7 +614,6 @@ namespace Pity.Kreator.KreatorPit28
             if (pzDialog.ShowDialog() != DialogResult.OK) return;
             pp.LiczbaDzieci = pzDialog.LiczbaDzieci;
             pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Wartosc = pzDialog.UlgaPodatnikCalosc;
-            pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Wartosc = pzDialog.UlgaMalzonekCalosc;
         }
 
         /// <summary>
