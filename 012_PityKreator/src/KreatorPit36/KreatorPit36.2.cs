@@ -180,11 +180,11 @@ namespace Pity.Kreator.KreatorPit36
                 Kreator.AddAttachmentValue(DocType.PIT_O, pitOPodatekMalzonekPanel.ulgaArt27gPodatnik.NumerPola, pitOPodatekMalzonekPanel.ulgaArt27gPodatnik.Text);
 
                 Kreator.AddAttachmentValue(DocType.PIT_O, pitOPodatekMalzonekPanel.inneUlgiPodatekPodatnikEdit.NumerPola, pitOPodatekMalzonekPanel.inneUlgiPodatekPodatnikEdit.Text);
-                // The empty branch stores the spouse's description under the spouse's field
+                // The empty branch stores the spouse's description under the taxpayer's field
                 // number. The other branch stores the joined "taxpayer; spouse" text under the
                 // taxpayer's field number.
                 if (string.IsNullOrEmpty(pitOPodatekPodatnikPanel.inneUlgiPodatekOpisPodatnikEdit.Text))
-                    Kreator.AddAttachmentValue(DocType.PIT_O, pitOPodatekMalzonekPanel.inneUlgiPodatekOpisPodatnikEdit.NumerPola, pitOPodatekMalzonekPanel.inneUlgiPodatekOpisPodatnikEdit.Text);
+                    Kreator.AddAttachmentValue(DocType.PIT_O, pitOPodatekPodatnikPanel.inneUlgiPodatekOpisPodatnikEdit.NumerPola, pitOPodatekMalzonekPanel.inneUlgiPodatekOpisPodatnikEdit.Text);
                 else
                     Kreator.AddAttachmentValue(DocType.PIT_O, pitOPodatekPodatnikPanel.inneUlgiPodatekOpisPodatnikEdit.NumerPola, $"{pitOPodatekPodatnikPanel.inneUlgiPodatekOpisPodatnikEdit.Text}; {pitOPodatekMalzonekPanel.inneUlgiPodatekOpisPodatnikEdit.Text}");
                
