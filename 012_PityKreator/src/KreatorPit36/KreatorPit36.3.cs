@@ -330,6 +330,7 @@ namespace Pity.Kreator.KreatorPit36
             {
                 pitODochodPanel.wydatkiRehabPodatnikEdit.Enabled = e.ItemChecked;
                 pitODochodPanel.wydatkiRehabPodatnikEdit.ReadOlny = e.ItemChecked;
+                VisiblePitODochod();
             }
             else if (switchVariable == Ulga.Internet)
             {
