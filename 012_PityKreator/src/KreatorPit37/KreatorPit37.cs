@@ -218,7 +218,7 @@ namespace Pity.Kreator.KreatorPit37
 		{
 			// These numbers are the dataset keys. The same strings are passed to AddDanePodatkowe
 			// in the page validators, so a change here must be matched there. Taxpayer fields use
-			// 37–68 and 106/116; spouse fields use 73–100 and 107/117.
+			// 37–68 and 106/116; spouse fields use 73–101 and 107/117.
 			wynagrodzeniaPodatnikaPanel.przychodWynagrEdit.NumerPola = "40";
 			wynagrodzeniaPodatnikaPanel.kosztyUzyskaniaPrzychEdit.NumerPola = "41";
 			wynagrodzeniaPodatnikaPanel.przychodPrawaAutEdit.NumerPola = "45";
@@ -287,7 +287,7 @@ namespace Pity.Kreator.KreatorPit37
 			inneZrodlaMalzonekPanel.kosztyUzyskaniaEdit.NumerPola = "98";
 			inneZrodlaMalzonekPanel.dochodEdit.NumerPola = "99";
 			inneZrodlaMalzonekPanel.strataEdit.NumerPola = "100";
-			inneZrodlaMalzonekPanel.zaliczkaEdit.NumerPola = "1014";
+			inneZrodlaMalzonekPanel.zaliczkaEdit.NumerPola = "101";
 
 			odliczeniaOdDochoduPodatnikPanel.spoleczneEdit.NumerPola = "106";
 			// The foreign social insurance field is hidden on both deduction panels for this form;
