@@ -271,13 +271,13 @@ namespace Pity.PelnoNix.Dialogs
         private string SaveFile(string user_path, string fileBase64)
         {
             string fileExtension = GetFileExtension(fileBase64);
-            // The name is built from the current time down to the millisecond, and the parts are
-            // not zero-padded: 14:07:09.123 gives "1479_123". Two saves within the same
-            // millisecond would get the same name.
-            var save_to = Path.Combine(user_path, $"scan_{DateTime.Now.ToString("ddMMyyyy")}_{DateTime.Now.Hour}{DateTime.Now.Minute}{DateTime.Now.Second}_{DateTime.Now.Millisecond}.pdf");
+            // The name is built from the zero-padded current time down to the millisecond, followed
+            // by a unique suffix, so two saves within the same millisecond still get distinct names.
+            var base_name = $"scan_{DateTime.Now.ToString("ddMMyyyy_HHmmss_fff")}_{Guid.NewGuid().ToString("N")}";
+            var save_to = Path.Combine(user_path, $"{base_name}.pdf");
             if (fileExtension == "png" || fileExtension == "jpg")
             {
-                var temp_file = Path.Combine(user_path, $"scan_{DateTime.Now.ToString("ddMMyyyy")}_{DateTime.Now.Hour}{DateTime.Now.Minute}{DateTime.Now.Second}_{DateTime.Now.Millisecond}.{fileExtension}");
+                var temp_file = Path.Combine(user_path, $"{base_name}.{fileExtension}");
                 File.WriteAllBytes(temp_file, Convert.FromBase64String(fileBase64));
 
                 GeneratePDF(save_to, temp_file);
