@@ -98,6 +98,10 @@ namespace Pity.PelnoNix
                         XmlSerializer ser = new XmlSerializer(typeof(PelnoNixSettings));
                         settings = (PelnoNixSettings)ser.Deserialize(sw);
                     }
+                    else
+                    {
+                        settings = new PelnoNixSettings();
+                    }
                     sw.Close();
                 }
                 else
