@@ -30,7 +30,7 @@ namespace eDeklaracje.Schemas.PIT36
             } else {
                 loo.Podmiot1.ItemElementName = ItemChoiceType1.PESEL;
             }
-            loo.Podmiot1.Item = p1.Value.ToString();
+            loo.Podmiot1.Item = p1.Value.ToString().Replace("-", "");
 
             // The spouse block is filled only for joint filing; otherwise Podmiot2 stays null and
             // is left out of the XML.
@@ -51,7 +51,7 @@ namespace eDeklaracje.Schemas.PIT36
                 {
                     loo.Podmiot2.ItemElementName = ItemChoiceType1.PESEL;
                 }
-                loo.Podmiot2.Item = p2.Value.ToString();
+                loo.Podmiot2.Item = p2.Value.ToString().Replace("-", "");
             }
 
             loo.PozycjeSzczegolowe = new Zalacznik_PIT2KPozycjeSzczegolowe();

@@ -28,7 +28,7 @@ namespace eDeklaracje.Schemas.PIT36
                 zalacznik.Podmiot1.ItemElementName = ItemChoiceType1.NIP;
             else
                 zalacznik.Podmiot1.ItemElementName = ItemChoiceType1.PESEL;
-            zalacznik.Podmiot1.Item = p1.Value.ToString();
+            zalacznik.Podmiot1.Item = p1.Value.ToString().Replace("-", "");
             zalacznik.Podmiot1.Nazwisko = doc.ToString("3");
             zalacznik.Podmiot1.ImiePierwsze = doc.ToString("4");
             zalacznik.Podmiot1.DataUrodzenia = doc.ToDateTime("5");

@@ -28,7 +28,7 @@ namespace eDeklaracje.Schemas.PIT36
                 DataUrodzenia = AdapterCore.GetDate(doc.GetField("7").Value),
                 ImiePierwsze = doc.GetField("6").Value.ToString(),
                 Nazwisko = doc.GetField("5").Value.ToString(),
-                Item = doc.GetField("1").Value.ToString()
+                Item = doc.GetField("1").Value.ToString().Replace("-", "")
             };
             // Field 1 holds either identifier, and the choice element tells the schema which one
             // Item carries.

@@ -29,7 +29,7 @@ namespace eDeklaracje.Schemas.PIT36
             {
                 zalacznik_PIT_ZG.Podmiot1.ItemElementName = ItemChoiceType1.PESEL;
             }
-            zalacznik_PIT_ZG.Podmiot1.Item = pageNipPeselField.Value.ToString();
+            zalacznik_PIT_ZG.Podmiot1.Item = pageNipPeselField.Value.ToString().Replace("-", "");
             zalacznik_PIT_ZG.PozycjeSzczegolowe = new Zalacznik_PIT_ZGPozycjeSzczegolowe();
             // A country with no TKodKraju match stops the whole conversion rather than leaving P_7
             // empty.

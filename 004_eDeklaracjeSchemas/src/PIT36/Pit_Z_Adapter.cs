@@ -40,7 +40,7 @@ namespace eDeklaracje.Schemas.PIT36
         {
             return new TIdentyfikatorOsobyFizycznej2
             {
-                NIP = doc.ToString("1"),
+                NIP = doc.ToString("1").Replace("-", ""),
                 Nazwisko = doc.ToString("3"),
                 ImiePierwsze = doc.ToString("4"),
                 DataUrodzenia = doc.ToDateTime("5")
