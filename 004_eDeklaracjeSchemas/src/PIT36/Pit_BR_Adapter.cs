@@ -113,8 +113,8 @@ namespace eDeklaracje.Schemas.PIT36
 
                 for (int i = 1; i <= 3; i++)
                 {
-                    // Row i reads its name and country from the F page and its amounts from the D
-                    // page, e.g. F2.63 goes with D2.65 to D2.72.
+                    // Row i reads its name, country and amounts from the F page, e.g. F2.63 goes with
+                    // F2.65 to F2.72.
                     var P_F63 = doc.ToString(string.Format("F{0}.63", i));
                     if (!string.IsNullOrEmpty(P_F63))
                     {
@@ -122,14 +122,14 @@ namespace eDeklaracje.Schemas.PIT36
                         {
                             P_F63 = P_F63,
                             P_F64A = KodKraju(string.Format("F{0}.64", i), doc),
-                            P_F65 = doc.ToString(string.Format("D{0}.65", i)),
-                            P_F66 = doc.ToString(string.Format("D{0}.66", i)),
-                            P_F67 = doc.ToString(string.Format("D{0}.67", i)),
-                            P_F68 = doc.ToString(string.Format("D{0}.68", i)),
-                            P_F69 = doc.ToString(string.Format("D{0}.69", i)),
-                            P_F70 = doc.ToString(string.Format("D{0}.70", i)),
-                            P_F71 = doc.ToString(string.Format("D{0}.71", i)),
-                            P_F72 = doc.ToString(string.Format("D{0}.72", i))
+                            P_F65 = doc.ToString(string.Format("F{0}.65", i)),
+                            P_F66 = doc.ToString(string.Format("F{0}.66", i)),
+                            P_F67 = doc.ToString(string.Format("F{0}.67", i)),
+                            P_F68 = doc.ToString(string.Format("F{0}.68", i)),
+                            P_F69 = doc.ToString(string.Format("F{0}.69", i)),
+                            P_F70 = doc.ToString(string.Format("F{0}.70", i)),
+                            P_F71 = doc.ToString(string.Format("F{0}.71", i)),
+                            P_F72 = doc.ToString(string.Format("F{0}.72", i))
                         };
                         list.Add(one);
                     }

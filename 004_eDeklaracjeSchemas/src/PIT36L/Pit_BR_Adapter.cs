@@ -111,8 +111,8 @@ namespace eDeklaracje.Schemas.PIT36L
                 document.PozycjeSzczegolowe.P_61Specified = true;
 
                 // The P_F rows are read only when 61 is ticked, with up to three rows from F1 to
-                // F3. A row is kept only when F{i}.63 has text. Each row reads 63 and 64 from the
-                // F{i} prefix and 65 to 72 from the D{i} prefix.
+                // F3. A row is kept only when F{i}.63 has text. Each row reads 63 to 72 from the F{i}
+                // prefix.
                 List<Zalacznik_PIT_BRPozycjeSzczegoloweP_F> fList = new List<Zalacznik_PIT_BRPozycjeSzczegoloweP_F>();
 
                 for (int i = 1; i <= 3; i++) 
@@ -123,14 +123,14 @@ namespace eDeklaracje.Schemas.PIT36L
                         Zalacznik_PIT_BRPozycjeSzczegoloweP_F f = new Zalacznik_PIT_BRPozycjeSzczegoloweP_F {
                             P_F63 = p_F63,
                             P_F64A = KodKraju($"F{i}.64", doc),
-                            P_F65 = doc.ToString($"D{i}.65"),
-                            P_F66 = doc.ToString($"D{i}.66"),
-                            P_F67 = doc.ToString($"D{i}.67"),
-                            P_F68 = doc.ToString($"D{i}.68"),
-                            P_F69 = doc.ToString($"D{i}.69"),
-                            P_F70 = doc.ToString($"D{i}.70"),
-                            P_F71 = doc.ToString($"D{i}.71"),
-                            P_F72 = doc.ToString($"D{i}.72")
+                            P_F65 = doc.ToString($"F{i}.65"),
+                            P_F66 = doc.ToString($"F{i}.66"),
+                            P_F67 = doc.ToString($"F{i}.67"),
+                            P_F68 = doc.ToString($"F{i}.68"),
+                            P_F69 = doc.ToString($"F{i}.69"),
+                            P_F70 = doc.ToString($"F{i}.70"),
+                            P_F71 = doc.ToString($"F{i}.71"),
+                            P_F72 = doc.ToString($"F{i}.72")
                         };
                         fList.Add(f);
                     }
