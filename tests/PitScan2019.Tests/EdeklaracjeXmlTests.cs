@@ -107,12 +107,14 @@ namespace PitScan2019.Tests
             Documents docs = NewSet(DocType.PIT_28, SposobRozliczenia.Podatnik, false, DocType.PIT_28B, DocType.PIT_O);
             docs.MainDocument["19"] = 48250.5m;
             docs.DocItems.First(d => d.DocType == DocType.PIT_28B)["36"] = 1200m;
+            docs.MainDocument.GetField("154").SetValue("NIEMCY");           // the account's country
 
             XElement root = Xml(docs);
 
             string ns = Wzor + "2020/01/09/8995/";
             AssertForm(root, ns, "PIT-28 (22)", 1);
             Assert.Equal("48250.5", root.Element(XName.Get("PozycjeSzczegolowe", ns)).Element(XName.Get("P_19", ns)).Value);
+            Assert.Equal("DE", root.Element(XName.Get("PozycjeSzczegolowe", ns)).Element(XName.Get("P_154A", ns)).Value);
             Assert.Equal("1200", One(Attachment(root, "Zalacznik_PIT-28_B", Dziedzinowe + "2020/01/03/eD/PIT28B/", "PIT-28/B (16)"), "P_36").Value);
             Attachment(root, "Zalacznik_PIT_O", Dziedzinowe + "2020/01/03/eD/PITO28/", "PIT/O (24)");
         }
@@ -163,6 +165,7 @@ namespace PitScan2019.Tests
         {
             Documents docs = NewSet(DocType.PIT_37, SposobRozliczenia.Podatnik, true);
             docs.MainDocument["40"] = 60000m;
+            docs.MainDocument.GetField("146").SetValue("NIEMCY");           // the account's country
 
             XElement root = Xml(docs);
 
@@ -171,6 +174,7 @@ namespace PitScan2019.Tests
             XElement pozycje = root.Element(XName.Get("PozycjeSzczegolowe", ns));
             Assert.Equal("1", pozycje.Element(XName.Get("P_6", ns)).Value);
             Assert.Equal("60000", pozycje.Element(XName.Get("P_40", ns)).Value);
+            Assert.Equal("DE", pozycje.Element(XName.Get("P_146A", ns)).Value);
             Assert.Null(root.Element(XName.Get("Podmiot2", ns)));
             Assert.Null(root.Element(XName.Get("Zalaczniki", ns)));
         }

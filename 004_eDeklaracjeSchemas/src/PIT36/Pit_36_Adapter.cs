@@ -448,10 +448,10 @@ namespace eDeklaracje.Schemas.PIT36
 
             page = ((Field)doc.GetField("466")).Value.ToString();
             // A country code is written only when 466 is neither empty nor "POLSKA" in any letter
-            // case. The code itself comes from the field tagged "146".
+            // case. The code itself comes from the account country field, found by its tag.
             if (!String.IsNullOrEmpty(page) && page.ToUpper() != "POLSKA")
             {
-                decl.PozycjeSzczegolowe.P_466A = GetKodKraju(doc, "146").ToString();
+                decl.PozycjeSzczegolowe.P_466A = GetKodKraju(doc, TagField.pit_country.ToString()).ToString();
             }
 
             page = ((Field)doc.GetField("467.1")).Value.ToString();

@@ -308,7 +308,7 @@ namespace eDeklaracje.Schemas.PIT36L
                 // letter case.
                 if (field_value.ToUpper() != "POLSKA")
                 { 
-                    document.PozycjeSzczegolowe.P_163A = GetKodKraju(doc, "163");
+                    document.PozycjeSzczegolowe.P_163A = GetKodKraju(doc, TagField.pit_country.ToString());
                     document.PozycjeSzczegolowe.P_163ASpecified = true;
                 }
             }

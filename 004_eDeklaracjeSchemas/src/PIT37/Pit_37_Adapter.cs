@@ -318,7 +318,7 @@ namespace eDeklaracje.Schemas.PIT37
       // case-insensitively through ToUpper.
       if (!string.IsNullOrEmpty(dat) && dat.ToUpper() != "POLSKA")
       {
-        e.PozycjeSzczegolowe.P_146A = GetKodKraju(doc, "146");
+        e.PozycjeSzczegolowe.P_146A = GetKodKraju(doc, TagField.Kraj.ToString());
         e.PozycjeSzczegolowe.P_146ASpecified = true;
       }
 
