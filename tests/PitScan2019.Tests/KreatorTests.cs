@@ -338,7 +338,7 @@ namespace PitScan2019.Tests
             Kwota(czescEJ, "115", 300m);                                      // deductions from the lump sum
             Kwota(czescEJ, "122", 3000m);                                     // lump sums paid
             Dalej("partEFPage");
-            Assert.Equal(3049.98m, Pole<Pity.Kreator.Components.PIT28.CzescKLPanel>("czescKLPanel1").poz109Edit.Wartosc);   // due, shown
+            Assert.Equal(3050m, Pole<Pity.Kreator.Components.PIT28.CzescKLPanel>("czescKLPanel1").poz109Edit.Wartosc);   // due, shown
             Dalej("partKLPage");
             Dalej("oppPage");
             Zakoncz();
@@ -346,7 +346,7 @@ namespace PitScan2019.Tests
             Assert.Equal(5000m, doc["80"]);
             Assert.Equal(1114.29m, doc["101"]);
             Assert.Equal(4735.69m, doc["106"]);
-            Assert.Equal(3049.98m, doc["118"]);
+            Assert.Equal(3050m, doc["118"]);
             Assert.Equal(50m, doc["123"]);                                    // to pay
         }
 

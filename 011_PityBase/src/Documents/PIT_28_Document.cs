@@ -533,6 +533,7 @@ namespace Pity.Base.Documents
             yy = 97;
 			x += 2;
 			f = page.AddShortCurrencyField($"{pp++}", new RectangleF(x, yy, w, 26));
+			f = page.AddShortCurrencyField($"{pp++}", new RectangleF(x, yy + h_skok, w, 26));
             w = 120;
             yy += 138;
             f = page.AddCurrencyField($"{pp++}", new RectangleF(100, yy, w, 26));
