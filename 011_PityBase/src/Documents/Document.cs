@@ -1901,10 +1901,8 @@ namespace Pity.Base.Documents
             decimal overpayment = 0m;
             if (f != null)
             {
-                // Dots are turned into commas before parsing with the current culture, so this
-                // relies on a culture whose decimal separator is a comma, such as pl-PL.
-                var val = f.Value.ToString().Replace(".", ",");
-                if (decimal.TryParse(val, out overpayment))
+                // The value is written and parsed in the same culture.
+                if (decimal.TryParse(f.Value.ToString(), out overpayment))
                     return overpayment;
             }
             return 0m;
