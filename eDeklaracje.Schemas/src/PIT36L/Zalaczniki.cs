@@ -770,10 +770,10 @@ namespace eDeklaracje.Schemas.PIT36L
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2020/01/14/eD/PITMIT36L/")]
-    public class TNaglowek_PIT_DALVITIX {
+    public class TNaglowek_PIT_MIT {
 
         /// <remarks/>
-        public TNaglowek_PIT_DALVITIXKodFormularza KodFormularza { get; set; }
+        public TNaglowek_PIT_MITKodFormularza KodFormularza { get; set; }
 
         /// <remarks/>
         public sbyte WariantFormularza { get; set; }
@@ -784,10 +784,10 @@ namespace eDeklaracje.Schemas.PIT36L
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2020/01/14/eD/PITMIT36L/")]
-    public class TNaglowek_PIT_DALVITIXKodFormularza {
+    public class TNaglowek_PIT_MITKodFormularza {
 
         /// <remarks/>
-        public TNaglowek_PIT_DALVITIXKodFormularza() {
+        public TNaglowek_PIT_MITKodFormularza() {
             this.kodSystemowy = "PITMIT (2)";
             this.kodPodatku = "PIT";
             this.wersjaSchemy = "1-0E";
@@ -807,14 +807,14 @@ namespace eDeklaracje.Schemas.PIT36L
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT_DALVITIX Value { get; set; }
+        public TKodFormularza_PIT_MIT Value { get; set; }
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2020/01/14/eD/PITMIT36L/")]
-    public enum TKodFormularza_PIT_DALVITIX {
+    public enum TKodFormularza_PIT_MIT {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("PIT/MIT")]

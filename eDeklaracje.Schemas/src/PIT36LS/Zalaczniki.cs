@@ -1771,7 +1771,7 @@ namespace eDeklaracje.Schemas.PIT36LS
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/PITMIT36LS/")]
-    public class Zalacznik_PIT_DALVITIX {
+    public class Zalacznik_PIT_MIT {
     }
 
     /// <remarks/>

@@ -303,7 +303,7 @@ namespace eDeklaracje.Schemas.PIT36LS {
         
         private Zalacznik_SPR_MT zalacznik_SPR_MTField;
         
-        private Zalacznik_PIT_DALVITIX zalacznik_PIT_DALVITIXField;
+        private Zalacznik_PIT_MIT zalacznik_PIT_MITField;
         
         private Zalacznik_ORDZU zalacznik_ORDZUField;
         
@@ -364,12 +364,12 @@ namespace eDeklaracje.Schemas.PIT36LS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/PITMIT36LS/")]
-        public Zalacznik_PIT_DALVITIX Zalacznik_PIT_DALVITIX {
+        public Zalacznik_PIT_MIT Zalacznik_PIT_MIT {
             get {
-                return this.zalacznik_PIT_DALVITIXField;
+                return this.zalacznik_PIT_MITField;
             }
             set {
-                this.zalacznik_PIT_DALVITIXField = value;
+                this.zalacznik_PIT_MITField = value;
             }
         }
         

@@ -1225,7 +1225,7 @@ namespace eDeklaracje.Schemas.PIT36S
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/PITMIT36S/")]
-    public enum TKodFormularza_PIT_DALVITIX {
+    public enum TKodFormularza_PIT_MIT {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("PIT/MIT")]

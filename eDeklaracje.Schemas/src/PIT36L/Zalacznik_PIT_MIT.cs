@@ -5,13 +5,13 @@ namespace eDeklaracje.Schemas.PIT36L {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2020/01/14/eD/PITMIT36L/")]
-    public class Zalacznik_PIT_DALVITIX {
+    public class Zalacznik_PIT_MIT {
         
-        private TNaglowek_PIT_DALVITIX naglowekField;
+        private TNaglowek_PIT_MIT naglowekField;
         
-        private Zalacznik_PIT_DALVITIXPozycjeSzczegolowe pozycjeSzczegoloweField;
+        private Zalacznik_PIT_MITPozycjeSzczegolowe pozycjeSzczegoloweField;
         
-        public TNaglowek_PIT_DALVITIX Naglowek {
+        public TNaglowek_PIT_MIT Naglowek {
             get {
                 return this.naglowekField;
             }
@@ -20,7 +20,7 @@ namespace eDeklaracje.Schemas.PIT36L {
             }
         }
         
-        public Zalacznik_PIT_DALVITIXPozycjeSzczegolowe PozycjeSzczegolowe {
+        public Zalacznik_PIT_MITPozycjeSzczegolowe PozycjeSzczegolowe {
             get {
                 return this.pozycjeSzczegoloweField;
             }
@@ -34,9 +34,9 @@ namespace eDeklaracje.Schemas.PIT36L {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2020/01/14/eD/PITMIT36L/")]
-    public class Zalacznik_PIT_DALVITIXPozycjeSzczegolowe {
+    public class Zalacznik_PIT_MITPozycjeSzczegolowe {
         
-        private Zalacznik_PIT_DALVITIXPozycjeSzczegoloweP_B[] p_BField;
+        private Zalacznik_PIT_MITPozycjeSzczegoloweP_B[] p_BField;
         
         private string p_11Field;
         
@@ -63,7 +63,7 @@ namespace eDeklaracje.Schemas.PIT36L {
         private string p_22Field;
         
         [System.Xml.Serialization.XmlElementAttribute("P_B")]
-        public Zalacznik_PIT_DALVITIXPozycjeSzczegoloweP_B[] P_B {
+        public Zalacznik_PIT_MITPozycjeSzczegoloweP_B[] P_B {
             get {
                 return this.p_BField;
             }
@@ -197,7 +197,7 @@ namespace eDeklaracje.Schemas.PIT36L {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2020/01/14/eD/PITMIT36L/")]
-    public class Zalacznik_PIT_DALVITIXPozycjeSzczegoloweP_B {
+    public class Zalacznik_PIT_MITPozycjeSzczegoloweP_B {
         
         private string p_B9Field;
         
@@ -205,7 +205,7 @@ namespace eDeklaracje.Schemas.PIT36L {
         
         private string typField;
         
-        public Zalacznik_PIT_DALVITIXPozycjeSzczegoloweP_B() {
+        public Zalacznik_PIT_MITPozycjeSzczegoloweP_B() {
             this.typField = "G";
         }
         

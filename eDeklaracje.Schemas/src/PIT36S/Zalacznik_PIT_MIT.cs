@@ -7,13 +7,13 @@ namespace eDeklaracje.Schemas.PIT36S
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/PITMIT36S/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class Zalacznik_PIT_DALVITIX {
+    public class Zalacznik_PIT_MIT {
         
-        private TNaglowek_PIT_DALVITIX naglowekField;
+        private TNaglowek_PIT_MIT naglowekField;
 
         private Zalacznik_PIT_MITP_B[] pozycjeSzczegoloweField;
 
-        public TNaglowek_PIT_DALVITIX Naglowek {
+        public TNaglowek_PIT_MIT Naglowek {
             get {
                 return this.naglowekField;
             }
@@ -37,13 +37,13 @@ namespace eDeklaracje.Schemas.PIT36S
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/PITMIT36S/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class TNaglowek_PIT_DALVITIX {
+    public class TNaglowek_PIT_MIT {
         
-        private TNaglowek_PIT_DALVITIXKodFormularza kodFormularzaField;
+        private TNaglowek_PIT_MITKodFormularza kodFormularzaField;
 
         private sbyte wariantFormularzaField;
 
-        public TNaglowek_PIT_DALVITIXKodFormularza KodFormularza {
+        public TNaglowek_PIT_MITKodFormularza KodFormularza {
             get {
                 return this.kodFormularzaField;
             }
@@ -66,15 +66,15 @@ namespace eDeklaracje.Schemas.PIT36S
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/PITMIT36S/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class TNaglowek_PIT_DALVITIXKodFormularza {
+    public class TNaglowek_PIT_MITKodFormularza {
         
         private string kodSystemowyField;
 
         private string wersjaSchemyField;
 
-        private TKodFormularza_PIT_DALVITIX valueField;
+        private TKodFormularza_PIT_MIT valueField;
 
-        public TNaglowek_PIT_DALVITIXKodFormularza() {
+        public TNaglowek_PIT_MITKodFormularza() {
             this.kodSystemowyField = "PITMIT (1)";
             this.wersjaSchemyField = "1-0E";
         }
@@ -100,7 +100,7 @@ namespace eDeklaracje.Schemas.PIT36S
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT_DALVITIX Value {
+        public TKodFormularza_PIT_MIT Value {
             get {
                 return this.valueField;
             }
