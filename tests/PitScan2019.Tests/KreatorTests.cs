@@ -426,16 +426,8 @@ namespace PitScan2019.Tests
             };
             foreach (var zrodlo in zrodla)
             {
-                using (var dlg = new KreatorDialog { Context = context })
+                using (var dlg = Dialog(zrodlo.Key, "najemNie"))
                 {
-                    dlg.Show();
-                    var wiz = (WizardControl)typeof(KreatorDialog).GetField("kreatorWizard", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
-                    Assert.True(wiz.MoveNext());
-                    ((CheckEdit)typeof(KreatorDialog).GetField(zrodlo.Key, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Checked = true;
-                    var pytania = typeof(KreatorDialog).GetField("pytania1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
-                    foreach (string nie in new[] { "maloletnieNie", "najemNie" })
-                        ((RadioButton)pytania.GetType().GetField(nie, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pytania)).Checked = true;
-                    Assert.True(wiz.MoveNext());
                     Assert.Equal(zrodlo.Value, dlg.Kreator.TypDokumentu);
                     Assert.Equal(zrodlo.Value == DocType.Pit36 || zrodlo.Value == DocType.Pit36L, dlg.Kreator.Attachment.ContainsKey(DocType.PIT_B));
                 }
@@ -447,23 +439,37 @@ namespace PitScan2019.Tests
         {
             foreach (string najem in new[] { "najemNie", "najemTak" })
             {
-                using (var dlg = new KreatorDialog { Context = context })
+                using (var dlg = Dialog("zrodla6Check", najem))
                 {
-                    dlg.Show();
-                    T Pole<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-                    var wiz = Pole<WizardControl>(dlg, "kreatorWizard");
-                    Assert.True(wiz.MoveNext());
-                    Pole<CheckEdit>(dlg, "zrodla6Check").Checked = true;
-                    var pytania = Pole<object>(dlg, "pytania1");
-                    Pole<RadioButton>(pytania, "maloletnieNie").Checked = true;
-                    Pole<RadioButton>(pytania, najem).Checked = true;
-                    Assert.True(wiz.MoveNext());
                     Pole<CheckEdit>(dlg, "zagranicaPodatnikTakCheck").Checked = true;
                     Assert.Equal(DocType.Pit36, dlg.Kreator.TypDokumentu);
                     Pole<CheckEdit>(dlg, "zagranicaPodatnikNieCheck").Checked = true;
                     Assert.Equal(najem == "najemNie" ? DocType.Pit37 : DocType.Pit36, dlg.Kreator.TypDokumentu);
                 }
             }
+        }
+
+        /// <summary>
+        /// The wizard dialog past its first page: the income source ticked, no minors' income, the
+        /// given answer on rent.
+        /// </summary>
+        private KreatorDialog Dialog(string zrodlo, string najem)
+        {
+            var dlg = new KreatorDialog { Context = context };
+            dlg.Show();
+            var wiz = Pole<WizardControl>(dlg, "kreatorWizard");
+            Assert.True(wiz.MoveNext());
+            Pole<CheckEdit>(dlg, zrodlo).Checked = true;
+            var pytania = Pole<object>(dlg, "pytania1");
+            Pole<RadioButton>(pytania, "maloletnieNie").Checked = true;
+            Pole<RadioButton>(pytania, najem).Checked = true;
+            Assert.True(wiz.MoveNext());
+            return dlg;
+        }
+
+        private static T Pole<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         [Fact]
