@@ -54,13 +54,13 @@ namespace Pity.Base
                     CryptoStreamMode.Read);
 
                 reader = new StreamReader(encStream);
+
+                return reader.ReadToEnd();
             }
             catch
             {
                 return string.Empty;
             }
-
-            return reader.ReadToEnd();
         }
     }
 }

@@ -267,6 +267,15 @@ namespace PitScan2019.Tests
             Assert.Equal("Brak autoryzacji dla użytkownika biuro", messages.Last());
             Assert.Equal(0, listed);
 
+            // A password written into the settings file by hand, not as the program stores it: read as none.
+            var settings = new PelnoNixSettingMain();
+            settings.Load();
+            settings.Settings.Password = "haslo123";
+            settings.Save();
+            messages.Clear();
+            main.MenuNav("pelnoNixZestawy");
+            Assert.Equal("Podaj użytkownika, hasło i klucz API", messages.Last());
+
             // A user id that would lead out of the documents folder: refused, the set handed back as new.
             WriteSettings("tajne");
             answer = f =>

@@ -135,6 +135,25 @@ namespace PitScan2019.Tests
         }
 
         [Fact]
+        public void Pit36_WithPitO_ReliefLessWhatThePitOShowsTaken()
+        {
+            Documents docs = new Documents(context);
+            Document doc = docs.AddDocument(true, DocType.PIT_36, true,
+                new DocumentParameters(SposobRozliczenia.Podatnik, OpcjaRozliczenia.Brak, false), context);
+            doc.GetTagField("opp.krs").SetValue("0000037904");
+            PIT_O_Document pitO = (PIT_O_Document)docs.AddDocument(false, DocType.PIT_O, true, context);
+            doc.AddChild(pitO);
+            doc["346"] = 5000m;   // granica ulgi
+            pitO.GetField("E1.2").SetValue("Anna");
+            pitO.GetField("E1.3").SetValue("Kowalska");
+            pitO.GetField("E1.5").SetValue(12);
+            pitO["41"] = 500m;    // odliczone już w roku
+            pitO.Validate(null, true);
+
+            Assert.Equal(1112.04m - 500m, doc["348"]);
+        }
+
+        [Fact]
         public void Pit36L_WithPrzelew_SlipTakesTaxpayerNip()
         {
             Documents docs = new Documents(context);

@@ -717,19 +717,16 @@ namespace Pity.Base.Documents
             var pit0s = m_documents.GetDocuments(DocType.Zalacznik_O);
             decimal val1 = 0; // suma odliczen na dzieci podatnika w zalacznikach PIT-O
             decimal val2 = 0; // suma odliczen na dzieci malzonka w zalacznikach PIT-O
-            // 41 and 42 are read from this return, not from a PIT-O attachment, and only when at
-            // least one PIT-O is attached. With no PIT-O they stay 0.
+            // Relief already taken in the year, from 41 and 42 of every PIT-O. With no PIT-O they
+            // stay 0.
             decimal player113R = 0;
             decimal player114R = 0;
             var numberPit0 = 0;
             for (var i = 0; i < pit0s.Count; i++)
             {
                 var item = (PIT_O_Document)pit0s[i];
-                if (i == 0)
-                {
-                    player113R = ToDecimal("41");
-                    player114R = ToDecimal("42");
-                }
+                player113R += item.ToDecimal("41");
+                player114R += item.ToDecimal("42");
                 val1 += item.SumOdliczenieDzieciPodatnik();
                 val2 += item.SumOdliczenieDzieciMalzonek();
                 // Field 40 of every PIT-O is summed. The relief block below runs only if that
