@@ -39,9 +39,9 @@ namespace PitScan2019.Tests
             Directory.Delete(folder, true);
         }
 
-        private Document NewPit37(Documents docs, SposobRozliczenia sposob)
+        private Document NewPit(Documents docs, DocType type, SposobRozliczenia sposob)
         {
-            Document doc = docs.AddDocument(true, DocType.PIT_37, true,
+            Document doc = docs.AddDocument(true, type, true,
                 new DocumentParameters(sposob, OpcjaRozliczenia.Brak, false), context);
             // A chosen organisation keeps the 1% rule from drawing one at random.
             doc.GetTagField("opp.krs").SetValue("0000037904");
@@ -51,7 +51,7 @@ namespace PitScan2019.Tests
         [Fact]
         public void Pit37_AmountsTyped_TaxAndAmountDueComputed()
         {
-            Document doc = NewPit37(new Documents(context), SposobRozliczenia.Podatnik);
+            Document doc = NewPit(new Documents(context), DocType.PIT_37, SposobRozliczenia.Podatnik);
             doc["40"] = 60000m;   // przychód
             doc["41"] = 3000m;    // koszty
             doc["44"] = 5000m;    // zaliczki
@@ -68,9 +68,7 @@ namespace PitScan2019.Tests
         [Fact]
         public void Pit36_RentalRevenueAndCosts_IncomeInTheTotal()
         {
-            Document doc = new Documents(context).AddDocument(true, DocType.PIT_36, true,
-                new DocumentParameters(SposobRozliczenia.Podatnik, OpcjaRozliczenia.Brak, false), context);
-            doc.GetTagField("opp.krs").SetValue("0000037904");
+            Document doc = NewPit(new Documents(context), DocType.PIT_36, SposobRozliczenia.Podatnik);
             doc["91"] = 30000m;   // przychód z najmu
             doc["92"] = 5000m;    // koszty
             doc.Validate(null, true);
@@ -82,7 +80,7 @@ namespace PitScan2019.Tests
         [Fact]
         public void Pit37_JointSettling_HalfOfCommonIncomeTaxedTwice()
         {
-            Document doc = NewPit37(new Documents(context), SposobRozliczenia.Malzonek);
+            Document doc = NewPit(new Documents(context), DocType.PIT_37, SposobRozliczenia.Malzonek);
             doc["40"] = 100000m;
             doc["44"] = 25000m;
             doc["73"] = 20000m;
@@ -98,7 +96,7 @@ namespace PitScan2019.Tests
         [Fact]
         public void Pit37_CostsOverIncome_LossAndNoTax()
         {
-            Document doc = NewPit37(new Documents(context), SposobRozliczenia.Podatnik);
+            Document doc = NewPit(new Documents(context), DocType.PIT_37, SposobRozliczenia.Podatnik);
             doc["40"] = 10000m;
             doc["41"] = 12000m;
             doc["44"] = 300m;
@@ -114,7 +112,7 @@ namespace PitScan2019.Tests
         public void Pit37_WithPitO_ChildReliefAddedToRefund()
         {
             Documents docs = new Documents(context);
-            Document doc = NewPit37(docs, SposobRozliczenia.Podatnik);
+            Document doc = NewPit(docs, DocType.PIT_37, SposobRozliczenia.Podatnik);
             PIT_O_Document pitO = (PIT_O_Document)docs.AddDocument(false, DocType.PIT_O, true, context);
             doc.AddChild(pitO);
             doc["40"] = 40000m;
@@ -138,9 +136,7 @@ namespace PitScan2019.Tests
         public void Pit36_WithPitO_ReliefLessWhatThePitOShowsTaken()
         {
             Documents docs = new Documents(context);
-            Document doc = docs.AddDocument(true, DocType.PIT_36, true,
-                new DocumentParameters(SposobRozliczenia.Podatnik, OpcjaRozliczenia.Brak, false), context);
-            doc.GetTagField("opp.krs").SetValue("0000037904");
+            Document doc = NewPit(docs, DocType.PIT_36, SposobRozliczenia.Podatnik);
             PIT_O_Document pitO = (PIT_O_Document)docs.AddDocument(false, DocType.PIT_O, true, context);
             doc.AddChild(pitO);
             doc["346"] = 5000m;   // granica ulgi
@@ -171,7 +167,7 @@ namespace PitScan2019.Tests
         public void Pit37_ExportedToPdf_TypedValuesInFile()
         {
             Documents docs = new Documents(context);
-            Document doc = NewPit37(docs, SposobRozliczenia.Podatnik);
+            Document doc = NewPit(docs, DocType.PIT_37, SposobRozliczenia.Podatnik);
             doc.GetTagField("Podatnik.Name").SetValue("Kowalski");
             doc["40"] = 60000m;
             doc.Validate(null, true);
@@ -212,7 +208,7 @@ namespace PitScan2019.Tests
         public void Pit37_PrintedForm_AllPagesGoToPrinter()
         {
             Documents docs = new Documents(context);
-            Document doc = NewPit37(docs, SposobRozliczenia.Podatnik);
+            Document doc = NewPit(docs, DocType.PIT_37, SposobRozliczenia.Podatnik);
             doc["40"] = 60000m;
             CountingController controller = new CountingController();
             string messages = string.Empty;
